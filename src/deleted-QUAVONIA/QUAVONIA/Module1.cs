@@ -1,0 +1,1123 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+
+internal partial class Module1
+{
+
+    internal unsafe static int dzz(std.yk* _Left, std.bn* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) >> 2;
+    }
+
+
+    internal unsafe static int ezb(std.yj* _Left, std.bo* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 144;
+    }
+
+
+    internal unsafe static int ezc(std.yi* _Left, std.bp* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 176;
+    }
+
+
+    internal unsafe static int ezd(std.yh* _Left, std.bq* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
+    }
+
+
+    internal unsafe static int eze(std.yg* _Left, std.br* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
+    }
+
+
+    internal unsafe static int ezf(std.yf* _Left, std.bs* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
+    }
+
+
+    internal unsafe static int ezg(std.ye* _Left, std.bt* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 40;
+    }
+
+
+    internal unsafe static boost.za* ezh(boost.iterators.detail.zf* _Iter)
+    {
+        return (boost.za*)(_Iter);
+    }
+
+
+    internal unsafe static int ezi(std.bg* _Left, std.bg* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
+    }
+
+
+    internal unsafe static int ezj(std.bh* _Left, std.bh* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 28;
+    }
+
+
+    internal unsafe static int ezk(std.bi* _Left, std.bi* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 40;
+    }
+
+
+    internal unsafe static int ezl(std.bj* _Left, std.bj* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 28;
+    }
+
+
+    internal unsafe static int ezm(std.bk* _Left, std.bk* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
+    }
+
+
+    internal unsafe static int ezn(std.bl* _Left, std.bl* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 28;
+    }
+
+
+    internal unsafe static int ezo(std.bm* _Left, std.bm* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
+    }
+
+
+    internal unsafe static int ezp(std.bn* _Left, std.bn* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) >> 2;
+    }
+
+
+    internal unsafe static int ezq(std.bo* _Left, std.bo* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 144;
+    }
+
+
+    internal unsafe static int ezr(std.bp* _Left, std.bp* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 176;
+    }
+
+
+    internal unsafe static int ezs(std.bq* _Left, std.bq* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
+    }
+
+
+    internal unsafe static int ezt(std.br* _Left, std.br* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
+    }
+
+
+    internal unsafe static int ezu(std.bs* _Left, std.bs* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
+    }
+
+
+    internal unsafe static int ezv(std.bt* _Left, std.bt* _Right)
+    {
+        return ((*(int*)(_Left) - *(int*)(_Right))) / 40;
+    }
+
+
+    internal unsafe static void ezw(std.bg* _Handle, std.bg* A_0)
+    {
+    }
+
+
+    internal unsafe static void ezx(std.bh* _Handle, std.bh* A_0)
+    {
+    }
+
+
+    internal unsafe static void ezy(std.bi* _Handle, std.bi* A_0)
+    {
+    }
+
+
+    internal unsafe static void ezz(std.bj* _Handle, std.bj* A_0)
+    {
+    }
+
+
+    internal unsafe static void faa(std.bk* _Handle, std.bk* A_0)
+    {
+    }
+
+
+    internal unsafe static void fab(std.bl* _Handle, std.bl* A_0)
+    {
+    }
+
+
+    internal unsafe static void fac(std.bm* _Handle, std.bm* A_0)
+    {
+    }
+
+
+    internal unsafe static void fad(std.bn* _Handle, std.bn* A_0)
+    {
+    }
+
+
+    internal unsafe static void fae(std.bo* _Handle, std.bo* A_0)
+    {
+    }
+
+
+    internal unsafe static void faf(std.bp* _Handle, std.bp* A_0)
+    {
+    }
+
+
+    internal unsafe static void fag(std.bq* _Handle, std.bq* A_0)
+    {
+    }
+
+
+    internal unsafe static void fah(std.br* _Handle, std.br* A_0)
+    {
+    }
+
+
+    internal unsafe static void fai(std.bs* _Handle, std.bs* A_0)
+    {
+    }
+
+
+    internal unsafe static void faj(std.bt* _Handle, std.bt* A_0)
+    {
+    }
+
+
+    internal unsafe static PSLFOPFCostCurve* fak( PSLFOPFCostCurve* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static PSLFOPFGen* fal( PSLFOPFGen* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static SwitchedShunt* fam( SwitchedShunt* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static Owner* fan( Owner* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static InterareaTransfer* fao( InterareaTransfer* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static Zone* fap( Zone* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static Multisection* faq( Multisection* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static ImpTable* far( ImpTable* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static Area* fas( Area* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static Branch* fat( Branch* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static Generator* fau( Generator* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static FixedShunt* fav( FixedShunt* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static Load* faw( Load* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static Bus* fax( Bus* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool fay(boost.iterators.zg* lhs, boost.iterators.zg* rhs)
+    {
+        return !(fgo((boost.za*)(lhs), (boost.za*)(rhs)));
+    }
+
+
+    internal unsafe static CaseIdentity* fbc(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest, std.kf* _Al)
+    {
+        // copy [_First, _Last) to [_Dest, ...), memmove allowed
+        uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
+        memmove((void*)(_Dest), (void*)(_First), _Count);
+        return (CaseIdentity*)((byte*)(_Dest) + _Count);
+    }
+
+
+    internal unsafe static Bus* fbe(Bus* _First,  Bus* _Mid,  Bus* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (Bus* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (Bus*)((byte*)(_Back) - 104);
+            if (_Next == _Back) {
+                break;
+            }
+            fic(_Next, _Back);
+            _Next = (Bus*)((byte*)(_Next) + 104);
+        }
+        for (Bus* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Bus*)((byte*)(_Back) - 104);
+            if (_Next == _Back) {
+                break;
+            }
+            fic(_Next, _Back);
+            _Next = (Bus*)((byte*)(_Next) + 104);
+        }
+        for (Bus* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Bus*)((byte*)(_Back) - 104);
+            if (_Next == _Back) {
+                break;
+            }
+            fic(_Next, _Back);
+            _Next = (Bus*)((byte*)(_Next) + 104);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 104 * 104;
+        return (Bus*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static Load* fbg(Load* _First,  Load* _Mid,  Load* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (Load* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (Load*)((byte*)(_Back) - 104);
+            if (_Next == _Back) {
+                break;
+            }
+            fid(_Next, _Back);
+            _Next = (Load*)((byte*)(_Next) + 104);
+        }
+        for (Load* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Load*)((byte*)(_Back) - 104);
+            if (_Next == _Back) {
+                break;
+            }
+            fid(_Next, _Back);
+            _Next = (Load*)((byte*)(_Next) + 104);
+        }
+        for (Load* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Load*)((byte*)(_Back) - 104);
+            if (_Next == _Back) {
+                break;
+            }
+            fid(_Next, _Back);
+            _Next = (Load*)((byte*)(_Next) + 104);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 104 * 104;
+        return (Load*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static FixedShunt* fbi(FixedShunt* _First,  FixedShunt* _Mid,  FixedShunt* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (FixedShunt* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (FixedShunt*)((byte*)(_Back) - 48);
+            if (_Next == _Back) {
+                break;
+            }
+            fie(_Next, _Back);
+            _Next = (FixedShunt*)((byte*)(_Next) + 48);
+        }
+        for (FixedShunt* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (FixedShunt*)((byte*)(_Back) - 48);
+            if (_Next == _Back) {
+                break;
+            }
+            fie(_Next, _Back);
+            _Next = (FixedShunt*)((byte*)(_Next) + 48);
+        }
+        for (FixedShunt* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (FixedShunt*)((byte*)(_Back) - 48);
+            if (_Next == _Back) {
+                break;
+            }
+            fie(_Next, _Back);
+            _Next = (FixedShunt*)((byte*)(_Next) + 48);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 48 * 48;
+        return (FixedShunt*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static Generator* fbk(Generator* _First,  Generator* _Mid,  Generator* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (Generator* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (Generator*)((byte*)(_Back) - 176);
+            if (_Next == _Back) {
+                break;
+            }
+            fif(_Next, _Back);
+            _Next = (Generator*)((byte*)(_Next) + 176);
+        }
+        for (Generator* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Generator*)((byte*)(_Back) - 176);
+            if (_Next == _Back) {
+                break;
+            }
+            fif(_Next, _Back);
+            _Next = (Generator*)((byte*)(_Next) + 176);
+        }
+        for (Generator* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Generator*)((byte*)(_Back) - 176);
+            if (_Next == _Back) {
+                break;
+            }
+            fif(_Next, _Back);
+            _Next = (Generator*)((byte*)(_Next) + 176);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 176 * 176;
+        return (Generator*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static Branch* fbm(Branch* _First,  Branch* _Mid,  Branch* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (Branch* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (Branch*)((byte*)(_Back) - 144);
+            if (_Next == _Back) {
+                break;
+            }
+            fig(_Next, _Back);
+            _Next = (Branch*)((byte*)(_Next) + 144);
+        }
+        for (Branch* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Branch*)((byte*)(_Back) - 144);
+            if (_Next == _Back) {
+                break;
+            }
+            fig(_Next, _Back);
+            _Next = (Branch*)((byte*)(_Next) + 144);
+        }
+        for (Branch* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Branch*)((byte*)(_Back) - 144);
+            if (_Next == _Back) {
+                break;
+            }
+            fig(_Next, _Back);
+            _Next = (Branch*)((byte*)(_Next) + 144);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 144 * 144;
+        return (Branch*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static Xfmr** fbn(Xfmr** _First,  Xfmr** _Last,  Xfmr** _Dest, std.jn* _Al)
+    {
+        // copy [_First, _Last) to [_Dest, ...), memmove allowed
+        uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
+        memmove((void*)(_Dest), (void*)(_First), _Count);
+        return (Xfmr**)((byte*)(_Dest) + _Count);
+    }
+
+
+    internal unsafe static Xfmr** fbo(Xfmr** _First,  Xfmr** _Mid,  Xfmr** _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (Xfmr** _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (Xfmr**)((byte*)(_Back) - 4);
+            if (_Next == _Back) {
+                break;
+            }
+            Xfmr* _Tmp = *_Next;
+            *_Next = *_Back;
+            *_Back = _Tmp;
+            _Next = (Xfmr**)((byte*)(_Next) + 4);
+        }
+        for (Xfmr** _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Xfmr**)((byte*)(_Back) - 4);
+            if (_Next == _Back) {
+                break;
+            }
+            Xfmr* _Tmp = *_Next;
+            *_Next = *_Back;
+            *_Back = _Tmp;
+            _Next = (Xfmr**)((byte*)(_Next) + 4);
+        }
+        for (Xfmr** _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Xfmr**)((byte*)(_Back) - 4);
+            if (_Next == _Back) {
+                break;
+            }
+            Xfmr* _Tmp = *_Next;
+            *_Next = *_Back;
+            *_Back = _Tmp;
+            _Next = (Xfmr**)((byte*)(_Next) + 4);
+        }
+        long _Delta = (((byte*)(_Last) - (byte*)(_Mid)) >> 2) * 4;
+        return (Xfmr**)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static Area* fbq(Area* _First,  Area* _Mid,  Area* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (Area* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (Area*)((byte*)(_Back) - 48);
+            if (_Next == _Back) {
+                break;
+            }
+            fii(_Next, _Back);
+            _Next = (Area*)((byte*)(_Next) + 48);
+        }
+        for (Area* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Area*)((byte*)(_Back) - 48);
+            if (_Next == _Back) {
+                break;
+            }
+            fii(_Next, _Back);
+            _Next = (Area*)((byte*)(_Next) + 48);
+        }
+        for (Area* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Area*)((byte*)(_Back) - 48);
+            if (_Next == _Back) {
+                break;
+            }
+            fii(_Next, _Back);
+            _Next = (Area*)((byte*)(_Next) + 48);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 48 * 48;
+        return (Area*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static ImpTable* fbs(ImpTable* _First,  ImpTable* _Mid,  ImpTable* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (ImpTable* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (ImpTable*)((byte*)(_Back) - 28);
+            if (_Next == _Back) {
+                break;
+            }
+            fij(_Next, _Back);
+            _Next = (ImpTable*)((byte*)(_Next) + 28);
+        }
+        for (ImpTable* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (ImpTable*)((byte*)(_Back) - 28);
+            if (_Next == _Back) {
+                break;
+            }
+            fij(_Next, _Back);
+            _Next = (ImpTable*)((byte*)(_Next) + 28);
+        }
+        for (ImpTable* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (ImpTable*)((byte*)(_Back) - 28);
+            if (_Next == _Back) {
+                break;
+            }
+            fij(_Next, _Back);
+            _Next = (ImpTable*)((byte*)(_Next) + 28);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 28 * 28;
+        return (ImpTable*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static Multisection* fbu(Multisection* _First,  Multisection* _Mid,  Multisection* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (Multisection* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (Multisection*)((byte*)(_Back) - 48);
+            if (_Next == _Back) {
+                break;
+            }
+            fik(_Next, _Back);
+            _Next = (Multisection*)((byte*)(_Next) + 48);
+        }
+        for (Multisection* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Multisection*)((byte*)(_Back) - 48);
+            if (_Next == _Back) {
+                break;
+            }
+            fik(_Next, _Back);
+            _Next = (Multisection*)((byte*)(_Next) + 48);
+        }
+        for (Multisection* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Multisection*)((byte*)(_Back) - 48);
+            if (_Next == _Back) {
+                break;
+            }
+            fik(_Next, _Back);
+            _Next = (Multisection*)((byte*)(_Next) + 48);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 48 * 48;
+        return (Multisection*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static Zone* fbw(Zone* _First,  Zone* _Mid,  Zone* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (Zone* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (Zone*)((byte*)(_Back) - 28);
+            if (_Next == _Back) {
+                break;
+            }
+            fil(_Next, _Back);
+            _Next = (Zone*)((byte*)(_Next) + 28);
+        }
+        for (Zone* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Zone*)((byte*)(_Back) - 28);
+            if (_Next == _Back) {
+                break;
+            }
+            fil(_Next, _Back);
+            _Next = (Zone*)((byte*)(_Next) + 28);
+        }
+        for (Zone* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Zone*)((byte*)(_Back) - 28);
+            if (_Next == _Back) {
+                break;
+            }
+            fil(_Next, _Back);
+            _Next = (Zone*)((byte*)(_Next) + 28);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 28 * 28;
+        return (Zone*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static InterareaTransfer* fby(InterareaTransfer* _First,  InterareaTransfer* _Mid,  InterareaTransfer* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (InterareaTransfer* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (InterareaTransfer*)((byte*)(_Back) - 40);
+            if (_Next == _Back) {
+                break;
+            }
+            fim(_Next, _Back);
+            _Next = (InterareaTransfer*)((byte*)(_Next) + 40);
+        }
+        for (InterareaTransfer* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (InterareaTransfer*)((byte*)(_Back) - 40);
+            if (_Next == _Back) {
+                break;
+            }
+            fim(_Next, _Back);
+            _Next = (InterareaTransfer*)((byte*)(_Next) + 40);
+        }
+        for (InterareaTransfer* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (InterareaTransfer*)((byte*)(_Back) - 40);
+            if (_Next == _Back) {
+                break;
+            }
+            fim(_Next, _Back);
+            _Next = (InterareaTransfer*)((byte*)(_Next) + 40);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 40 * 40;
+        return (InterareaTransfer*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static Owner* fca(Owner* _First,  Owner* _Mid,  Owner* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (Owner* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (Owner*)((byte*)(_Back) - 28);
+            if (_Next == _Back) {
+                break;
+            }
+            fin(_Next, _Back);
+            _Next = (Owner*)((byte*)(_Next) + 28);
+        }
+        for (Owner* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Owner*)((byte*)(_Back) - 28);
+            if (_Next == _Back) {
+                break;
+            }
+            fin(_Next, _Back);
+            _Next = (Owner*)((byte*)(_Next) + 28);
+        }
+        for (Owner* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (Owner*)((byte*)(_Back) - 28);
+            if (_Next == _Back) {
+                break;
+            }
+            fin(_Next, _Back);
+            _Next = (Owner*)((byte*)(_Next) + 28);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 28 * 28;
+        return (Owner*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static SwitchedShunt* fcc(SwitchedShunt* _First,  SwitchedShunt* _Mid,  SwitchedShunt* _Last, std.random_access_iterator_tag __unnamed003)
+    {
+        // rotate [_First, _Last), random-access iterators
+        for (SwitchedShunt* _Next = _First, _Back = _Mid; _Next != _Back; )
+        {
+            _Back = (SwitchedShunt*)((byte*)(_Back) - 104);
+            if (_Next == _Back) {
+                break;
+            }
+            fio(_Next, _Back);
+            _Next = (SwitchedShunt*)((byte*)(_Next) + 104);
+        }
+        for (SwitchedShunt* _Next = _Mid, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (SwitchedShunt*)((byte*)(_Back) - 104);
+            if (_Next == _Back) {
+                break;
+            }
+            fio(_Next, _Back);
+            _Next = (SwitchedShunt*)((byte*)(_Next) + 104);
+        }
+        for (SwitchedShunt* _Next = _First, _Back = _Last; _Next != _Back; )
+        {
+            _Back = (SwitchedShunt*)((byte*)(_Back) - 104);
+            if (_Next == _Back) {
+                break;
+            }
+            fio(_Next, _Back);
+            _Next = (SwitchedShunt*)((byte*)(_Next) + 104);
+        }
+        long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 104 * 104;
+        return (SwitchedShunt*)((byte*)(_First) + _Delta);
+    }
+
+
+    internal unsafe static std.em* fcd(std.em* _This,  std._Exact_args_t A_0)
+    {
+        return _This;
+    }
+
+
+    internal unsafe static std.zh* fce(std.zh* _This,  int* _Arg)
+    {
+        *(int**)(_This) = _Arg;
+        return _This;
+    }
+
+
+    internal unsafe static void fci(std.qr* _Alloc, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fzh(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static void fcj(std.qu* _Alloc, PSLFOPFGen* _Ptr, PSLFOPFGen* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fzi(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static GenCostCurve* fck(GenCostCurve* _First,  GenCostCurve* _Last,  GenCostCurve* _Dest)
+    {
+        // copy [_First, _Last) to [_Dest, ...), memmove allowed
+        uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
+        memmove((void*)(_Dest), (void*)(_First), _Count);
+        return (GenCostCurve*)((byte*)(_Dest) + _Count);
+    }
+
+
+    internal unsafe static void fcl(std.iq* _Alloc, SwitchedShunt* _Ptr, SwitchedShunt* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fyt(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static void fcm(std.iv* _Alloc, Owner* _Ptr, Owner* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fyu(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static void fcn(std.iy* _Alloc, InterareaTransfer* _Ptr, InterareaTransfer* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fyv(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static void fco(std.jb* _Alloc, Zone* _Ptr, Zone* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fyw(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static void fcp(std.je* _Alloc, Multisection* _Ptr, Multisection* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fyx(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static void fcr(std.jk* _Alloc, Area* _Ptr, Area* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fyz(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static Xfmr** fcs(Xfmr** _First,  Xfmr** _Last,  Xfmr** _Dest)
+    {
+        // copy [_First, _Last) to [_Dest, ...), memmove allowed
+        uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
+        memmove((void*)(_Dest), (void*)(_First), _Count);
+        return (Xfmr**)((byte*)(_Dest) + _Count);
+    }
+
+
+    internal unsafe static void fct(std.jq* _Alloc, Branch* _Ptr, Branch* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fza(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static void fcu(std.jt* _Alloc, Generator* _Ptr, Generator* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fzb(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static void fcv(std.jw* _Alloc, FixedShunt* _Ptr, FixedShunt* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fzc(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static void fcw(std.jz* _Alloc, Load* _Ptr, Load* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fzd(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static void fcx(std.kc* _Alloc, Bus* _Ptr, Bus* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            fze(_Ptr, _Src);
+        }
+    }
+
+
+    internal unsafe static CaseIdentity* fcy(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest)
+    {
+        // copy [_First, _Last) to [_Dest, ...), memmove allowed
+        uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
+        memmove((void*)(_Dest), (void*)(_First), _Count);
+        return (CaseIdentity*)((byte*)(_Dest) + _Count);
+    }
+
+
+    internal unsafe static int* fcz(int* _First,  int* _Last,  int* _Dest)
+    {
+        // copy [_First, _Last) to [_Dest, ...), memmove allowed
+        uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
+        memmove((void*)(_Dest), (void*)(_First), _Count);
+        return (int*)((byte*)(_Dest) + _Count);
+    }
+
+
+    internal unsafe static double* fda(double* _First,  double* _Last,  double* _Dest)
+    {
+        // copy [_First, _Last) to [_Dest, ...), memmove allowed
+        uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
+        memmove((void*)(_Dest), (void*)(_First), _Count);
+        return (double*)((byte*)(_Dest) + _Count);
+    }
+
+
+    internal unsafe static void fdb(boost.za* _Target)
+    {
+        fdc(_Target);
+    }
+
+
+    internal unsafe static void fdc(boost.za* _This)
+    {
+        *(bool*)((byte*)(_This) + 84) = ekb((boost.ys*)(_This), (std.cb*)((byte*)(_This) + 76), *(std.cb*)((byte*)(_This) + 80), (std.ed*)((byte*)(_This) + 88));
+    }
+
+
+    internal unsafe static SwitchedShunt* fdd(std.yr* _This)
+    {
+        return *(SwitchedShunt**)(_This);
+    }
+
+
+    internal unsafe static Owner* fde(std.yq* _This)
+    {
+        return *(Owner**)(_This);
+    }
+
+
+    internal unsafe static InterareaTransfer* fdf(std.yp* _This)
+    {
+        return *(InterareaTransfer**)(_This);
+    }
+
+
+    internal unsafe static Zone* fdg(std.yo* _This)
+    {
+        return *(Zone**)(_This);
+    }
+
+
+    internal unsafe static Multisection* fdh(std.yn* _This)
+    {
+        return *(Multisection**)(_This);
+    }
+
+
+    internal unsafe static ImpTable* fdi(std.ym* _This)
+    {
+        return *(ImpTable**)(_This);
+    }
+
+
+    internal unsafe static Area* fdj(std.yl* _This)
+    {
+        return *(Area**)(_This);
+    }
+
+
+    internal unsafe static Xfmr** fdk(std.yk* _This)
+    {
+        return *(Xfmr***)(_This);
+    }
+
+
+    internal unsafe static Branch* fdl(std.yj* _This)
+    {
+        return *(Branch**)(_This);
+    }
+
+
+    internal unsafe static Generator* fdm(std.yi* _This)
+    {
+        return *(Generator**)(_This);
+    }
+
+
+    internal unsafe static FixedShunt* fdn(std.yh* _This)
+    {
+        return *(FixedShunt**)(_This);
+    }
+
+
+    internal unsafe static Load* fdo(std.yg* _This)
+    {
+        return *(Load**)(_This);
+    }
+
+
+    internal unsafe static Bus* fdp(std.yf* _This)
+    {
+        return *(Bus**)(_This);
+    }
+
+
+    internal unsafe static CaseIdentity* fdq(std.ye* _This)
+    {
+        return *(CaseIdentity**)(_This);
+    }
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool fdr(boost.za* f1,  boost.za* f2, boost.mpl.cz __unnamed002)
+    {
+        return fgo(f1, f2);
+    }
+
+
+    internal unsafe static void fdu(std.ou* _This, std.fm* _Ptr, std.pi* _Src)
+    {
+        if (_Ptr != null) 
+        {
+            *(int*)(_Ptr) = *(int*)(_Src);
+            *(int*)((byte*)(_Ptr) + 4) = *(int*)((byte*)(_Src) + 4);
+        }
+    }
+
+
+    internal unsafe static std._Really_trivial_ptr_iterator_tag* fdv(std._Really_trivial_ptr_iterator_tag* _This,  CaseIdentity** A_0,  CaseIdentity** A_1)
+    {
+        return _This;
+    }
+
+
+    internal unsafe static CaseIdentity* fdw(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest, std.kf* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.ci __unnamed005)
+    {
+        // copy [_First, _Last) to [_Dest, ...), memmove allowed
+        uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
+        memmove((void*)(_Dest), (void*)(_First), _Count);
+        return (CaseIdentity*)((byte*)(_Dest) + _Count);
+    }
+
+
+    internal unsafe static void fdz(Bus* _First, Bus* _Last)
+    {
+        while (_First != _Last)
+        {
+            _Last = (Bus*)((byte*)(_Last) - 104);
+            if (_First == _Last) {
+                break;
+            }
+            fic(_First, _Last);
+            _First = (Bus*)((byte*)(_First) + 104);
+        }
+    }
+
+
+    internal unsafe static void fec(Load* _First, Load* _Last)
+    {
+        while (_First != _Last)
+        {
+            _Last = (Load*)((byte*)(_Last) - 104);
+            if (_First == _Last) {
+                break;
+            }
+            fid(_First, _Last);
+            _First = (Load*)((byte*)(_First) + 104);
+        }
+    }
+
+
+    internal unsafe static void fef(FixedShunt* _First, FixedShunt* _Last)
+    {
+        while (_First != _Last)
+        {
+            _Last = (FixedShunt*)((byte*)(_Last) - 48);
+            if (_First == _Last) {
+                break;
+            }
+            fie(_First, _Last);
+            _First = (FixedShunt*)((byte*)(_First) + 48);
+        }
+    }
+}
