@@ -1048,6 +1048,18 @@ partial class Module1
 
     internal static unsafe std.cs* cra(std.fl* self, std.cs* result, std.cq _Where)
     {
+        std.ks* node = *((std.ks**)&_Where);
+        uint bucket = cqu(self, (std.ed*)((byte*)node + 0x8));
+        std.ks** low = (std.ks**)csn(self, bucket);
+        std.ks** high = (std.ks**)csm(self, bucket);
+        if (*low == node)
+        {
+            *low = (*high == node) ? *((std.ks**)((byte*)self + 0x4)) : *((std.ks**)node);
+        }
+        if (*high == node)
+        {
+            *high = (*low == *((std.ks**)((byte*)self + 0x4))) ? *low : *((std.ks**)((byte*)node + 0x4));
+        }
         csj((std.ie*)((byte*)self + 0x4), result, _Where);
         return (result);
     }

@@ -1,0 +1,342 @@
+using System;
+
+internal partial class Module1
+{
+    internal unsafe static void* aoe(uint _Count, uint _Sz, bool _Try_aligned_allocation)
+    {
+        if (_Count == 0u)
+        {
+            return null;
+        }
+        return @new(_Count * _Sz);
+    }
+
+    internal unsafe static void aof(void* _Ptr, uint _Count, uint _Sz)
+    {
+        delete(_Ptr, _Count * _Sz);
+    }
+
+    internal unsafe static sbyte* ast(std.ed* self)
+    {
+        if (16u <= *(uint*)((byte*)self + 20))
+        {
+            return *(sbyte**)self;
+        }
+        return (sbyte*)self;
+    }
+
+    internal unsafe static void asv(std.ed* self)
+    {
+        if (16u <= *(uint*)((byte*)self + 20))
+        {
+            bqb((std.he*)self, *(sbyte**)self, *(uint*)((byte*)self + 20) + 1u);
+        }
+        *(int*)((byte*)self + 20) = 15;
+        *(int*)((byte*)self + 16) = 0;
+        *(sbyte*)self = 0;
+    }
+
+    internal unsafe static std.ed* asw(std.ed* self, std.ed* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 24u);
+        *(int*)((byte*)_Right + 20) = 15;
+        *(int*)((byte*)_Right + 16) = 0;
+        *(sbyte*)_Right = 0;
+        return self;
+    }
+
+    internal unsafe static void asy(std.ed* self, uint _Newsize, uint _Oldlen)
+    {
+        uint capacity = *(uint*)((byte*)self + 20);
+        uint newCapacity = _Newsize | 15u;
+        if (4294967294u < newCapacity)
+        {
+            newCapacity = _Newsize;
+        }
+        else if (newCapacity / 3u < capacity / 2u && capacity <= 4294967294u - capacity / 2u)
+        {
+            newCapacity = capacity + capacity / 2u;
+        }
+        sbyte* ptr = buh((std.he*)self, newCapacity + 1u);
+        memmove((void*)ptr, (void*)ast(self), _Oldlen);
+        asv(self);
+        *(int*)self = (int)ptr;
+        *(uint*)((byte*)self + 20) = newCapacity;
+        *(uint*)((byte*)self + 16) = _Oldlen;
+        ptr[_Oldlen] = 0;
+    }
+
+    internal unsafe static int asz(sbyte* _Left, uint _Left_size, sbyte* _Right, uint _Right_size)
+    {
+        uint count = _Left_size < _Right_size ? _Left_size : _Right_size;
+        for (uint index = 0u; index < count; index++)
+        {
+            if (_Left[index] != _Right[index])
+            {
+                return (byte)_Left[index] < (byte)_Right[index] ? -1 : 1;
+            }
+        }
+        if (_Left_size < _Right_size)
+        {
+            return -1;
+        }
+        return _Right_size < _Left_size ? 1 : 0;
+    }
+
+    internal unsafe static int asp(std.ed* _Left, std.ed* _Right)
+    {
+        return asz(ast(_Left), *(uint*)((byte*)_Left + 16), ast(_Right), *(uint*)((byte*)_Right + 16));
+    }
+
+    internal unsafe static int asp(std.ed* _Left, sbyte* _Right)
+    {
+        sbyte* end = _Right;
+        while (*end != 0)
+        {
+            end++;
+        }
+        return asz(ast(_Left), *(uint*)((byte*)_Left + 16), _Right, (uint)(end - _Right));
+    }
+
+    internal unsafe static std.ed* asu(std.ed* self, sbyte* _Ptr, uint _Count)
+    {
+        if (*(uint*)((byte*)self + 20) < _Count)
+        {
+            asy(self, _Count, 0u);
+        }
+        sbyte* ptr = ast(self);
+        memmove((void*)ptr, (void*)_Ptr, _Count);
+        *(uint*)((byte*)self + 16) = _Count;
+        ptr[_Count] = 0;
+        return self;
+    }
+
+    internal unsafe static std.ed* asx(std.ed* self, std.ed* _Right)
+    {
+        *(int*)((byte*)self + 20) = 15;
+        *(int*)((byte*)self + 16) = 0;
+        *(sbyte*)self = 0;
+        return asu(self, ast(_Right), *(uint*)((byte*)_Right + 16));
+    }
+
+    internal unsafe static std.ed* fzm(std.ed* self, std.ed* _Right)
+    {
+        if (self != _Right)
+        {
+            asv(self);
+            asw(self, _Right);
+        }
+        return self;
+    }
+
+    internal unsafe static void fjk(std.ob* _Al, std.ed* _Ptr, std.ed* value)
+    {
+        if (_Ptr != null)
+        {
+            asx(_Ptr, value);
+        }
+    }
+
+    internal unsafe static std.ed* cbo(std.ed* self, uint _Off, sbyte* _Ptr, uint _Count)
+    {
+        sbyte* ptr = ast(self);
+        uint size = *(uint*)((byte*)self + 16);
+        if (ptr <= _Ptr && _Ptr < ptr + size)
+        {
+            return cbo(self, _Off, self, (uint)(_Ptr - ptr), _Count);
+        }
+        if (0u < _Count)
+        {
+            if (*(uint*)((byte*)self + 20) < size + _Count)
+            {
+                asy(self, size + _Count, size);
+            }
+            ptr = ast(self);
+            memmove((void*)(ptr + _Off + _Count), (void*)(ptr + _Off), size - _Off);
+            memmove((void*)(ptr + _Off), (void*)_Ptr, _Count);
+            *(uint*)((byte*)self + 16) = size + _Count;
+            ptr[size + _Count] = 0;
+        }
+        return self;
+    }
+
+    internal unsafe static std.ed* cbo(std.ed* self, uint _Off, std.ed* _Right, uint _Roff, uint _Count)
+    {
+        uint size = *(uint*)((byte*)self + 16);
+        uint num = *(uint*)((byte*)_Right + 16) - _Roff;
+        if (num < _Count)
+        {
+            _Count = num;
+        }
+        if (0u < _Count)
+        {
+            if (*(uint*)((byte*)self + 20) < size + _Count)
+            {
+                asy(self, size + _Count, size);
+            }
+            sbyte* ptr = ast(self);
+            memmove((void*)(ptr + _Off + _Count), (void*)(ptr + _Off), size - _Off);
+            if (self == _Right)
+            {
+                memmove((void*)(ptr + _Off), (void*)(ptr + (_Off < _Roff ? _Roff + _Count : _Roff)), _Count);
+            }
+            else
+            {
+                memmove((void*)(ptr + _Off), (void*)(ast(_Right) + _Roff), _Count);
+            }
+            *(uint*)((byte*)self + 16) = size + _Count;
+            ptr[size + _Count] = 0;
+        }
+        return self;
+    }
+
+    internal unsafe static uint dyo(std.ed* self, sbyte* _Ptr, uint _Off, uint _Count)
+    {
+        uint size = *(uint*)((byte*)self + 16);
+        if (_Count == 0u && _Off <= size)
+        {
+            return _Off;
+        }
+        if (_Off < size && _Count <= size - _Off)
+        {
+            sbyte* ptr = ast(self);
+            for (uint position = _Off; position <= size - _Count; position++)
+            {
+                if (asz(ptr + position, _Count, _Ptr, _Count) == 0)
+                {
+                    return position;
+                }
+            }
+        }
+        return uint.MaxValue;
+    }
+
+    internal unsafe static sbyte* cww(sbyte* _First, sbyte* _Last, sbyte* _Dest)
+    {
+        uint count = (uint)(_Last - _First);
+        memmove((void*)_Dest, (void*)_First, count);
+        return _Dest + count;
+    }
+
+    // boost::escaped_list_separator<char> (boost.ys): escape characters at +0, separators at +24, quotes at +48, last_ at +72.
+    internal unsafe static bool enh(std.ed* _Chars, sbyte c)
+    {
+        boost.ys.char_eq pred;
+        emb(&pred, c);
+        sbyte* end = ast(_Chars) + *(uint*)((byte*)_Chars + 16);
+        return euv(ast(_Chars), end, &pred) != end;
+    }
+
+    // the tokenizer's step: the next token from _Next to a separator that is not in quotes; false when none is left.
+    internal unsafe static bool ekb(boost.ys* self, std.cb* _Next, std.cb _End, std.ed* _Token)
+    {
+        bool inQuote = false;
+        asv(_Token);
+        if (*(int*)_Next == *(int*)&_End)
+        {
+            bool last = *((byte*)self + 72) != 0;
+            *((byte*)self + 72) = 0;
+            return last;
+        }
+        *((byte*)self + 72) = 0;
+        for (; *(int*)_Next != *(int*)&_End; efa(_Next, 1))
+        {
+            sbyte c = **(sbyte**)_Next;
+            if (enh((std.ed*)self, c))
+            {
+                efa(_Next, 1);
+                if (*(int*)_Next == *(int*)&_End)
+                {
+                    // a native C++ exception reaches managed callers as an SEHException
+                    throw new System.Runtime.InteropServices.SEHException("cannot end with escape");
+                }
+                c = **(sbyte**)_Next;
+                if (c == 'n')
+                {
+                    c = 10;
+                }
+                else if (!enh((std.ed*)((byte*)self + 48), c) && !enh((std.ed*)((byte*)self + 24), c) && !enh((std.ed*)self, c))
+                {
+                    throw new System.Runtime.InteropServices.SEHException("unknown escape sequence");
+                }
+                cbo(_Token, *(uint*)((byte*)_Token + 16), &c, 1u);
+            }
+            else if (enh((std.ed*)((byte*)self + 24), c))
+            {
+                if (!inQuote)
+                {
+                    efa(_Next, 1);
+                    *((byte*)self + 72) = 1;
+                    return true;
+                }
+                cbo(_Token, *(uint*)((byte*)_Token + 16), &c, 1u);
+            }
+            else if (enh((std.ed*)((byte*)self + 48), c))
+            {
+                inQuote = !inQuote;
+            }
+            else
+            {
+                cbo(_Token, *(uint*)((byte*)_Token + 16), &c, 1u);
+            }
+        }
+        return true;
+    }
+
+    internal unsafe static boost.ys* dva(boost.ys* self, boost.ys* _Right)
+    {
+        asx((std.ed*)self, (std.ed*)_Right);
+        asx((std.ed*)((byte*)self + 24), (std.ed*)((byte*)_Right + 24));
+        asx((std.ed*)((byte*)self + 48), (std.ed*)((byte*)_Right + 48));
+        *((byte*)self + 72) = *((byte*)_Right + 72);
+        return self;
+    }
+
+    internal unsafe static void duw(boost.ys* self)
+    {
+        asv((std.ed*)((byte*)self + 48));
+        asv((std.ed*)((byte*)self + 24));
+        asv((std.ed*)self);
+    }
+
+    internal unsafe static void cjq(boost.qc* self)
+    {
+        if (*(int*)self != 0)
+        {
+            if ((*(int*)self & 1) == 0)
+            {
+                ((delegate* unmanaged[Cdecl]<void*, void*, int, void>)*(int*)cjx(self))((byte*)self + 4, (byte*)self + 4, 2);
+            }
+            *(int*)self = 0;
+        }
+    }
+
+    internal unsafe static void cjw(boost.qc* self, boost.qc* other)
+    {
+        if (*(int*)other != 0)
+        {
+            *(int*)self = *(int*)other;
+            if ((*(int*)other & 1) != 0)
+            {
+                memmove((byte*)self + 4, (byte*)other + 4, (uint)(sizeof(boost.qc) - 4));
+            }
+            else
+            {
+                ((delegate* unmanaged[Cdecl]<void*, void*, int, void>)*(int*)cjx(self))((byte*)other + 4, (byte*)self + 4, 0);
+            }
+        }
+    }
+
+    // The output stream parts: this code never opens a stream, so no buffer lock, locale or callback is held.
+    internal unsafe static void erd(std.hh._Sentry_base* self)
+    {
+    }
+
+    internal unsafe static void dyu(std.yy* self)
+    {
+    }
+
+    internal unsafe static void fna(std.hi* self)
+    {
+    }
+}

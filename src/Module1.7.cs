@@ -1,0 +1,946 @@
+internal partial class Module1
+{
+    internal unsafe static SwitchedShunt* dlz(SwitchedShunt* self, SwitchedShunt* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 104u);
+        dfw((std.rq*)((byte*)self + 20), (std.rq*)((byte*)_Right + 20));
+        dfx((std.rr*)((byte*)self + 32), (std.rr*)((byte*)_Right + 32));
+        asx((std.ed*)((byte*)self + 80), (std.ed*)((byte*)_Right + 80));
+        return self;
+    }
+
+    internal unsafe static Owner* dma(Owner* self, Owner* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 28u);
+        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static InterareaTransfer* dmb(InterareaTransfer* self, InterareaTransfer* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 40u);
+        asx((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        return self;
+    }
+
+    internal unsafe static Zone* dmc(Zone* self, Zone* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 28u);
+        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static Multisection* dmd(Multisection* self, Multisection* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 48u);
+        dfw((std.rq*)((byte*)self + 36), (std.rq*)((byte*)_Right + 36));
+        asx((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        return self;
+    }
+
+    internal unsafe static Area* dmf(Area* self, Area* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 48u);
+        asx((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        return self;
+    }
+
+    internal unsafe static Branch* dmg(Branch* self, Branch* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 144u);
+        asx((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        return self;
+    }
+
+    internal unsafe static Generator* dmh(Generator* self, Generator* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 176u);
+        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static FixedShunt* dmi(FixedShunt* self, FixedShunt* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 48u);
+        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static Load* dmj(Load* self, Load* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 104u);
+        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static Bus* dmk(Bus* self, Bus* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 104u);
+        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static SwitchedShunt* fyt(SwitchedShunt* self, SwitchedShunt* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 104u);
+        fzf((std.rq*)((byte*)self + 20), (std.rq*)((byte*)_Right + 20));
+        fzg((std.rr*)((byte*)self + 32), (std.rr*)((byte*)_Right + 32));
+        asw((std.ed*)((byte*)self + 80), (std.ed*)((byte*)_Right + 80));
+        return self;
+    }
+
+    internal unsafe static Owner* fyu(Owner* self, Owner* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 28u);
+        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static InterareaTransfer* fyv(InterareaTransfer* self, InterareaTransfer* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 40u);
+        asw((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        return self;
+    }
+
+    internal unsafe static Zone* fyw(Zone* self, Zone* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 28u);
+        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static Multisection* fyx(Multisection* self, Multisection* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 48u);
+        fzf((std.rq*)((byte*)self + 36), (std.rq*)((byte*)_Right + 36));
+        asw((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        return self;
+    }
+
+    internal unsafe static Area* fyz(Area* self, Area* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 48u);
+        asw((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        return self;
+    }
+
+    internal unsafe static Branch* fza(Branch* self, Branch* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 144u);
+        asw((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        return self;
+    }
+
+    internal unsafe static Generator* fzb(Generator* self, Generator* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 176u);
+        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static FixedShunt* fzc(FixedShunt* self, FixedShunt* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 48u);
+        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static Load* fzd(Load* self, Load* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 104u);
+        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static Bus* fze(Bus* self, Bus* _Right)
+    {
+        memmove((void*)self, (void*)_Right, 104u);
+        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        return self;
+    }
+
+    internal unsafe static void deu(SwitchedShunt* self)
+    {
+        asv((std.ed*)((byte*)self + 80));
+        dfv((std.rr*)((byte*)self + 32));
+        dfu((std.rq*)((byte*)self + 20));
+    }
+
+    internal unsafe static void* del(Multisection* self, uint flags)
+    {
+        dfu((std.rq*)((byte*)self + 36));
+        asv((std.ed*)((byte*)self + 8));
+        if ((flags & 1u) != 0u)
+        {
+            delete((void*)self);
+        }
+        return self;
+    }
+
+    internal unsafe static void dfu(std.rq* self)
+    {
+        int first = *(int*)self;
+        if (first != 0)
+        {
+            aof((void*)first, efu(self), 4u);
+            *(int*)self = 0;
+            *(int*)((byte*)self + 4) = 0;
+            *(int*)((byte*)self + 8) = 0;
+        }
+    }
+
+    internal unsafe static void dfv(std.rr* self)
+    {
+        int first = *(int*)self;
+        if (first != 0)
+        {
+            aof((void*)first, efv(self), 8u);
+            *(int*)self = 0;
+            *(int*)((byte*)self + 4) = 0;
+            *(int*)((byte*)self + 8) = 0;
+        }
+    }
+
+    internal unsafe static std.rq* dfw(std.rq* self, std.rq* _Right)
+    {
+        dna(self);
+        uint count = (uint)(*(int*)((byte*)_Right + 4) - *(int*)_Right >> 2);
+        if (count != 0u)
+        {
+            int* ptr = (int*)aoe(count, 4u, true);
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ekt(self, (int*)*(int*)_Right, (int*)*(int*)((byte*)_Right + 4), ptr);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(count * 4u);
+        }
+        return self;
+    }
+
+    internal unsafe static std.rr* dfx(std.rr* self, std.rr* _Right)
+    {
+        dnb(self);
+        uint count = (uint)(*(int*)((byte*)_Right + 4) - *(int*)_Right >> 3);
+        if (count != 0u)
+        {
+            double* ptr = (double*)aoe(count, 8u, true);
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)eku(self, (double*)*(int*)_Right, (double*)*(int*)((byte*)_Right + 4), ptr);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(count * 8u);
+        }
+        return self;
+    }
+
+    internal unsafe static void fio(SwitchedShunt* _Left, SwitchedShunt* _Right)
+    {
+        SwitchedShunt saved;
+        fyt(&saved, _Left);
+        fjd(_Left, _Right);
+        fjd(_Right, &saved);
+        deu(&saved);
+    }
+
+    internal unsafe static void fin(Owner* _Left, Owner* _Right)
+    {
+        Owner saved;
+        fyu(&saved, _Left);
+        fjc(_Left, _Right);
+        fjc(_Right, &saved);
+    }
+
+    internal unsafe static void fim(InterareaTransfer* _Left, InterareaTransfer* _Right)
+    {
+        InterareaTransfer saved;
+        fyv(&saved, _Left);
+        fjb(_Left, _Right);
+        fjb(_Right, &saved);
+    }
+
+    internal unsafe static void fil(Zone* _Left, Zone* _Right)
+    {
+        Zone saved;
+        fyw(&saved, _Left);
+        fja(_Left, _Right);
+        fja(_Right, &saved);
+    }
+
+    internal unsafe static void fik(Multisection* _Left, Multisection* _Right)
+    {
+        Multisection saved;
+        fyx(&saved, _Left);
+        fiz(_Left, _Right);
+        fiz(_Right, &saved);
+        del(&saved, 0u);
+    }
+
+    internal unsafe static void fij(ImpTable* _Left, ImpTable* _Right)
+    {
+        ImpTable saved;
+        *(int*)&saved = *(int*)_Left;
+        fzg((std.rr*)((byte*)&saved + 4), (std.rr*)((byte*)_Left + 4));
+        fzg((std.rr*)((byte*)&saved + 16), (std.rr*)((byte*)_Left + 16));
+        fiy(_Left, _Right);
+        fiy(_Right, &saved);
+    }
+
+    internal unsafe static void fii(Area* _Left, Area* _Right)
+    {
+        Area saved;
+        fyz(&saved, _Left);
+        fix(_Left, _Right);
+        fix(_Right, &saved);
+    }
+
+    internal unsafe static void fig(Branch* _Left, Branch* _Right)
+    {
+        Branch saved;
+        fza(&saved, _Left);
+        fiw(_Left, _Right);
+        fiw(_Right, &saved);
+    }
+
+    internal unsafe static void fif(Generator* _Left, Generator* _Right)
+    {
+        Generator saved;
+        fzb(&saved, _Left);
+        fiv(_Left, _Right);
+        fiv(_Right, &saved);
+    }
+
+    internal unsafe static void fie(FixedShunt* _Left, FixedShunt* _Right)
+    {
+        FixedShunt saved;
+        fzc(&saved, _Left);
+        fiu(_Left, _Right);
+        fiu(_Right, &saved);
+    }
+
+    internal unsafe static void fid(Load* _Left, Load* _Right)
+    {
+        Load saved;
+        fzd(&saved, _Left);
+        fit(_Left, _Right);
+        fit(_Right, &saved);
+    }
+
+    internal unsafe static void fic(Bus* _Left, Bus* _Right)
+    {
+        Bus saved;
+        fze(&saved, _Left);
+        fis(_Left, _Right);
+        fis(_Right, &saved);
+    }
+
+    internal unsafe static void dyz(std.qo* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 160);
+        uint capacity = efc(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 26843545u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            PSLFOPFCostCurve* ptr = cui((std.qr*)self, growth);
+            ekc(self, (PSLFOPFCostCurve*)first, (PSLFOPFCostCurve*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                cuh((std.qr*)self, (PSLFOPFCostCurve*)first, capacity);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 160u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 160u);
+        }
+    }
+
+    internal unsafe static void dzd(std.qp* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 216);
+        uint capacity = efd(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 19884107u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            PSLFOPFGen* ptr = (PSLFOPFGen*)aoe(growth, 216u, true);
+            ekd(self, (PSLFOPFGen*)first, (PSLFOPFGen*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                aof((void*)first, capacity, 216u);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 216u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 216u);
+        }
+    }
+
+    internal unsafe static void eaq(std.ff* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 104);
+        uint capacity = efg(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 41297762u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            SwitchedShunt* ptr = (SwitchedShunt*)aoe(growth, 104u, true);
+            ekf(self, (SwitchedShunt*)first, (SwitchedShunt*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                byw((SwitchedShunt*)first, (SwitchedShunt*)*(int*)((byte*)self + 4), (std.iq*)self);
+                aof((void*)first, capacity, 104u);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 104u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 104u);
+        }
+    }
+
+    internal unsafe static void eat(std.fe* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 28);
+        uint capacity = efh(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 153391689u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            Owner* ptr = (Owner*)aoe(growth, 28u, true);
+            ekg(self, (Owner*)first, (Owner*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                aof((void*)first, capacity, 28u);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 28u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 28u);
+        }
+    }
+
+    internal unsafe static void eaz(std.fc* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 28);
+        uint capacity = efj(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 153391689u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            Zone* ptr = (Zone*)aoe(growth, 28u, true);
+            eki(self, (Zone*)first, (Zone*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                aof((void*)first, capacity, 28u);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 28u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 28u);
+        }
+    }
+
+    internal unsafe static void ebc(std.fb* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 48);
+        uint capacity = efk(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 89478485u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            Multisection* ptr = (Multisection*)aoe(growth, 48u, true);
+            ekj(self, (Multisection*)first, (Multisection*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                bza((Multisection*)first, (Multisection*)*(int*)((byte*)self + 4), (std.je*)self);
+                aof((void*)first, capacity, 48u);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 48u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 48u);
+        }
+    }
+
+    internal unsafe static void ebi(std.ez* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 48);
+        uint capacity = efm(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 89478485u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            Area* ptr = (Area*)aoe(growth, 48u, true);
+            ekl(self, (Area*)first, (Area*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                aof((void*)first, capacity, 48u);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 48u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 48u);
+        }
+    }
+
+    internal unsafe static void ebo(std.ex* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 144);
+        uint capacity = efo(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 29826161u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            Branch* ptr = (Branch*)aoe(growth, 144u, true);
+            ekn(self, (Branch*)first, (Branch*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                aof((void*)first, capacity, 144u);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 144u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 144u);
+        }
+    }
+
+    internal unsafe static void ebr(std.ew* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 176);
+        uint capacity = efp(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 24403223u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            Generator* ptr = (Generator*)aoe(growth, 176u, true);
+            eko(self, (Generator*)first, (Generator*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                aof((void*)first, capacity, 176u);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 176u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 176u);
+        }
+    }
+
+    internal unsafe static void ebu(std.ev* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 48);
+        uint capacity = efq(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 89478485u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            FixedShunt* ptr = (FixedShunt*)aoe(growth, 48u, true);
+            ekp(self, (FixedShunt*)first, (FixedShunt*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                aof((void*)first, capacity, 48u);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 48u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 48u);
+        }
+    }
+
+    internal unsafe static void ebx(std.eu* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 104);
+        uint capacity = efr(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 41297762u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            Load* ptr = (Load*)aoe(growth, 104u, true);
+            ekq(self, (Load*)first, (Load*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                bpe((std.my*)self, (Load*)first, capacity);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 104u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 104u);
+        }
+    }
+
+    internal unsafe static void eca(std.et* self, uint _Count)
+    {
+        int first = *(int*)self;
+        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 104);
+        uint capacity = efs(self);
+        if (capacity - size < _Count)
+        {
+            uint growth = 41297762u - capacity / 2u < capacity ? 0u : capacity + capacity / 2u;
+            if (growth < size + _Count)
+            {
+                growth = size + _Count;
+            }
+            Bus* ptr = bpg((std.nc*)self, growth);
+            ekr(self, (Bus*)first, (Bus*)*(int*)((byte*)self + 4), ptr);
+            if (first != 0)
+            {
+                bph((std.nc*)self, (Bus*)first, capacity);
+            }
+            *(int*)self = (int)ptr;
+            *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 104u);
+            *(int*)((byte*)self + 8) = (int)ptr + (int)(growth * 104u);
+        }
+    }
+
+    internal unsafe static PSLFOPFCostCurve* eqe(PSLFOPFCostCurve* _First, PSLFOPFCostCurve* _Last, PSLFOPFCostCurve* _Ptr, std.qr* _Al)
+    {
+        for (; _First != _Last; _First = (PSLFOPFCostCurve*)((byte*)_First + 160))
+        {
+            fci(_Al, _Ptr, _First);
+            _Ptr = (PSLFOPFCostCurve*)((byte*)_Ptr + 160);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static PSLFOPFGen* eqf(PSLFOPFGen* _First, PSLFOPFGen* _Last, PSLFOPFGen* _Ptr, std.qu* _Al)
+    {
+        for (; _First != _Last; _First = (PSLFOPFGen*)((byte*)_First + 216))
+        {
+            fcj(_Al, _Ptr, _First);
+            _Ptr = (PSLFOPFGen*)((byte*)_Ptr + 216);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static SwitchedShunt* eqh(SwitchedShunt* _First, SwitchedShunt* _Last, SwitchedShunt* _Ptr, std.iq* _Al)
+    {
+        for (; _First != _Last; _First = (SwitchedShunt*)((byte*)_First + 104))
+        {
+            fcl(_Al, _Ptr, _First);
+            _Ptr = (SwitchedShunt*)((byte*)_Ptr + 104);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Owner* eqi(Owner* _First, Owner* _Last, Owner* _Ptr, std.iv* _Al)
+    {
+        for (; _First != _Last; _First = (Owner*)((byte*)_First + 28))
+        {
+            fcm(_Al, _Ptr, _First);
+            _Ptr = (Owner*)((byte*)_Ptr + 28);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static InterareaTransfer* eqj(InterareaTransfer* _First, InterareaTransfer* _Last, InterareaTransfer* _Ptr, std.iy* _Al)
+    {
+        for (; _First != _Last; _First = (InterareaTransfer*)((byte*)_First + 40))
+        {
+            fcn(_Al, _Ptr, _First);
+            _Ptr = (InterareaTransfer*)((byte*)_Ptr + 40);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Zone* eqk(Zone* _First, Zone* _Last, Zone* _Ptr, std.jb* _Al)
+    {
+        for (; _First != _Last; _First = (Zone*)((byte*)_First + 28))
+        {
+            fco(_Al, _Ptr, _First);
+            _Ptr = (Zone*)((byte*)_Ptr + 28);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Multisection* eql(Multisection* _First, Multisection* _Last, Multisection* _Ptr, std.je* _Al)
+    {
+        for (; _First != _Last; _First = (Multisection*)((byte*)_First + 48))
+        {
+            fcp(_Al, _Ptr, _First);
+            _Ptr = (Multisection*)((byte*)_Ptr + 48);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static ImpTable* eqm(ImpTable* _First, ImpTable* _Last, ImpTable* _Ptr, std.jh* _Al)
+    {
+        for (; _First != _Last; _First = (ImpTable*)((byte*)_First + 28))
+        {
+            *(int*)_Ptr = *(int*)_First;
+            fzg((std.rr*)((byte*)_Ptr + 4), (std.rr*)((byte*)_First + 4));
+            fzg((std.rr*)((byte*)_Ptr + 16), (std.rr*)((byte*)_First + 16));
+            _Ptr = (ImpTable*)((byte*)_Ptr + 28);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Area* eqn(Area* _First, Area* _Last, Area* _Ptr, std.jk* _Al)
+    {
+        for (; _First != _Last; _First = (Area*)((byte*)_First + 48))
+        {
+            fcr(_Al, _Ptr, _First);
+            _Ptr = (Area*)((byte*)_Ptr + 48);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Branch* eqp(Branch* _First, Branch* _Last, Branch* _Ptr, std.jq* _Al)
+    {
+        for (; _First != _Last; _First = (Branch*)((byte*)_First + 144))
+        {
+            fct(_Al, _Ptr, _First);
+            _Ptr = (Branch*)((byte*)_Ptr + 144);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Generator* eqq(Generator* _First, Generator* _Last, Generator* _Ptr, std.jt* _Al)
+    {
+        for (; _First != _Last; _First = (Generator*)((byte*)_First + 176))
+        {
+            fcu(_Al, _Ptr, _First);
+            _Ptr = (Generator*)((byte*)_Ptr + 176);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static FixedShunt* eqr(FixedShunt* _First, FixedShunt* _Last, FixedShunt* _Ptr, std.jw* _Al)
+    {
+        for (; _First != _Last; _First = (FixedShunt*)((byte*)_First + 48))
+        {
+            fcv(_Al, _Ptr, _First);
+            _Ptr = (FixedShunt*)((byte*)_Ptr + 48);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Load* eqs(Load* _First, Load* _Last, Load* _Ptr, std.jz* _Al)
+    {
+        for (; _First != _Last; _First = (Load*)((byte*)_First + 104))
+        {
+            fcw(_Al, _Ptr, _First);
+            _Ptr = (Load*)((byte*)_Ptr + 104);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Bus* eqt(Bus* _First, Bus* _Last, Bus* _Ptr, std.kc* _Al)
+    {
+        for (; _First != _Last; _First = (Bus*)((byte*)_First + 104))
+        {
+            fcx(_Al, _Ptr, _First);
+            _Ptr = (Bus*)((byte*)_Ptr + 104);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static SwitchedShunt* ccw(std.bg _First, std.bg _Last, SwitchedShunt* _Ptr, std.iq* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; emp(&_First, 1))
+        {
+            ehp(_Al, _Ptr, crk(&_First));
+            _Ptr = (SwitchedShunt*)((byte*)_Ptr + 104);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Owner* ccz(std.bh _First, std.bh _Last, Owner* _Ptr, std.iv* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; emq(&_First, 1))
+        {
+            ehr(_Al, _Ptr, crl(&_First));
+            _Ptr = (Owner*)((byte*)_Ptr + 28);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static InterareaTransfer* cdc(std.bi _First, std.bi _Last, InterareaTransfer* _Ptr, std.iy* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; emr(&_First, 1))
+        {
+            eht(_Al, _Ptr, crm(&_First));
+            _Ptr = (InterareaTransfer*)((byte*)_Ptr + 40);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Zone* cdf(std.bj _First, std.bj _Last, Zone* _Ptr, std.jb* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; ems(&_First, 1))
+        {
+            ehv(_Al, _Ptr, crn(&_First));
+            _Ptr = (Zone*)((byte*)_Ptr + 28);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Multisection* cdi(std.bk _First, std.bk _Last, Multisection* _Ptr, std.je* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; emt(&_First, 1))
+        {
+            ehx(_Al, _Ptr, cro(&_First));
+            _Ptr = (Multisection*)((byte*)_Ptr + 48);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static ImpTable* cdl(std.bl _First, std.bl _Last, ImpTable* _Ptr, std.jh* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; emu(&_First, 1))
+        {
+            *(int*)_Ptr = *(int*)crp(&_First);
+            dfx((std.rr*)((byte*)_Ptr + 4), (std.rr*)((byte*)crp(&_First) + 4));
+            dfx((std.rr*)((byte*)_Ptr + 16), (std.rr*)((byte*)crp(&_First) + 16));
+            _Ptr = (ImpTable*)((byte*)_Ptr + 28);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Area* cdo(std.bm _First, std.bm _Last, Area* _Ptr, std.jk* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; emv(&_First, 1))
+        {
+            eib(_Al, _Ptr, crq(&_First));
+            _Ptr = (Area*)((byte*)_Ptr + 48);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Branch* cdu(std.bo _First, std.bo _Last, Branch* _Ptr, std.jq* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; emw(&_First, 1))
+        {
+            eih(_Al, _Ptr, crs(&_First));
+            _Ptr = (Branch*)((byte*)_Ptr + 144);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Generator* cdx(std.bp _First, std.bp _Last, Generator* _Ptr, std.jt* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; emx(&_First, 1))
+        {
+            eij(_Al, _Ptr, crt(&_First));
+            _Ptr = (Generator*)((byte*)_Ptr + 176);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static FixedShunt* cea(std.bq _First, std.bq _Last, FixedShunt* _Ptr, std.jw* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; emy(&_First, 1))
+        {
+            eil(_Al, _Ptr, cru(&_First));
+            _Ptr = (FixedShunt*)((byte*)_Ptr + 48);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Load* ced(std.br _First, std.br _Last, Load* _Ptr, std.jz* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; emz(&_First, 1))
+        {
+            ein(_Al, _Ptr, crv(&_First));
+            _Ptr = (Load*)((byte*)_Ptr + 104);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static Bus* ceg(std.bs _First, std.bs _Last, Bus* _Ptr, std.kc* _Al)
+    {
+        for (; *(int*)&_First != *(int*)&_Last; ena(&_First, 1))
+        {
+            eip(_Al, _Ptr, crw(&_First));
+            _Ptr = (Bus*)((byte*)_Ptr + 104);
+        }
+        return _Ptr;
+    }
+
+    internal unsafe static SwitchedShunt* ewp(std.yr _First, std.yr _Last, SwitchedShunt* _Ptr, std.iq* _Al)
+    {
+        return ccw(*(std.bg*)&_First, *(std.bg*)&_Last, _Ptr, _Al);
+    }
+
+    internal unsafe static Owner* ewm(std.yq _First, std.yq _Last, Owner* _Ptr, std.iv* _Al)
+    {
+        return ccz(*(std.bh*)&_First, *(std.bh*)&_Last, _Ptr, _Al);
+    }
+
+    internal unsafe static InterareaTransfer* ewj(std.yp _First, std.yp _Last, InterareaTransfer* _Ptr, std.iy* _Al)
+    {
+        return cdc(*(std.bi*)&_First, *(std.bi*)&_Last, _Ptr, _Al);
+    }
+
+    internal unsafe static Zone* ewg(std.yo _First, std.yo _Last, Zone* _Ptr, std.jb* _Al)
+    {
+        return cdf(*(std.bj*)&_First, *(std.bj*)&_Last, _Ptr, _Al);
+    }
+
+    internal unsafe static Multisection* ewd(std.yn _First, std.yn _Last, Multisection* _Ptr, std.je* _Al)
+    {
+        return cdi(*(std.bk*)&_First, *(std.bk*)&_Last, _Ptr, _Al);
+    }
+
+    internal unsafe static ImpTable* ewa(std.ym _First, std.ym _Last, ImpTable* _Ptr, std.jh* _Al)
+    {
+        return cdl(*(std.bl*)&_First, *(std.bl*)&_Last, _Ptr, _Al);
+    }
+
+    internal unsafe static Area* evx(std.yl _First, std.yl _Last, Area* _Ptr, std.jk* _Al)
+    {
+        return cdo(*(std.bm*)&_First, *(std.bm*)&_Last, _Ptr, _Al);
+    }
+
+    internal unsafe static Branch* evr(std.yj _First, std.yj _Last, Branch* _Ptr, std.jq* _Al)
+    {
+        return cdu(*(std.bo*)&_First, *(std.bo*)&_Last, _Ptr, _Al);
+    }
+
+    internal unsafe static Generator* evo(std.yi _First, std.yi _Last, Generator* _Ptr, std.jt* _Al)
+    {
+        return cdx(*(std.bp*)&_First, *(std.bp*)&_Last, _Ptr, _Al);
+    }
+
+    internal unsafe static FixedShunt* evl(std.yh _First, std.yh _Last, FixedShunt* _Ptr, std.jw* _Al)
+    {
+        return cea(*(std.bq*)&_First, *(std.bq*)&_Last, _Ptr, _Al);
+    }
+
+    internal unsafe static Load* evi(std.yg _First, std.yg _Last, Load* _Ptr, std.jz* _Al)
+    {
+        return ced(*(std.br*)&_First, *(std.br*)&_Last, _Ptr, _Al);
+    }
+
+    internal unsafe static Bus* evf(std.yf _First, std.yf _Last, Bus* _Ptr, std.kc* _Al)
+    {
+        return ceg(*(std.bs*)&_First, *(std.bs*)&_Last, _Ptr, _Al);
+    }
+}

@@ -1,0 +1,6 @@
+internal partial class Module1
+{
+    internal static int convertedFileCount;
+
+    internal static bool isConversionCancelled;
+}
