@@ -99,4 +99,72 @@ public unsafe class RecordListTests
         }
         Assert.Equal(0, *(int*)((byte*)Module1.dxf(&list, 0) + 20));
     }
+
+    static void Holds(int size, int nameOffset, int valueOffset, System.Action<System.IntPtr> push, System.Func<uint, System.IntPtr> at)
+    {
+        for (int i = 0; i < 3; i++)
+        {
+            byte* record = Alloc(size);
+            *(int*)record = 100 + i;
+            if (valueOffset >= 0) *(int*)(record + valueOffset) = -i;
+            if (nameOffset >= 0) Str(record + nameOffset, Name(i));
+            push((System.IntPtr)record);
+        }
+        for (uint i = 0; i < 3; i++)
+        {
+            byte* record = (byte*)at(i);
+            Assert.Equal(100 + (int)i, *(int*)record);
+            if (valueOffset >= 0) Assert.Equal(-(int)i, *(int*)(record + valueOffset));
+            if (nameOffset >= 0) Assert.Equal(Name((int)i), Text(record + nameOffset));
+        }
+    }
+
+    [Fact]
+    public void EveryRecordKindHoldsWhatWasPutIn()
+    {
+        var costCurves = (std.qo*)Alloc(12); var gens = (std.qp*)Alloc(12); var owners = (std.fe*)Alloc(12);
+        var zones = (std.fc*)Alloc(12); var sections = (std.fb*)Alloc(12); var areas = (std.ez*)Alloc(12);
+        var branches = (std.ex*)Alloc(12); var generators = (std.ew*)Alloc(12); var shunts = (std.ev*)Alloc(12);
+        var loads = (std.eu*)Alloc(12);
+        Holds(160, -1, 156, p => Module1.dww(costCurves, (PSLFOPFCostCurve*)p), i => (System.IntPtr)Module1.dwx(costCurves, i));
+        Holds(216, -1, 212, p => Module1.dwy(gens, (PSLFOPFGen*)p), i => (System.IntPtr)Module1.dwz(gens, i));
+        Holds(28, 4, -1, p => Module1.dxg(owners, (Owner*)p), i => (System.IntPtr)Module1.dxh(owners, i));
+        Holds(28, 4, -1, p => Module1.dxk(zones, (Zone*)p), i => (System.IntPtr)Module1.dxl(zones, i));
+        Holds(48, 8, 4, p => Module1.dxm(sections, (Multisection*)p), i => (System.IntPtr)Module1.dxn(sections, i));
+        Holds(48, 8, 4, p => Module1.dxq(areas, (Area*)p), i => (System.IntPtr)Module1.dxr(areas, i));
+        Holds(144, 8, 136, p => Module1.dxv(branches, (Branch*)p), i => (System.IntPtr)Module1.dxw(branches, i));
+        Holds(176, 4, 172, p => Module1.dxx(generators, (Generator*)p), i => (System.IntPtr)Module1.dxy(generators, i));
+        Holds(48, 4, 28, p => Module1.dxz(shunts, (FixedShunt*)p), i => (System.IntPtr)Module1.dya(shunts, i));
+        Holds(104, 4, 100, p => Module1.dyb(loads, (Load*)p), i => (System.IntPtr)Module1.dyc(loads, i));
+
+        // transfers and impedance tables are copied in as ranges; cost curves are plain data
+        byte* transfers = Alloc(80);
+        *(int*)transfers = 1; Str(transfers + 8, "AREA 1 TO AREA 2 TRANSFER");
+        *(int*)(transfers + 40) = 2; Str(transfers + 48, "T2");
+        var transferList = (std.fd*)Alloc(12);
+        var copies = (InterareaTransfer*)Module1.aoe(2, 40, true);
+        std.yp* ends = (std.yp*)Alloc(8); *(byte**)ends = transfers; *(byte**)(ends + 1) = transfers + 80;
+        Assert.True((byte*)copies + 80 == (byte*)Module1.esr(transferList, ends[0], ends[1], copies));
+        *(InterareaTransfer**)transferList = copies;
+        Assert.Equal("AREA 1 TO AREA 2 TRANSFER", Text((byte*)Module1.dxj(transferList, 0) + 8));
+        Assert.Equal(2, *(int*)Module1.dxj(transferList, 1));
+
+        byte* table = Alloc(28);
+        *(int*)table = 5;
+        double* factors = (double*)Module1.aoe(2, 8, true); factors[0] = 0.9; factors[1] = 1.1;
+        *(double**)(table + 16) = factors; *(double**)(table + 20) = factors + 2; *(double**)(table + 24) = factors + 2;
+        var tableList = (std.fa*)Alloc(12);
+        var tableCopy = (ImpTable*)Module1.aoe(1, 28, true);
+        std.ym* range = (std.ym*)Alloc(8); *(byte**)range = table; *(byte**)(range + 1) = table + 28;
+        Module1.esi(tableList, range[0], range[1], tableCopy);
+        factors[1] = 7;
+        *(ImpTable**)tableList = tableCopy;
+        Assert.Equal(5, *(int*)Module1.dxp(tableList, 0));
+        Assert.Equal(1.1, *Module1.dyl((std.rr*)((byte*)Module1.dxp(tableList, 0) + 16), 1));
+
+        Module1.csx(costCurves);
+        Module1.ctg(gens);
+        Assert.Equal(0u, Module1.efc(costCurves));
+        Assert.Equal(0u, Module1.efd(gens));
+    }
 }

@@ -1,0 +1,123 @@
+using Xunit;
+using static Native;
+
+public unsafe class LookupTests
+{
+    // unordered_map<string, int>: max load factor, list of nodes, bucket vector, then 8 buckets
+    static std.fl* NameTable(float maxLoadFactor)
+    {
+        var table = (std.fl*)Alloc(32);
+        *(float*)table = maxLoadFactor;
+        Module1.cgd((std.ku*)((byte*)table + 4), null);
+        Module1.bys((std.nv*)((byte*)table + 12), null);
+        Module1.bcv(table, 8);
+        return table;
+    }
+
+    static bool Insert(std.fl* table, string name, int number)
+    {
+        var value = (std.er*)Alloc(28);
+        Str(value, name);
+        *(int*)((byte*)value + 24) = number;
+        std.pj result;
+        Module1.bvl((std.ep*)table, &result, value);
+        return *((byte*)&result + 4) != 0;
+    }
+
+    // walks the bucket that cqu gives from its last node back to its first
+    static std.ks* Find(std.fl* table, string name)
+    {
+        std.ed* key = Str(name);
+        uint bucket = Module1.cqu(table, key);
+        std.ks* low = *(std.ks**)Module1.csn(table, bucket);
+        if (low == *(std.ks**)((byte*)table + 4)) return null;
+        for (std.ks* where = *(std.ks**)Module1.csm(table, bucket); ; where = *(std.ks**)((byte*)where + 4))
+        {
+            if (Module1.css((std.bc*)table, key, (std.ed*)((byte*)where + 8))) return where;
+            if (where == low) return null;
+        }
+    }
+
+    static string Name(int i) => "BUS NAME " + i;
+
+    [Fact]
+    public void NameTableFindsInsertedNamesAndErasesOne()
+    {
+        std.fl* table = NameTable(1.0f);
+        for (int i = 0; i < 20; i++) Assert.True(Insert(table, Name(i), i));
+        Assert.Equal(20u, Module1.cub(table));
+        for (int i = 0; i < 20; i++) Assert.Equal(i, *(int*)((byte*)Find(table, Name(i)) + 32));
+        Assert.True(Find(table, "NO SUCH BUS") == null);
+
+        Assert.False(Insert(table, Name(3), 99));
+        Assert.Equal(3, *(int*)((byte*)Find(table, Name(3)) + 32));
+
+        for (int erased = 0; erased < 20; erased += 7)
+        {
+            std.cs next;
+            std.ks* node = Find(table, Name(erased));
+            std.ks* following = *(std.ks**)node;
+            Module1.cra(table, &next, *(std.cq*)&node);
+            Assert.True(*(std.ks**)&next == following);
+            Assert.True(Find(table, Name(erased)) == null);
+        }
+        Assert.Equal(17u, Module1.cub(table));
+        for (int i = 0; i < 20; i++) if (i % 7 != 0) Assert.Equal(i, *(int*)((byte*)Find(table, Name(i)) + 32));
+    }
+
+    [Fact]
+    public void NameTableRehashesEightTimesBelow512BucketsAndTwiceAbove()
+    {
+        std.fl* table = NameTable(0.125f);
+        var buckets = new System.Collections.Generic.List<uint> { Module1.csq(table) };
+        for (int i = 0; i < 70; i++)
+        {
+            Insert(table, Name(i), i);
+            if (buckets[buckets.Count - 1] != Module1.csq(table)) buckets.Add(Module1.csq(table));
+        }
+        Assert.Equal(new uint[] { 8, 64, 512, 1024 }, buckets);
+        Assert.True(Module1.csp(table) <= Module1.cso(table));
+        for (int i = 0; i < 70; i++) Assert.Equal(i, *(int*)((byte*)Find(table, Name(i)) + 32));
+    }
+
+    [Fact]
+    public void NumberTableInsertsPairsOnceAndFindsEachNumber()
+    {
+        var table = (std.eq*)Alloc(32);
+        *(float*)table = 1.0f;
+        Module1.cgg((std.lc*)((byte*)table + 4), null);
+        Module1.byu((std.nz*)((byte*)table + 12), null);
+        std.da end; std.cg where; std.ot inserted;
+        *(int*)&end = *(int*)((byte*)table + 4);
+        Module1.buq(&where, *(std.da**)((byte*)table + 12), null);
+        Module1.bre((std.il*)((byte*)table + 12), &inserted, where, 16, &end);
+        *(uint*)((byte*)table + 24) = 7; *(uint*)((byte*)table + 28) = 8;
+
+        std.sg result; std.pi pair;
+        for (int key = 1; key <= 30; key++)
+        {
+            int value = key * 100;
+            Module1.egd(table, &result, Module1.egc(&pair, &key, &value));
+            Assert.True(*((byte*)&result + 4) != 0);
+        }
+        int repeated = 5, other = -1;
+        Module1.egd(table, &result, Module1.egc(&pair, &repeated, &other));
+        Assert.True(*((byte*)&result + 4) == 0);
+        Assert.Equal(30, *(int*)((byte*)table + 8));
+
+        for (int key = 1; key <= 30; key++)
+        {
+            std.dc found;
+            Module1.dxc((std.fn*)table, &found, &key);
+            Assert.Equal(key * 100, *(int*)(*(byte**)&found + 12));
+            Module1.ehn(table, &result, &key);
+            Assert.True(*(int*)&result == *(int*)&found && *((byte*)&result + 4) != 0);
+        }
+        int absent = 31;
+        std.dc missing;
+        Module1.dxc((std.fn*)table, &missing, &absent);
+        Assert.Equal(*(int*)((byte*)table + 4), *(int*)&missing);
+        Module1.ehn(table, &result, &absent);
+        Assert.True(*((byte*)&result + 4) == 0);
+    }
+}
