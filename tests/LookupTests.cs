@@ -62,6 +62,13 @@ public unsafe class LookupTests
             Assert.True(Find(table, Name(erased)) == null);
         }
         Assert.Equal(17u, Module1.cub(table));
+        var live = new System.Collections.Generic.HashSet<System.IntPtr>();
+        for (byte* node = *(byte**)((byte*)table + 4); live.Add((System.IntPtr)node); node = *(byte**)node) { }
+        for (uint bucket = 0; bucket < Module1.csq(table); bucket++)
+        {
+            Assert.Contains(*(System.IntPtr*)Module1.csn(table, bucket), live);
+            Assert.Contains(*(System.IntPtr*)Module1.csm(table, bucket), live);
+        }
         for (int i = 0; i < 20; i++) if (i % 7 != 0) Assert.Equal(i, *(int*)((byte*)Find(table, Name(i)) + 32));
     }
 

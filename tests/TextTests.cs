@@ -1,0 +1,84 @@
+using Xunit;
+using static Native;
+
+public unsafe class TextTests
+{
+    [Fact]
+    public void StringsAssignInsertFindAndCompareLikeStdString()
+    {
+        std.ed* text = Str("BUS-A");
+        Module1.cbo(text, 3, C("_138"));
+        Assert.Equal("BUS_138-A", Text(text));
+        Module1.cbo(text, 9, Str(" NORTH"));
+        Assert.Equal("BUS_138-A NORTH", Text(text));
+        Assert.Equal(2u, Module1.dyo(text, C("S_"), 0));
+        Assert.Equal(10u, Module1.dyo(text, C("N"), 3));
+        Assert.True(Module1.dab(text, C("BUS_138-A NORTH")));
+        Assert.True(Module1.efz(text, C("BUS_138-A NORTH!")));
+        Assert.True(Module1.css(null, text, Str("BUS_138-A NORTH")));
+        Assert.True(Module1.crb(null, text, Str("BUS_138-A SOUTH")));
+        Module1.bbk(text, C("X"));
+        Assert.Equal("X", Text(text));
+    }
+
+    [Fact]
+    public void InsertingPastFifteenCharactersMovesTheTextToTheHeap()
+    {
+        std.ed* text = Str("0123456789ABCDE");
+        Module1.cbo(text, 5, C("--"));
+        Assert.True(*(uint*)((byte*)text + 20) >= 17);
+        Assert.Equal("01234--56789ABCDE", Text(text));
+        Module1.cbo(text, 0, text);
+        Assert.Equal("01234--56789ABCDE01234--56789ABCDE", Text(text));
+    }
+
+    [Fact]
+    public void FindMissesReturnNoPosition()
+    {
+        std.ed* text = Str("BUS-A");
+        Assert.Equal(uint.MaxValue, Module1.dyo(text, C("Z"), 0));
+        Assert.Equal(uint.MaxValue, Module1.dyo(text, C("B"), 1));
+        Assert.Equal(uint.MaxValue, Module1.dyo(text, C("BUS-AB"), 0));
+    }
+
+    // boost::tokenizer over an escaped_list_separator: escape "\", separator ",", quote '"'
+    static System.Collections.Generic.List<string> Tokens(string line)
+    {
+        var separator = (boost.ys*)Alloc(76);
+        Str(separator, "\\"); Str((byte*)separator + 24, ","); Str((byte*)separator + 48, "\"");
+        var tokenizer = (boost.yz*)Alloc(84);
+        Module1.ega(tokenizer, Str(line), separator);
+        var token = (boost.za*)Alloc(112);
+        var end = (boost.za*)Alloc(112);
+        Module1.dva((boost.ys*)token, (boost.ys*)((byte*)tokenizer + 8));
+        *(int*)((byte*)token + 76) = *(int*)tokenizer;
+        *(int*)((byte*)token + 80) = *(int*)((byte*)tokenizer + 4);
+        Str((byte*)token + 88, "");
+        Module1.efb((boost.ys*)token);
+        Module1.fdc(token);
+        var tokens = new System.Collections.Generic.List<string>();
+        for (; Module1.fay((boost.iterators.zg*)token, (boost.iterators.zg*)end); Module1.fdb(token))
+        {
+            tokens.Add(Text(Module1.fht(token)));
+            Assert.True(tokens.Count < 10);
+        }
+        Assert.True(Module1.fdr(token, end, default(boost.mpl.cz)));
+        Module1.dux(tokenizer);
+        return tokens;
+    }
+
+    [Fact]
+    public void SplittingALineWalksItsTokensToTheEnd()
+    {
+        Assert.Equal(new[] { "101", "BUS-A", "", "138.0" }, Tokens("101,BUS-A,,138.0"));
+        Assert.Equal(new[] { "BUS-A 138" }, Tokens("BUS-A 138"));
+    }
+
+    [Fact]
+    public void EmptyTokensQuotesAndEscapes()
+    {
+        Assert.Equal(new[] { "A", "" }, Tokens("A,"));
+        Assert.Equal(new[] { "NORTH, 138", "say \"hi\"", "two\nlines" }, Tokens("\"NORTH, 138\",say \\\"hi\\\",two\\nlines"));
+        Assert.Throws<System.Runtime.InteropServices.SEHException>(() => Tokens("A\\q"));
+    }
+}
