@@ -333,7 +333,7 @@ internal partial class Module1
     internal unsafe static void dyz(std.qo* self, uint _Count)
     {
         int first = *(int*)self;
-        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 160);
+        uint size = csz(self);
         uint capacity = efc(self);
         if (capacity - size < _Count)
         {
@@ -357,7 +357,7 @@ internal partial class Module1
     internal unsafe static void dzd(std.qp* self, uint _Count)
     {
         int first = *(int*)self;
-        uint size = (uint)((*(int*)((byte*)self + 4) - first) / 216);
+        uint size = cti(self);
         uint capacity = efd(self);
         if (capacity - size < _Count)
         {
