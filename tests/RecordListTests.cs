@@ -155,6 +155,7 @@ public unsafe class RecordListTests
         *(double**)(table + 16) = factors; *(double**)(table + 20) = factors + 2; *(double**)(table + 24) = factors + 2;
         var tableList = (std.fa*)Alloc(12);
         var tableCopy = (ImpTable*)Module1.aoe(1, 28, true);
+        for (int i = 0; i < 28; i++) ((byte*)tableCopy)[i] = 0xCD; // raw storage: the copy must not read it
         std.ym* range = (std.ym*)Alloc(8); *(byte**)range = table; *(byte**)(range + 1) = table + 28;
         Module1.esi(tableList, range[0], range[1], tableCopy);
         factors[1] = 7;
