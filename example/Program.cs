@@ -19,11 +19,11 @@ internal static unsafe class Program
     }
 
     // an empty std::string at s, then the text assigned by the library
-    static std.ed* Str(void* s, string text)
+    static std.basic_string* Str(void* s, string text)
     {
         *(int*)((byte*)s + 20) = 15;
-        Module1.bbk((std.ed*)s, C(text));
-        return (std.ed*)s;
+        Module1.bbk((std.basic_string*)s, C(text));
+        return (std.basic_string*)s;
     }
 
     static string Text(void* s)
@@ -36,9 +36,9 @@ internal static unsafe class Program
     {
         // buses, loads and generators
         string[] busNames = { "NORTH 138", "SOUTH 138", "EAST GENERATING STATION 345" };
-        std.et buses; Module1.ary(&buses);
-        std.eu loads; Module1.arw(&loads);
-        std.ew generators; Module1.ars(&generators);
+        std.vector_Bus buses; Module1.ary(&buses);
+        std.vector_Load loads; Module1.arw(&loads);
+        std.vector_Generator generators; Module1.ars(&generators);
         for (int i = 0; i < busNames.Length; i++)
         {
             Bus* bus = (Bus*)Alloc(104);
@@ -68,50 +68,50 @@ internal static unsafe class Program
         }
 
         // a name table: bus name -> bus number
-        std.fl* table = (std.fl*)Alloc(32);
+        std._Hash_string_int* table = (std._Hash_string_int*)Alloc(32);
         *(float*)table = 1.0f;
-        Module1.cgd((std.ku*)((byte*)table + 4), null);
-        Module1.bys((std.nv*)((byte*)table + 12), null);
+        Module1.cgd((std._List_alloc_pair_string_int*)((byte*)table + 4), null);
+        Module1.bys((std._Vector_alloc_Unchecked_iterator_string_int*)((byte*)table + 12), null);
         Module1.bcv(table, 8);
         for (uint i = 0; i < busNames.Length; i++)
         {
-            std.er* value = (std.er*)Alloc(28);
-            Module1.asx((std.ed*)value, (std.ed*)((byte*)Module1.dye(&buses, i) + 4));
+            std.pair_string_int* value = (std.pair_string_int*)Alloc(28);
+            Module1.asx((std.basic_string*)value, (std.basic_string*)((byte*)Module1.dye(&buses, i) + 4));
             *(int*)((byte*)value + 24) = *(int*)Module1.dye(&buses, i);
-            std.pj inserted;
-            Module1.bvl((std.ep*)table, &inserted, value);
+            std.pair_List_iterator_pair_string_int_bool inserted;
+            Module1.bvl((std.unordered_map_string_int*)table, &inserted, value);
         }
         foreach (string name in new[] { "SOUTH 138", "WEST 69" })
         {
-            std.ed* key = Str(Alloc(24), name);
+            std.basic_string* key = Str(Alloc(24), name);
             uint bucket = Module1.cqu(table, key);
-            std.ks* node = *(std.ks**)Module1.csn(table, bucket);
-            std.ks* head = *(std.ks**)((byte*)table + 4);
+            std._List_node_pair_string_int* node = *(std._List_node_pair_string_int**)Module1.csn(table, bucket);
+            std._List_node_pair_string_int* head = *(std._List_node_pair_string_int**)((byte*)table + 4);
             int number = 0;
-            for (std.ks* where = *(std.ks**)Module1.csm(table, bucket); node != head; where = *(std.ks**)((byte*)where + 4))
+            for (std._List_node_pair_string_int* where = *(std._List_node_pair_string_int**)Module1.csm(table, bucket); node != head; where = *(std._List_node_pair_string_int**)((byte*)where + 4))
             {
-                if (Module1.css((std.bc*)table, key, (std.ed*)((byte*)where + 8))) { number = *(int*)((byte*)where + 32); break; }
+                if (Module1.css((std.equal_to_string*)table, key, (std.basic_string*)((byte*)where + 8))) { number = *(int*)((byte*)where + 32); break; }
                 if (where == node) break;
             }
             Console.WriteLine(number != 0 ? $"lookup '{name}': bus {number}" : $"lookup '{name}': not found");
         }
 
         // a line split into tokens
-        boost.ys* separator = (boost.ys*)Alloc(76);
+        boost.escaped_list_separator* separator = (boost.escaped_list_separator*)Alloc(76);
         Str(separator, "\\"); Str((byte*)separator + 24, ","); Str((byte*)separator + 48, "\"");
-        std.ed* line = Str(Alloc(24), "101,\"NORTH, 138\",,138.0");
-        boost.yz* tokenizer = (boost.yz*)Alloc(84);
+        std.basic_string* line = Str(Alloc(24), "101,\"NORTH, 138\",,138.0");
+        boost.tokenizer_escaped_list_separator* tokenizer = (boost.tokenizer_escaped_list_separator*)Alloc(84);
         Module1.ega(tokenizer, line, separator);
-        boost.za* token = (boost.za*)Alloc(112);
-        boost.za* end = (boost.za*)Alloc(112);
-        Module1.dva((boost.ys*)token, (boost.ys*)((byte*)tokenizer + 8));
+        boost.token_iterator_escaped_list_separator* token = (boost.token_iterator_escaped_list_separator*)Alloc(112);
+        boost.token_iterator_escaped_list_separator* end = (boost.token_iterator_escaped_list_separator*)Alloc(112);
+        Module1.dva((boost.escaped_list_separator*)token, (boost.escaped_list_separator*)((byte*)tokenizer + 8));
         *(int*)((byte*)token + 76) = *(int*)tokenizer;
         *(int*)((byte*)token + 80) = *(int*)((byte*)tokenizer + 4);
         Str((byte*)token + 88, "");
-        Module1.efb((boost.ys*)token);
+        Module1.efb((boost.escaped_list_separator*)token);
         Module1.fdc(token);
         Console.Write("tokens:");
-        for (; Module1.fay((boost.iterators.zg*)token, (boost.iterators.zg*)end); Module1.fdb(token))
+        for (; Module1.fay((boost.iterators.iterator_facade_token_iterator*)token, (boost.iterators.iterator_facade_token_iterator*)end); Module1.fdb(token))
             Console.Write($" [{Text(Module1.fht(token))}]");
         Console.WriteLine();
 

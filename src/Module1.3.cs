@@ -3,25 +3,12 @@ using System.Runtime.InteropServices;
 
 partial class Module1
 {
-    internal static unsafe std.jz* cjb(std.jz* self, std.jz* _Right)
+    internal static unsafe std._Wrap_alloc_Load* cjb(std._Wrap_alloc_Load* self, std._Wrap_alloc_Load* _Right)
     {
         return (self);
     }
 
-    internal static unsafe std.nd* cjc(std.nd* self)
-    {
-        *((int *)((byte*)self + 0x0)) = 0;
-        *((int *)((byte*)self + 0x4)) = 0;
-        *((int *)((byte*)self + 0x8)) = 0;
-        return (self);
-    }
-
-    internal static unsafe std.kc* cjd(std.kc* self, std.kc* _Right)
-    {
-        return (self);
-    }
-
-    internal static unsafe std.nh* cje(std.nh* self)
+    internal static unsafe std._Vector_val_Bus* cjc(std._Vector_val_Bus* self)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         *((int *)((byte*)self + 0x4)) = 0;
@@ -29,131 +16,144 @@ partial class Module1
         return (self);
     }
 
-    internal static unsafe std.kf* cjf(std.kf* self, std.kf* _Right)
+    internal static unsafe std._Wrap_alloc_Bus* cjd(std._Wrap_alloc_Bus* self, std._Wrap_alloc_Bus* _Right)
     {
         return (self);
     }
 
-    internal static unsafe void cjg(std.fo* self, std.fo* _Right)
+    internal static unsafe std._Vector_val_CaseIdentity* cje(std._Vector_val_CaseIdentity* self)
+    {
+        *((int *)((byte*)self + 0x0)) = 0;
+        *((int *)((byte*)self + 0x4)) = 0;
+        *((int *)((byte*)self + 0x8)) = 0;
+        return (self);
+    }
+
+    internal static unsafe std._Wrap_alloc_CaseIdentity* cjf(std._Wrap_alloc_CaseIdentity* self, std._Wrap_alloc_CaseIdentity* _Right)
+    {
+        return (self);
+    }
+
+    internal static unsafe void cjg(std.vector_string* self, std.vector_string* _Right)
     {
         if (self != _Right)
         {
-            std.ed* third, second;
-            std.ed* first = *((std.ed**)((byte*)self + 0x0));
-            *((std.ed**)((byte*)self + 0x0)) = *((std.ed**)((byte*)_Right + 0x0));
-            *((std.ed**)((byte*)_Right + 0x0)) = first;
-            second = *((std.ed**)((byte*)self + 0x4));
-            *((std.ed**)((byte*)self + 0x4)) = *((std.ed**)((byte*)_Right + 0x4));
-            *((std.ed**)((byte*)_Right + 0x4)) = second;
-            third = *((std.ed**)((byte*)self + 0x8));
-            *((std.ed**)((byte*)self + 0x8)) = *((std.ed**)((byte*)_Right + 0x8));
-            *((std.ed**)((byte*)_Right + 0x8)) = third;
+            std.basic_string* third, second;
+            std.basic_string* first = *((std.basic_string**)((byte*)self + 0x0));
+            *((std.basic_string**)((byte*)self + 0x0)) = *((std.basic_string**)((byte*)_Right + 0x0));
+            *((std.basic_string**)((byte*)_Right + 0x0)) = first;
+            second = *((std.basic_string**)((byte*)self + 0x4));
+            *((std.basic_string**)((byte*)self + 0x4)) = *((std.basic_string**)((byte*)_Right + 0x4));
+            *((std.basic_string**)((byte*)_Right + 0x4)) = second;
+            third = *((std.basic_string**)((byte*)self + 0x8));
+            *((std.basic_string**)((byte*)self + 0x8)) = *((std.basic_string**)((byte*)_Right + 0x8));
+            *((std.basic_string**)((byte*)_Right + 0x8)) = third;
         }
         return;
     }
 
-    internal static unsafe std.ki* cjh(std.ki* self, std.ki* _Right)
+    internal static unsafe std._Wrap_alloc_wchar_t* cjh(std._Wrap_alloc_wchar_t* self, std._Wrap_alloc_wchar_t* _Right)
     {
         return (self);
     }
 
-    internal static unsafe std.kk* cbm(std.kk* self, std.kk* _Right)
+    internal static unsafe std._Wrap_alloc_char* cbm(std._Wrap_alloc_char* self, std._Wrap_alloc_char* _Right)
     {
         return (self);
     }
 
-    internal static unsafe void cjj(boost.qc* self)
+    internal static unsafe void cjj(boost.function2_iterator_range_String_iterator* self)
     {
         cjq(self);
         return;
     }
 
     [SpecialName]
-    internal static unsafe boost.algorithm.detail.qa* cjk(boost.algorithm.detail.qa* self, boost.algorithm.detail.qa* Other)
+    internal static unsafe boost.algorithm.detail.find_iterator_base_String_iterator* cjk(boost.algorithm.detail.find_iterator_base_String_iterator* self, boost.algorithm.detail.find_iterator_base_String_iterator* Other)
     {
         *((int *)((byte*)self + 0x0)) = 0;
-        cjw(((boost.qc*)self), ((boost.qc*)Other));
+        cjw(((boost.function2_iterator_range_String_iterator*)self), ((boost.function2_iterator_range_String_iterator*)Other));
         return (self);
     }
 
-    internal static unsafe boost.algorithm.detail.qa* cjk(boost.algorithm.detail.qa* self)
+    internal static unsafe boost.algorithm.detail.find_iterator_base_String_iterator* cjk(boost.algorithm.detail.find_iterator_base_String_iterator* self)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         return (self);
     }
 
-    internal static unsafe boost.qd* cjl(boost.qd* self)
+    internal static unsafe boost.iterator_range_String_iterator* cjl(boost.iterator_range_String_iterator* self)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         *((int *)((byte*)self + 0x4)) = 0;
         return (self);
     }
 
-    internal static unsafe void cjo(std.ii* self, std.ii* _Right)
+    internal static unsafe void cjo(std.empty_noop_operand* self, std.empty_noop_operand* _Right)
     {
         return;
     }
 
-    internal static unsafe std.ce* bkj(std.ce* self)
+    internal static unsafe std._String_iterator_char* bkj(std._String_iterator_char* self)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         return (self);
     }
 
     [SpecialName]
-    internal static unsafe boost.qc* cjr(boost.qc* self, boost.qc* other)
+    internal static unsafe boost.function2_iterator_range_String_iterator* cjr(boost.function2_iterator_range_String_iterator* self, boost.function2_iterator_range_String_iterator* other)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         cjw(self, other);
         return (self);
     }
 
-    internal static unsafe boost.qc* cjr(boost.qc* self)
+    internal static unsafe boost.function2_iterator_range_String_iterator* cjr(boost.function2_iterator_range_String_iterator* self)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         return (self);
     }
 
-    internal static unsafe boost.iterator_range_detail.qk* cjs(boost.iterator_range_detail.qk* self)
-    {
-        *((int *)((byte*)self + 0x0)) = 0;
-        *((int *)((byte*)self + 0x4)) = 0;
-        return (self);
-    }
-
-    internal static unsafe std.ks* cjt(std.oj* self, uint _Count)
-    {
-        return ((std.ks*)(aoe(_Count, 36u, true)));
-    }
-
-    internal static unsafe std.la* cju(std.ou* self, uint _Count)
-    {
-        return ((std.la*)(aoe(_Count, 16u, true)));
-    }
-
-    internal static unsafe boost.detail.function.ql* cjx(boost.qc* self)
-    {
-        return ((boost.detail.function.ql*)(*((int *)self) & ~1));
-    }
-
-    internal static unsafe boost.iterator_range_detail.qm* cjy(boost.iterator_range_detail.qm* self)
+    internal static unsafe boost.iterator_range_detail.iterator_range_base_random_access_traversal_tag* cjs(boost.iterator_range_detail.iterator_range_base_random_access_traversal_tag* self)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         *((int *)((byte*)self + 0x4)) = 0;
         return (self);
     }
 
-    internal static unsafe std.ks* cjz(std.oz* self, uint _Count)
+    internal static unsafe std._List_node_pair_string_int* cjt(std._Wrap_alloc_List_node_pair_string_int* self, uint _Count)
     {
-        return ((std.ks*)(aoe(_Count, 36u, true)));
+        return ((std._List_node_pair_string_int*)(aoe(_Count, 36u, true)));
     }
 
-    internal static unsafe std.la* cka(std.pb* self, uint _Count)
+    internal static unsafe std._List_node_pair_int_int* cju(std._Wrap_alloc_List_node_pair_int_int* self, uint _Count)
     {
-        return ((std.la*)(aoe(_Count, 16u, true)));
+        return ((std._List_node_pair_int_int*)(aoe(_Count, 16u, true)));
     }
 
-    internal static unsafe boost.iterator_range_detail.qn* ckb(boost.iterator_range_detail.qn* self)
+    internal static unsafe boost.detail.function.vtable_base* cjx(boost.function2_iterator_range_String_iterator* self)
+    {
+        return ((boost.detail.function.vtable_base*)(*((int *)self) & ~1));
+    }
+
+    internal static unsafe boost.iterator_range_detail.iterator_range_base_bidirectional_traversal_tag* cjy(boost.iterator_range_detail.iterator_range_base_bidirectional_traversal_tag* self)
+    {
+        *((int *)((byte*)self + 0x0)) = 0;
+        *((int *)((byte*)self + 0x4)) = 0;
+        return (self);
+    }
+
+    internal static unsafe std._List_node_pair_string_int* cjz(std.allocator_List_node_pair_string_int* self, uint _Count)
+    {
+        return ((std._List_node_pair_string_int*)(aoe(_Count, 36u, true)));
+    }
+
+    internal static unsafe std._List_node_pair_int_int* cka(std.allocator_List_node_pair_int_int* self, uint _Count)
+    {
+        return ((std._List_node_pair_int_int*)(aoe(_Count, 16u, true)));
+    }
+
+    internal static unsafe boost.iterator_range_detail.iterator_range_base_incrementable_traversal_tag* ckb(boost.iterator_range_detail.iterator_range_base_incrementable_traversal_tag* self)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         *((int *)((byte*)self + 0x4)) = 0;
@@ -168,27 +168,27 @@ partial class Module1
         return;
     }
 
-    internal static unsafe std.cn* cke(std.cn* _Ptr)
+    internal static unsafe std._List_unchecked_iterator_pair_string_int* cke(std._List_unchecked_iterator_pair_string_int* _Ptr)
     {
         return (_Ptr);
     }
 
-    internal static unsafe std.da* ckg(std.da* _Ptr)
+    internal static unsafe std._List_unchecked_iterator_pair_int_int* ckg(std._List_unchecked_iterator_pair_int_int* _Ptr)
     {
         return (_Ptr);
     }
 
-    internal static unsafe std.ld* ckh(std.ld* _Arg)
+    internal static unsafe std.empty_forwarded_arg* ckh(std.empty_forwarded_arg* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.da** cki(std.da** _Arg)
+    internal static unsafe std._List_unchecked_iterator_pair_int_int** cki(std._List_unchecked_iterator_pair_int_int** _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.la** ckj(std.la** _Arg)
+    internal static unsafe std._List_node_pair_int_int** ckj(std._List_node_pair_int_int** _Arg)
     {
         return (_Arg);
     }
@@ -198,7 +198,7 @@ partial class Module1
         return (_Src);
     }
 
-    internal static unsafe boost.ps* ckn(boost.ps* self, sbyte* r, [MarshalAs(UnmanagedType.U1)] bool unused)
+    internal static unsafe boost.iterator_range_charPtr* ckn(boost.iterator_range_charPtr* self, sbyte* r, [MarshalAs(UnmanagedType.U1)] bool unused)
     {
         sbyte* end = r;
         if (*r != ((sbyte)0))
@@ -215,17 +215,17 @@ partial class Module1
         return self;
     }
 
-    internal static unsafe int cko(boost.ps* r)
+    internal static unsafe int cko(boost.iterator_range_charPtr* r)
     {
         return *((int *)((byte*)r + 0x4)) - *((int *)((byte*)r + 0x0));
     }
 
-    internal static unsafe sbyte* ckp(boost.ps* r)
+    internal static unsafe sbyte* ckp(boost.iterator_range_charPtr* r)
     {
         return *((sbyte**)((byte*)r + 0x0));
     }
 
-    internal static unsafe sbyte* ckq(boost.ps* r)
+    internal static unsafe sbyte* ckq(boost.iterator_range_charPtr* r)
     {
         return *((sbyte**)((byte*)r + 0x4));
     }
@@ -235,38 +235,12 @@ partial class Module1
         return (cww(_First, _Last, _Dest));
     }
 
-    internal static void cks(std.ch tag)
+    internal static void cks(std.false_type tag)
     {
         return;
     }
 
-    internal static unsafe void cla(std.ns* self, SDET* _Ptr, SDET* _Val)
-    {
-        SDET* original = _Ptr;
-        bool constructed = false;
-        try 
-        {
-            if (_Ptr == null)
-            {
-                constructed = true;
-            }
-            else
-            {
-                cqi(_Ptr, _Val);
-                constructed = true;
-            }
-        }
-        finally
-        {
-            if (!constructed)
-            {
-                delete(((void*)original), ((void*)_Ptr));
-            }
-        }
-        return;
-    }
-
-    internal static unsafe void clb(std.ns* self, SDET* _Ptr, SDET* _Val)
+    internal static unsafe void cla(std.allocator_SDET* self, SDET* _Ptr, SDET* _Val)
     {
         SDET* original = _Ptr;
         bool constructed = false;
@@ -292,7 +266,33 @@ partial class Module1
         return;
     }
 
-    internal static unsafe void clc(std.ia* self, SDET* _Ptr)
+    internal static unsafe void clb(std.allocator_SDET* self, SDET* _Ptr, SDET* _Val)
+    {
+        SDET* original = _Ptr;
+        bool constructed = false;
+        try 
+        {
+            if (_Ptr == null)
+            {
+                constructed = true;
+            }
+            else
+            {
+                cqi(_Ptr, _Val);
+                constructed = true;
+            }
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                delete(((void*)original), ((void*)_Ptr));
+            }
+        }
+        return;
+    }
+
+    internal static unsafe void clc(std._Wrap_alloc_SDET* self, SDET* _Ptr)
     {
         SDET* original = _Ptr;
         bool constructed = false;
@@ -400,7 +400,7 @@ partial class Module1
         return (_Src);
     }
 
-    internal static unsafe Xfmr** cmh(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std.jn* _Al)
+    internal static unsafe Xfmr** cmh(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al)
     {
         uint byteCount = (uint)((long)((byte*)_Last - (byte*)_First));
         memmove(((void*)_Dest), ((void*)_First), byteCount);
@@ -473,7 +473,7 @@ partial class Module1
         return (_Src);
     }
 
-    internal static unsafe CaseIdentity* cnf(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std.kf* _Al)
+    internal static unsafe CaseIdentity* cnf(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al)
     {
         uint byteCount = (uint)((long)((byte*)_Last - (byte*)_First));
         memmove(((void*)_Dest), ((void*)_First), byteCount);
@@ -486,26 +486,12 @@ partial class Module1
         return (_Dest);
     }
 
-    internal static unsafe void cni(std.nn* self, char** _Ptr)
+    internal static unsafe void cni(std.allocator_wchar_t* self, char** _Ptr)
     {
         return;
     }
 
-    internal static unsafe void cnj(std.nn* self, char** _Ptr, char** _Val)
-    {
-        if (_Ptr != null)
-        {
-            *((int *)_Ptr) = *((int *)_Val);
-        }
-        return;
-    }
-
-    internal static unsafe void cnk(std.he* self, sbyte** _Ptr)
-    {
-        return;
-    }
-
-    internal static unsafe void cnl(std.he* self, sbyte** _Ptr, sbyte** _Val)
+    internal static unsafe void cnj(std.allocator_wchar_t* self, char** _Ptr, char** _Val)
     {
         if (_Ptr != null)
         {
@@ -514,7 +500,21 @@ partial class Module1
         return;
     }
 
-    internal static unsafe std.kk* cnm(std.kk* self, std.he* _Right)
+    internal static unsafe void cnk(std.allocator_char* self, sbyte** _Ptr)
+    {
+        return;
+    }
+
+    internal static unsafe void cnl(std.allocator_char* self, sbyte** _Ptr, sbyte** _Val)
+    {
+        if (_Ptr != null)
+        {
+            *((int *)_Ptr) = *((int *)_Val);
+        }
+        return;
+    }
+
+    internal static unsafe std._Wrap_alloc_char* cnm(std._Wrap_alloc_char* self, std.allocator_char* _Right)
     {
         return (self);
     }
@@ -530,30 +530,30 @@ partial class Module1
         return (_Dest);
     }
 
-    internal static unsafe void cnq(std.ia* self, SDET* _Ptr)
+    internal static unsafe void cnq(std._Wrap_alloc_SDET* self, SDET* _Ptr)
     {
         duk(_Ptr);
         return;
     }
 
-    internal static unsafe std.nt* cnr(std.nt* self, std.kq* _Right)
+    internal static unsafe std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_string_int* cnr(std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_string_int* self, std._Wrap_alloc_Unchecked_iterator_string_int* _Right)
     {
         return (self);
     }
 
-    internal static unsafe std.nw* cns(std.nw* self, std._One_then_variadic_args_t tag, std.ih* _Val1)
+    internal static unsafe std._Compressed_pair_List_val_pair_string_int* cns(std._Compressed_pair_List_val_pair_string_int* self, std._One_then_variadic_args_t tag, std.allocator_pair_string_int* _Val1)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         *((int *)((byte*)self + 0x4)) = 0;
         return (self);
     }
 
-    internal static unsafe std.nx* cnt(std.nx* self, std.ky* _Right)
+    internal static unsafe std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_int_int* cnt(std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_int_int* self, std._Wrap_alloc_Unchecked_iterator_int_int* _Right)
     {
         return (self);
     }
 
-    internal static unsafe std.oa* cnu(std.oa* self, std._One_then_variadic_args_t tag, std.ip* _Val1)
+    internal static unsafe std._Compressed_pair_List_val_pair_int_int* cnu(std._Compressed_pair_List_val_pair_int_int* self, std._One_then_variadic_args_t tag, std.allocator_pair_int_int* _Val1)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         *((int *)((byte*)self + 0x4)) = 0;
@@ -565,7 +565,7 @@ partial class Module1
         return (_Ptr);
     }
 
-    internal static unsafe void cnw(std.iq* self, SwitchedShunt* _Ptr)
+    internal static unsafe void cnw(std._Wrap_alloc_SwitchedShunt* self, SwitchedShunt* _Ptr)
     {
         deu(_Ptr);
         return;
@@ -591,7 +591,7 @@ partial class Module1
         return (_Ptr);
     }
 
-    internal static unsafe void coe(std.je* self, Multisection* _Ptr)
+    internal static unsafe void coe(std._Wrap_alloc_Multisection* self, Multisection* _Ptr)
     {
         del(_Ptr, 0u);
         return;
@@ -632,176 +632,176 @@ partial class Module1
         return (_Ptr);
     }
 
-    internal static unsafe std.ed* cot(std.ed* _Src)
+    internal static unsafe std.basic_string* cot(std.basic_string* _Src)
     {
         return (_Src);
     }
 
-    internal static unsafe std.ed** cov(std.ed** _Dest, std.ed* _Src)
+    internal static unsafe std.basic_string** cov(std.basic_string** _Dest, std.basic_string* _Src)
     {
         *_Dest = _Src;
         return (_Dest);
     }
 
-    internal static unsafe void cox(std.nt* self, std.cn* _Ptr)
+    internal static unsafe void cox(std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_string_int* self, std._List_unchecked_iterator_pair_string_int* _Ptr)
     {
         return;
     }
 
-    internal static unsafe void coy(std.oz* self, std.ks** _Ptr)
+    internal static unsafe void coy(std.allocator_List_node_pair_string_int* self, std._List_node_pair_string_int** _Ptr)
     {
         return;
     }
 
-    internal static unsafe void coz(std.nx* self, std.da* _Ptr)
+    internal static unsafe void coz(std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_int_int* self, std._List_unchecked_iterator_pair_int_int* _Ptr)
     {
         return;
     }
 
-    internal static unsafe void cpa(std.pb* self, std.la** _Ptr)
+    internal static unsafe void cpa(std.allocator_List_node_pair_int_int* self, std._List_node_pair_int_int** _Ptr)
     {
         return;
     }
 
-    internal static unsafe std.cn* cpb(std.cn* _First, std.cn* _Last, std.cn* _Dest, std.nt* _Al)
+    internal static unsafe std._List_unchecked_iterator_pair_string_int* cpb(std._List_unchecked_iterator_pair_string_int* _First, std._List_unchecked_iterator_pair_string_int* _Last, std._List_unchecked_iterator_pair_string_int* _Dest, std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_string_int* _Al)
     {
         std._Any_tag anyTag = default(std._Any_tag);
         std._General_ptr_iterator_tag pointerTag = default(std._General_ptr_iterator_tag);
         return (czf(_First, _Last, _Dest, _Al, pointerTag, anyTag));
     }
 
-    internal static unsafe std.cn** cpc(std.cn** _Dest, std.cn* _Src)
+    internal static unsafe std._List_unchecked_iterator_pair_string_int** cpc(std._List_unchecked_iterator_pair_string_int** _Dest, std._List_unchecked_iterator_pair_string_int* _Src)
     {
         *_Dest = _Src;
         return (_Dest);
     }
 
-    internal static unsafe std.da* cpe(std.da* _First, std.da* _Last, std.da* _Dest, std.nx* _Al)
+    internal static unsafe std._List_unchecked_iterator_pair_int_int* cpe(std._List_unchecked_iterator_pair_int_int* _First, std._List_unchecked_iterator_pair_int_int* _Last, std._List_unchecked_iterator_pair_int_int* _Dest, std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_int_int* _Al)
     {
         std._Any_tag anyTag = default(std._Any_tag);
         std._General_ptr_iterator_tag pointerTag = default(std._General_ptr_iterator_tag);
         return (czh(_First, _Last, _Dest, _Al, pointerTag, anyTag));
     }
 
-    internal static unsafe std.da** cpf(std.da** _Dest, std.da* _Src)
+    internal static unsafe std._List_unchecked_iterator_pair_int_int** cpf(std._List_unchecked_iterator_pair_int_int** _Dest, std._List_unchecked_iterator_pair_int_int* _Src)
     {
         *_Dest = _Src;
         return (_Dest);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cpg(std.nx* _Left, std.nx* _Right)
+    internal static unsafe bool cpg(std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_int_int* _Left, std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_int_int* _Right)
     {
         return ((bool)false);
     }
 
-    internal static unsafe void cph(std.pb* self, std.fm* _Ptr)
+    internal static unsafe void cph(std.allocator_List_node_pair_int_int* self, std.pair_const_int_int* _Ptr)
     {
         return;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cpi(std.ou* _Left, std.ou* _Right)
+    internal static unsafe bool cpi(std._Wrap_alloc_List_node_pair_int_int* _Left, std._Wrap_alloc_List_node_pair_int_int* _Right)
     {
         return ((bool)false);
     }
 
-    internal static unsafe std.cn* cpk(std.cn* _First, std.cn* _Last, std.cn* _Dest)
+    internal static unsafe std._List_unchecked_iterator_pair_string_int* cpk(std._List_unchecked_iterator_pair_string_int* _First, std._List_unchecked_iterator_pair_string_int* _Last, std._List_unchecked_iterator_pair_string_int* _Dest)
     {
         uint byteCount = (uint)((long)((byte*)_Last - (byte*)_First));
-        return (((std.cn*)(memmove(((void*)((byte*)_Dest - byteCount)), ((void*)_First), byteCount))));
+        return (((std._List_unchecked_iterator_pair_string_int*)(memmove(((void*)((byte*)_Dest - byteCount)), ((void*)_First), byteCount))));
     }
 
-    internal static unsafe std.da* cpm(std.da* _First, std.da* _Last, std.da* _Dest)
+    internal static unsafe std._List_unchecked_iterator_pair_int_int* cpm(std._List_unchecked_iterator_pair_int_int* _First, std._List_unchecked_iterator_pair_int_int* _Last, std._List_unchecked_iterator_pair_int_int* _Dest)
     {
         uint byteCount = (uint)((long)((byte*)_Last - (byte*)_First));
-        return (((std.da*)(memmove(((void*)((byte*)_Dest - byteCount)), ((void*)_First), byteCount))));
+        return (((std._List_unchecked_iterator_pair_int_int*)(memmove(((void*)((byte*)_Dest - byteCount)), ((void*)_First), byteCount))));
     }
 
-    internal static unsafe std.iq* cpq(std.iq* _Arg)
+    internal static unsafe std._Wrap_alloc_SwitchedShunt* cpq(std._Wrap_alloc_SwitchedShunt* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.iv* cpr(std.iv* _Arg)
+    internal static unsafe std._Wrap_alloc_Owner* cpr(std._Wrap_alloc_Owner* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.iy* cps(std.iy* _Arg)
+    internal static unsafe std._Wrap_alloc_InterareaTransfer* cps(std._Wrap_alloc_InterareaTransfer* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.jb* cpt(std.jb* _Arg)
+    internal static unsafe std._Wrap_alloc_Zone* cpt(std._Wrap_alloc_Zone* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.je* cpu(std.je* _Arg)
+    internal static unsafe std._Wrap_alloc_Multisection* cpu(std._Wrap_alloc_Multisection* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.jh* cpv(std.jh* _Arg)
+    internal static unsafe std._Wrap_alloc_ImpTable* cpv(std._Wrap_alloc_ImpTable* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.jk* cpw(std.jk* _Arg)
+    internal static unsafe std._Wrap_alloc_Area* cpw(std._Wrap_alloc_Area* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.jn* cpx(std.jn* _Arg)
+    internal static unsafe std._Wrap_alloc_XfmrPtr* cpx(std._Wrap_alloc_XfmrPtr* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.jq* cpy(std.jq* _Arg)
+    internal static unsafe std._Wrap_alloc_Branch* cpy(std._Wrap_alloc_Branch* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.jt* cpz(std.jt* _Arg)
+    internal static unsafe std._Wrap_alloc_Generator* cpz(std._Wrap_alloc_Generator* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.jw* cqa(std.jw* _Arg)
+    internal static unsafe std._Wrap_alloc_FixedShunt* cqa(std._Wrap_alloc_FixedShunt* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.jz* cqb(std.jz* _Arg)
+    internal static unsafe std._Wrap_alloc_Load* cqb(std._Wrap_alloc_Load* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.kc* cqc(std.kc* _Arg)
+    internal static unsafe std._Wrap_alloc_Bus* cqc(std._Wrap_alloc_Bus* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe std.kf* cqd(std.kf* _Arg)
+    internal static unsafe std._Wrap_alloc_CaseIdentity* cqd(std._Wrap_alloc_CaseIdentity* _Arg)
     {
         return (_Arg);
     }
 
-    internal static unsafe void cqe(std.ij* _Left, std.ij* _Right)
+    internal static unsafe void cqe(std._Wrap_alloc_string* _Left, std._Wrap_alloc_string* _Right)
     {
         return;
     }
 
-    internal static unsafe void cqf(std.ed** _Left, std.ed** _Right)
+    internal static unsafe void cqf(std.basic_string** _Left, std.basic_string** _Right)
     {
-        std.ed* temp = *_Left;
+        std.basic_string* temp = *_Left;
         *_Left = *_Right;
         *_Right = temp;
         return;
     }
 
-    internal static unsafe void cqg(std.oj* self, std.ks** _Ptr, std.ks** _Val)
+    internal static unsafe void cqg(std._Wrap_alloc_List_node_pair_string_int* self, std._List_node_pair_string_int** _Ptr, std._List_node_pair_string_int** _Val)
     {
         if (_Ptr != null)
         {
@@ -810,7 +810,7 @@ partial class Module1
         return;
     }
 
-    internal static unsafe void cqh(std.ou* self, std.la** _Ptr, std.la** _Val)
+    internal static unsafe void cqh(std._Wrap_alloc_List_node_pair_int_int* self, std._List_node_pair_int_int** _Ptr, std._List_node_pair_int_int** _Val)
     {
         if (_Ptr != null)
         {
@@ -820,36 +820,36 @@ partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe std.kq* cqm(std.kq* self, std.kq* _Right)
+    internal static unsafe std._Wrap_alloc_Unchecked_iterator_string_int* cqm(std._Wrap_alloc_Unchecked_iterator_string_int* self, std._Wrap_alloc_Unchecked_iterator_string_int* _Right)
     {
         return (self);
     }
 
-    internal static unsafe std.fk* cqp(std.cn* self)
+    internal static unsafe std.pair_const_string_int* cqp(std._List_unchecked_iterator_pair_string_int* self)
     {
-        return ((std.fk*)(*((byte**)self) + 0x8));
+        return ((std.pair_const_string_int*)(*((byte**)self) + 0x8));
     }
 
-    internal static unsafe std.cn* bsx(std.cn* self)
+    internal static unsafe std._List_unchecked_iterator_pair_string_int* bsx(std._List_unchecked_iterator_pair_string_int* self)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         return (self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cqq(std.cp* self, std.cp* _Right)
+    internal static unsafe bool cqq(std._List_unchecked_const_iterator_pair_string_int* self, std._List_unchecked_const_iterator_pair_string_int* _Right)
     {
         return (((byte)(((byte)0) != ((*((int *)self) == *((int *)_Right)) ? ((byte)1) : ((byte)0)) ? ((byte)0) : ((byte)1)) != 0));
     }
 
-    internal static unsafe std.kt* cqr(std.kt* self)
+    internal static unsafe std._List_val_pair_string_int* cqr(std._List_val_pair_string_int* self)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         *((int *)((byte*)self + 0x4)) = 0;
         return (self);
     }
 
-    internal static unsafe void cqt(std.fl* self)
+    internal static unsafe void cqt(std._Hash_string_int* self)
     {
         uint newBucketCount, bucketCount;
         float maxLoadFactor = *((float *)self);
@@ -874,233 +874,233 @@ partial class Module1
         return;
     }
 
-    internal static unsafe uint cqu(std.fl* self, std.ed* _Keyval)
+    internal static unsafe uint cqu(std._Hash_string_int* self, std.basic_string* _Keyval)
     {
-        uint hash = cud((std.bd*)self, _Keyval);
+        uint hash = cud((std.hash_string*)self, _Keyval);
         return (*((uint *)((byte*)self + 0x18)) & hash);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool crb(std.ig* self, std.ed* _Keyval1, std.ed* _Keyval2)
+    internal static unsafe bool crb(std._Uhash_compare_string* self, std.basic_string* _Keyval1, std.basic_string* _Keyval2)
     {
         return (((byte)(((byte)0) != (asp(_Keyval1, _Keyval2) == 0 ? ((byte)1) : ((byte)0)) ? ((byte)0) : ((byte)1)) != 0));
     }
 
-    internal static unsafe void crc(std.qo* self)
+    internal static unsafe void crc(std.vector_PSLFOPFCostCurve* self)
     {
         csx(self);
         return;
     }
 
-    internal static unsafe void cre(std.qp* self)
+    internal static unsafe void cre(std.vector_PSLFOPFGen* self)
     {
         ctg(self);
         return;
     }
 
-    internal static unsafe void crg(std.qq* self)
+    internal static unsafe void crg(std.vector_GenCostCurve* self)
     {
         ctp(self);
         return;
     }
 
     [SpecialName]
-    internal static unsafe std.ky* cri(std.ky* self, std.ky* _Right)
+    internal static unsafe std._Wrap_alloc_Unchecked_iterator_int_int* cri(std._Wrap_alloc_Unchecked_iterator_int_int* self, std._Wrap_alloc_Unchecked_iterator_int_int* _Right)
     {
         return (self);
     }
 
-    internal static unsafe std.lb* crj(std.lb* self)
+    internal static unsafe std._List_val_pair_int_int* crj(std._List_val_pair_int_int* self)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         *((int *)((byte*)self + 0x4)) = 0;
         return (self);
     }
 
-    internal static unsafe SwitchedShunt* crk(std.bg* self)
+    internal static unsafe SwitchedShunt* crk(std._Vector_const_iterator_SwitchedShunt* self)
     {
         return (*((SwitchedShunt**)self));
     }
 
-    internal static unsafe Owner* crl(std.bh* self)
+    internal static unsafe Owner* crl(std._Vector_const_iterator_Owner* self)
     {
         return (*((Owner**)self));
     }
 
-    internal static unsafe InterareaTransfer* crm(std.bi* self)
+    internal static unsafe InterareaTransfer* crm(std._Vector_const_iterator_InterareaTransfer* self)
     {
         return (*((InterareaTransfer**)self));
     }
 
-    internal static unsafe Zone* crn(std.bj* self)
+    internal static unsafe Zone* crn(std._Vector_const_iterator_Zone* self)
     {
         return (*((Zone**)self));
     }
 
-    internal static unsafe Multisection* cro(std.bk* self)
+    internal static unsafe Multisection* cro(std._Vector_const_iterator_Multisection* self)
     {
         return (*((Multisection**)self));
     }
 
-    internal static unsafe ImpTable* crp(std.bl* self)
+    internal static unsafe ImpTable* crp(std._Vector_const_iterator_ImpTable* self)
     {
         return (*((ImpTable**)self));
     }
 
-    internal static unsafe Area* crq(std.bm* self)
+    internal static unsafe Area* crq(std._Vector_const_iterator_Area* self)
     {
         return (*((Area**)self));
     }
 
-    internal static unsafe Xfmr** crr(std.bn* self)
+    internal static unsafe Xfmr** crr(std._Vector_const_iterator_XfmrPtr* self)
     {
         return (*((Xfmr***)self));
     }
 
-    internal static unsafe Branch* crs(std.bo* self)
+    internal static unsafe Branch* crs(std._Vector_const_iterator_Branch* self)
     {
         return (*((Branch**)self));
     }
 
-    internal static unsafe Generator* crt(std.bp* self)
+    internal static unsafe Generator* crt(std._Vector_const_iterator_Generator* self)
     {
         return (*((Generator**)self));
     }
 
-    internal static unsafe FixedShunt* cru(std.bq* self)
+    internal static unsafe FixedShunt* cru(std._Vector_const_iterator_FixedShunt* self)
     {
         return (*((FixedShunt**)self));
     }
 
-    internal static unsafe Load* crv(std.br* self)
+    internal static unsafe Load* crv(std._Vector_const_iterator_Load* self)
     {
         return (*((Load**)self));
     }
 
-    internal static unsafe Bus* crw(std.bs* self)
+    internal static unsafe Bus* crw(std._Vector_const_iterator_Bus* self)
     {
         return (*((Bus**)self));
     }
 
-    internal static unsafe CaseIdentity* crx(std.bt* self)
+    internal static unsafe CaseIdentity* crx(std._Vector_const_iterator_CaseIdentity* self)
     {
         return (*((CaseIdentity**)self));
     }
 
-    internal static unsafe std.ce* cry(std.ce* self)
+    internal static unsafe std._String_iterator_char* cry(std._String_iterator_char* self)
     {
         *((int *)((byte*)self + 0x0)) = *((int *)((byte*)self + 0x0)) + 1;
         return (self);
     }
 
     [SpecialName]
-    internal static unsafe std.oy* csc(std.oy* self, std.oy* _Right)
+    internal static unsafe std.allocator_Unchecked_iterator_string_int* csc(std.allocator_Unchecked_iterator_string_int* self, std.allocator_Unchecked_iterator_string_int* _Right)
     {
         return (self);
     }
 
-    internal static unsafe std.ks* csd(std.cp* self)
+    internal static unsafe std._List_node_pair_string_int* csd(std._List_unchecked_const_iterator_pair_string_int* self)
     {
-        return (*((std.ks**)self));
+        return (*((std._List_node_pair_string_int**)self));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cse(std.cp* self, std.cp* _Right)
+    internal static unsafe bool cse(std._List_unchecked_const_iterator_pair_string_int* self, std._List_unchecked_const_iterator_pair_string_int* _Right)
     {
         return (((byte)(((byte)0) != (*((int *)self) == *((int *)_Right) ? ((byte)1) : ((byte)0)) ? ((byte)1) : ((byte)0)) != 0));
     }
 
-    internal static unsafe std.fk* csh(std.cp* self)
+    internal static unsafe std.pair_const_string_int* csh(std._List_unchecked_const_iterator_pair_string_int* self)
     {
-        return ((std.fk*)(*((byte**)self) + 0x8));
+        return ((std.pair_const_string_int*)(*((byte**)self) + 0x8));
     }
 
-    internal static unsafe std.cp* bqo(std.cp* self)
+    internal static unsafe std._List_unchecked_const_iterator_pair_string_int* bqo(std._List_unchecked_const_iterator_pair_string_int* self)
     {
         *((int *)((byte*)self + 0x0)) = 0;
         return (self);
     }
 
-    internal static unsafe std.cn* csm(std.fl* self, uint _Bucket)
+    internal static unsafe std._List_unchecked_iterator_pair_string_int* csm(std._Hash_string_int* self, uint _Bucket)
     {
-        return ((std.cn*)(*((byte**)((byte*)self + 0xc)) + _Bucket * 0x8 + 4));
+        return ((std._List_unchecked_iterator_pair_string_int*)(*((byte**)((byte*)self + 0xc)) + _Bucket * 0x8 + 4));
     }
 
-    internal static unsafe std.cn* csn(std.fl* self, uint _Bucket)
+    internal static unsafe std._List_unchecked_iterator_pair_string_int* csn(std._Hash_string_int* self, uint _Bucket)
     {
-        return ((std.cn*)(*((byte**)((byte*)self + 0xc)) + _Bucket * 0x8));
+        return ((std._List_unchecked_iterator_pair_string_int*)(*((byte**)((byte*)self + 0xc)) + _Bucket * 0x8));
     }
 
-    internal static unsafe float cso(std.fl* self)
+    internal static unsafe float cso(std._Hash_string_int* self)
     {
         return *((float *)self);
     }
 
-    internal static unsafe float csp(std.fl* self)
+    internal static unsafe float csp(std._Hash_string_int* self)
     {
         return ((float)(((float)*((uint *)((byte*)self + 0x8))) / ((float)*((uint *)((byte*)self + 0x1c)))));
     }
 
-    internal static unsafe uint csq(std.fl* self)
+    internal static unsafe uint csq(std._Hash_string_int* self)
     {
         return (*((uint *)((byte*)self + 0x1c)));
     }
 
-    internal static unsafe std.cs* cra(std.fl* self, std.cs* result, std.cq _Where)
+    internal static unsafe std._List_iterator_pair_string_int* cra(std._Hash_string_int* self, std._List_iterator_pair_string_int* result, std._List_const_iterator_pair_string_int _Where)
     {
-        std.ks* node = *((std.ks**)&_Where);
-        uint bucket = cqu(self, (std.ed*)((byte*)node + 0x8));
-        std.ks** low = (std.ks**)csn(self, bucket);
-        std.ks** high = (std.ks**)csm(self, bucket);
+        std._List_node_pair_string_int* node = *((std._List_node_pair_string_int**)&_Where);
+        uint bucket = cqu(self, (std.basic_string*)((byte*)node + 0x8));
+        std._List_node_pair_string_int** low = (std._List_node_pair_string_int**)csn(self, bucket);
+        std._List_node_pair_string_int** high = (std._List_node_pair_string_int**)csm(self, bucket);
         if (*low == node)
         {
-            *low = (*high == node) ? *((std.ks**)((byte*)self + 0x4)) : *((std.ks**)node);
+            *low = (*high == node) ? *((std._List_node_pair_string_int**)((byte*)self + 0x4)) : *((std._List_node_pair_string_int**)node);
         }
         if (*high == node)
         {
-            *high = (*low == *((std.ks**)((byte*)self + 0x4))) ? *low : *((std.ks**)((byte*)node + 0x4));
+            *high = (*low == *((std._List_node_pair_string_int**)((byte*)self + 0x4))) ? *low : *((std._List_node_pair_string_int**)((byte*)node + 0x4));
         }
-        csj((std.ie*)((byte*)self + 0x4), result, _Where);
+        csj((std.list_pair_string_int*)((byte*)self + 0x4), result, _Where);
         return (result);
     }
 
-    internal static unsafe std.bc* csr(std.ig* self)
+    internal static unsafe std.equal_to_string* csr(std._Uhash_compare_string* self)
     {
-        return ((std.bc*)self);
+        return ((std.equal_to_string*)self);
     }
 
-    internal static unsafe uint crb(std.ig* self, std.ed* _Keyval)
+    internal static unsafe uint crb(std._Uhash_compare_string* self, std.basic_string* _Keyval)
     {
-        return ((cud((std.bd*)self, _Keyval)));
+        return ((cud((std.hash_string*)self, _Keyval)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool css(std.bc* self, std.ed* _Left, std.ed* _Right)
+    internal static unsafe bool css(std.equal_to_string* self, std.basic_string* _Left, std.basic_string* _Right)
     {
         return (((byte)(((byte)0) != (asp(_Left, _Right) == 0 ? ((byte)1) : ((byte)0)) ? ((byte)1) : ((byte)0)) != 0));
     }
 
-    internal static unsafe std.qr* cst(std.qr* self, std.qr* result, std._Nil tag)
+    internal static unsafe std._Wrap_alloc_PSLFOPFCostCurve* cst(std._Wrap_alloc_PSLFOPFCostCurve* self, std._Wrap_alloc_PSLFOPFCostCurve* result, std._Nil tag)
     {
         return (result);
     }
 
-    internal static unsafe PSLFOPFCostCurve** csu(std.qt* self)
+    internal static unsafe PSLFOPFCostCurve** csu(std._Vector_alloc_PSLFOPFCostCurve* self)
     {
         return ((PSLFOPFCostCurve**)((byte*)self + 0x4));
     }
 
-    internal static unsafe PSLFOPFCostCurve** csv(std.qt* self)
+    internal static unsafe PSLFOPFCostCurve** csv(std._Vector_alloc_PSLFOPFCostCurve* self)
     {
         return ((PSLFOPFCostCurve**)self);
     }
 
-    internal static unsafe std.qr* csw(std.qt* self)
+    internal static unsafe std._Wrap_alloc_PSLFOPFCostCurve* csw(std._Vector_alloc_PSLFOPFCostCurve* self)
     {
-        return ((std.qr*)self);
+        return ((std._Wrap_alloc_PSLFOPFCostCurve*)self);
     }
 
-    internal static unsafe void csx(std.qo* self)
+    internal static unsafe void csx(std.vector_PSLFOPFCostCurve* self)
     {
         PSLFOPFCostCurve* current;
         byte* first = *((byte**)((byte*)self + 0x0));
@@ -1126,44 +1126,44 @@ partial class Module1
         return;
     }
 
-    internal static unsafe uint csz(std.qo* self)
+    internal static unsafe uint csz(std.vector_PSLFOPFCostCurve* self)
     {
         return (((uint)((*((int *)((byte*)self + 0x4)) - *((int *)((byte*)self + 0x0))) / 160)));
     }
 
-    internal static unsafe std.ct* cta(std.qo* self, std.ct* result)
+    internal static unsafe std._Vector_iterator_PSLFOPFCostCurve* cta(std.vector_PSLFOPFCostCurve* self, std._Vector_iterator_PSLFOPFCostCurve* result)
     {
         *((int *)result) = *((int *)((byte*)self + 0x4));
         return (result);
     }
 
-    internal static unsafe std.ct* ctb(std.qo* self, std.ct* result)
+    internal static unsafe std._Vector_iterator_PSLFOPFCostCurve* ctb(std.vector_PSLFOPFCostCurve* self, std._Vector_iterator_PSLFOPFCostCurve* result)
     {
         *((int *)result) = *((int *)((byte*)self + 0x0));
         return (result);
     }
 
-    internal static unsafe std.qu* ctc(std.qu* self, std.qu* result, std._Nil tag)
+    internal static unsafe std._Wrap_alloc_PSLFOPFGen* ctc(std._Wrap_alloc_PSLFOPFGen* self, std._Wrap_alloc_PSLFOPFGen* result, std._Nil tag)
     {
         return (result);
     }
 
-    internal static unsafe PSLFOPFGen** ctd(std.qw* self)
+    internal static unsafe PSLFOPFGen** ctd(std._Vector_alloc_PSLFOPFGen* self)
     {
         return ((PSLFOPFGen**)((byte*)self + 0x4));
     }
 
-    internal static unsafe PSLFOPFGen** cte(std.qw* self)
+    internal static unsafe PSLFOPFGen** cte(std._Vector_alloc_PSLFOPFGen* self)
     {
         return ((PSLFOPFGen**)self);
     }
 
-    internal static unsafe std.qu* ctf(std.qw* self)
+    internal static unsafe std._Wrap_alloc_PSLFOPFGen* ctf(std._Vector_alloc_PSLFOPFGen* self)
     {
-        return ((std.qu*)self);
+        return ((std._Wrap_alloc_PSLFOPFGen*)self);
     }
 
-    internal static unsafe void ctg(std.qp* self)
+    internal static unsafe void ctg(std.vector_PSLFOPFGen* self)
     {
         PSLFOPFGen* current;
         byte* first = *((byte**)((byte*)self + 0x0));
@@ -1189,44 +1189,44 @@ partial class Module1
         return;
     }
 
-    internal static unsafe uint cti(std.qp* self)
+    internal static unsafe uint cti(std.vector_PSLFOPFGen* self)
     {
         return (((uint)((*((int *)((byte*)self + 0x4)) - *((int *)((byte*)self + 0x0))) / 216)));
     }
 
-    internal static unsafe std.cu* ctj(std.qp* self, std.cu* result)
+    internal static unsafe std._Vector_iterator_PSLFOPFGen* ctj(std.vector_PSLFOPFGen* self, std._Vector_iterator_PSLFOPFGen* result)
     {
         *((int *)result) = *((int *)((byte*)self + 0x4));
         return (result);
     }
 
-    internal static unsafe std.cu* ctk(std.qp* self, std.cu* result)
+    internal static unsafe std._Vector_iterator_PSLFOPFGen* ctk(std.vector_PSLFOPFGen* self, std._Vector_iterator_PSLFOPFGen* result)
     {
         *((int *)result) = *((int *)((byte*)self + 0x0));
         return (result);
     }
 
-    internal static unsafe std.qx* ctl(std.qx* self, std.qx* result, std._Nil tag)
+    internal static unsafe std._Wrap_alloc_GenCostCurve* ctl(std._Wrap_alloc_GenCostCurve* self, std._Wrap_alloc_GenCostCurve* result, std._Nil tag)
     {
         return (result);
     }
 
-    internal static unsafe GenCostCurve** ctm(std.qz* self)
+    internal static unsafe GenCostCurve** ctm(std._Vector_alloc_GenCostCurve* self)
     {
         return ((GenCostCurve**)((byte*)self + 0x4));
     }
 
-    internal static unsafe GenCostCurve** ctn(std.qz* self)
+    internal static unsafe GenCostCurve** ctn(std._Vector_alloc_GenCostCurve* self)
     {
         return ((GenCostCurve**)self);
     }
 
-    internal static unsafe std.qx* cto(std.qz* self)
+    internal static unsafe std._Wrap_alloc_GenCostCurve* cto(std._Vector_alloc_GenCostCurve* self)
     {
-        return ((std.qx*)self);
+        return ((std._Wrap_alloc_GenCostCurve*)self);
     }
 
-    internal static unsafe void ctp(std.qq* self)
+    internal static unsafe void ctp(std.vector_GenCostCurve* self)
     {
         byte* first = *((byte**)((byte*)self + 0x0));
         if (first != null)
@@ -1239,81 +1239,81 @@ partial class Module1
         return;
     }
 
-    internal static unsafe uint ctr(std.qq* self)
+    internal static unsafe uint ctr(std.vector_GenCostCurve* self)
     {
         return (((uint)((*((int *)((byte*)self + 0x4)) - *((int *)((byte*)self + 0x0))) / 144)));
     }
 
-    internal static unsafe std.cv* cts(std.qq* self, std.cv* result)
+    internal static unsafe std._Vector_iterator_GenCostCurve* cts(std.vector_GenCostCurve* self, std._Vector_iterator_GenCostCurve* result)
     {
         *((int *)result) = *((int *)((byte*)self + 0x4));
         return (result);
     }
 
-    internal static unsafe std.cv* ctt(std.qq* self, std.cv* result)
+    internal static unsafe std._Vector_iterator_GenCostCurve* ctt(std.vector_GenCostCurve* self, std._Vector_iterator_GenCostCurve* result)
     {
         *((int *)result) = *((int *)((byte*)self + 0x0));
         return (result);
     }
 
     [SpecialName]
-    internal static unsafe std.pa* ctu(std.pa* self, std.pa* _Right)
+    internal static unsafe std.allocator_Unchecked_iterator_int_int* ctu(std.allocator_Unchecked_iterator_int_int* self, std.allocator_Unchecked_iterator_int_int* _Right)
     {
         return (self);
     }
 
-    internal static unsafe std.ou* ctv(std.ou* self, std.ou* result, std._Nil tag)
+    internal static unsafe std._Wrap_alloc_List_node_pair_int_int* ctv(std._Wrap_alloc_List_node_pair_int_int* self, std._Wrap_alloc_List_node_pair_int_int* result, std._Nil tag)
     {
         return (result);
     }
 
-    internal static unsafe std.ou* fwx(std.lc* self)
+    internal static unsafe std._Wrap_alloc_List_node_pair_int_int* fwx(std._List_alloc_pair_int_int* self)
     {
-        return ((std.ou*)self);
+        return ((std._Wrap_alloc_List_node_pair_int_int*)self);
     }
 
-    internal static unsafe std.cn* ctx(std.ic* self, uint _Pos)
+    internal static unsafe std._List_unchecked_iterator_pair_string_int* ctx(std.vector_Unchecked_iterator_string_int* self, uint _Pos)
     {
-        return ((std.cn*)(*((byte**)self) + _Pos * 0x4));
+        return ((std._List_unchecked_iterator_pair_string_int*)(*((byte**)self) + _Pos * 0x4));
     }
 
-    internal static unsafe std.cn* cty(std.cs* self, std.cn* result)
+    internal static unsafe std._List_unchecked_iterator_pair_string_int* cty(std._List_iterator_pair_string_int* self, std._List_unchecked_iterator_pair_string_int* result)
     {
         *((int *)((byte*)result + 0x0)) = *((int *)((byte*)self + 0x0));
         return (result);
     }
 
-    internal static unsafe std.kt* fte(std.ku* self)
+    internal static unsafe std._List_val_pair_string_int* fte(std._List_alloc_pair_string_int* self)
     {
-        return ((std.kt*)self);
+        return ((std._List_val_pair_string_int*)self);
     }
 
-    internal static unsafe std.om* fws(std.ol* self)
+    internal static unsafe std._Compressed_pair_equal_to_string_float* fws(std._Compressed_pair_hash_string* self)
     {
-        return ((std.om*)self);
+        return ((std._Compressed_pair_equal_to_string_float*)self);
     }
 
-    internal static unsafe std.bc* cua(std.om* self)
+    internal static unsafe std.equal_to_string* cua(std._Compressed_pair_equal_to_string_float* self)
     {
-        return ((std.bc*)self);
+        return ((std.equal_to_string*)self);
     }
 
-    internal static unsafe float* ftf(std.fl* self)
+    internal static unsafe float* ftf(std._Hash_string_int* self)
     {
         return ((float*)self);
     }
 
-    internal static unsafe uint cub(std.fl* self)
+    internal static unsafe uint cub(std._Hash_string_int* self)
     {
         return (*((uint *)((byte*)self + 0x8)));
     }
 
-    internal static unsafe std.bd* cuc(std.ig* self)
+    internal static unsafe std.hash_string* cuc(std._Uhash_compare_string* self)
     {
-        return ((std.bd*)self);
+        return ((std.hash_string*)self);
     }
 
-    internal static unsafe uint cud(std.bd* self, std.ed* _Keyval)
+    internal static unsafe uint cud(std.hash_string* self, std.basic_string* _Keyval)
     {
         uint index, hash;
         byte* data;
@@ -1340,29 +1340,29 @@ partial class Module1
         return hash;
     }
 
-    internal static unsafe std.qr* cue(std.ra* self)
+    internal static unsafe std._Wrap_alloc_PSLFOPFCostCurve* cue(std._Compressed_pair_Vector_val_PSLFOPFCostCurve* self)
     {
-        return ((std.qr*)self);
+        return ((std._Wrap_alloc_PSLFOPFCostCurve*)self);
     }
 
-    internal static unsafe std.ct* cuf(std.ct* self, PSLFOPFCostCurve* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std._Vector_iterator_PSLFOPFCostCurve* cuf(std._Vector_iterator_PSLFOPFCostCurve* self, PSLFOPFCostCurve* _Parg, std._Container_base0* _Pvector)
     {
         *((PSLFOPFCostCurve**)self) = _Parg;
         return (self);
     }
 
-    internal static unsafe std.rc* cug(std.rc* self, std.rc* _Al)
+    internal static unsafe std.allocator_PSLFOPFCostCurve* cug(std.allocator_PSLFOPFCostCurve* self, std.allocator_PSLFOPFCostCurve* _Al)
     {
         return (self);
     }
 
-    internal static unsafe void cuh(std.qr* self, PSLFOPFCostCurve* _Ptr, uint _Count)
+    internal static unsafe void cuh(std._Wrap_alloc_PSLFOPFCostCurve* self, PSLFOPFCostCurve* _Ptr, uint _Count)
     {
         aof(((void*)_Ptr), _Count, 160u);
         return;
     }
 
-    internal static unsafe PSLFOPFCostCurve* cui(std.qr* self, uint _Count)
+    internal static unsafe PSLFOPFCostCurve* cui(std._Wrap_alloc_PSLFOPFCostCurve* self, uint _Count)
     {
         return (((PSLFOPFCostCurve*)(aoe(_Count, 160u, true))));
     }

@@ -4,7 +4,7 @@ using System.Security;
 
 internal partial class Module1
 {
-    internal unsafe static uint eev(std.rq* self, uint _Count)
+    internal unsafe static uint eev(std.vector_int* self, uint _Count)
     {
         uint result;
         uint growth;
@@ -32,12 +32,12 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static uint eew(std.rq* self)
+    internal unsafe static uint eew(std.vector_int* self)
     {
         return (uint)(*(int*)((byte*)self + 8) - *(int*)((byte*)self + 4) >> 2);
     }
 
-    internal unsafe static uint eey(std.rr* self, uint _Count)
+    internal unsafe static uint eey(std.vector_double* self, uint _Count)
     {
         uint result;
         uint growth;
@@ -65,219 +65,219 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static uint eez(std.rr* self)
+    internal unsafe static uint eez(std.vector_double* self)
     {
         return (uint)(*(int*)((byte*)self + 8) - *(int*)((byte*)self + 4) >> 3);
     }
 
-    internal unsafe static std.cb* efa(std.cb* self, int _Off)
+    internal unsafe static std._String_const_iterator_char* efa(std._String_const_iterator_char* self, int _Off)
     {
         *(int*)self += _Off;
         return self;
     }
 
-    internal unsafe static void efb(boost.ys* self)
+    internal unsafe static void efb(boost.escaped_list_separator* self)
     {
         *(sbyte*)((byte*)self + 72) = 0;
     }
 
-    internal unsafe static PSLFOPFCostCurve** fxs(std.qt* self)
+    internal unsafe static PSLFOPFCostCurve** fxs(std._Vector_alloc_PSLFOPFCostCurve* self)
     {
         return (PSLFOPFCostCurve**)((byte*)self + 8);
     }
 
-    internal unsafe static uint efc(std.qo* self)
+    internal unsafe static uint efc(std.vector_PSLFOPFCostCurve* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 160);
     }
 
-    internal unsafe static PSLFOPFGen** fxv(std.qw* self)
+    internal unsafe static PSLFOPFGen** fxv(std._Vector_alloc_PSLFOPFGen* self)
     {
         return (PSLFOPFGen**)((byte*)self + 8);
     }
 
-    internal unsafe static uint efd(std.qp* self)
+    internal unsafe static uint efd(std.vector_PSLFOPFGen* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 216);
     }
 
-    internal unsafe static GenCostCurve** fxy(std.qz* self)
+    internal unsafe static GenCostCurve** fxy(std._Vector_alloc_GenCostCurve* self)
     {
         return (GenCostCurve**)((byte*)self + 8);
     }
 
-    internal unsafe static uint efe(std.qq* self)
+    internal unsafe static uint efe(std.vector_GenCostCurve* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 144);
     }
 
-    internal unsafe static SwitchedShunt** ftm(std.iu* self)
+    internal unsafe static SwitchedShunt** ftm(std._Vector_alloc_SwitchedShunt* self)
     {
         return (SwitchedShunt**)((byte*)self + 8);
     }
 
-    internal unsafe static Owner** ftp(std.ix* self)
+    internal unsafe static Owner** ftp(std._Vector_alloc_Owner* self)
     {
         return (Owner**)((byte*)self + 8);
     }
 
-    internal unsafe static InterareaTransfer** fts(std.ja* self)
+    internal unsafe static InterareaTransfer** fts(std._Vector_alloc_InterareaTransfer* self)
     {
         return (InterareaTransfer**)((byte*)self + 8);
     }
 
-    internal unsafe static Zone** ftv(std.jd* self)
+    internal unsafe static Zone** ftv(std._Vector_alloc_Zone* self)
     {
         return (Zone**)((byte*)self + 8);
     }
 
-    internal unsafe static Multisection** fty(std.jg* self)
+    internal unsafe static Multisection** fty(std._Vector_alloc_Multisection* self)
     {
         return (Multisection**)((byte*)self + 8);
     }
 
-    internal unsafe static ImpTable** fub(std.jj* self)
+    internal unsafe static ImpTable** fub(std._Vector_alloc_ImpTable* self)
     {
         return (ImpTable**)((byte*)self + 8);
     }
 
-    internal unsafe static Area** fue(std.jm* self)
+    internal unsafe static Area** fue(std._Vector_alloc_Area* self)
     {
         return (Area**)((byte*)self + 8);
     }
 
-    internal unsafe static std.yk* eff(std.yk* self, int _Off)
+    internal unsafe static std._Vector_iterator_XfmrPtr* eff(std._Vector_iterator_XfmrPtr* self, int _Off)
     {
         *(int*)self += _Off * 4;
         return self;
     }
 
-    internal unsafe static Xfmr*** fuh(std.jp* self)
+    internal unsafe static Xfmr*** fuh(std._Vector_alloc_XfmrPtr* self)
     {
         return (Xfmr***)((byte*)self + 8);
     }
 
-    internal unsafe static Branch** fuk(std.js* self)
+    internal unsafe static Branch** fuk(std._Vector_alloc_Branch* self)
     {
         return (Branch**)((byte*)self + 8);
     }
 
-    internal unsafe static Generator** fuo(std.jv* self)
+    internal unsafe static Generator** fuo(std._Vector_alloc_Generator* self)
     {
         return (Generator**)((byte*)self + 8);
     }
 
-    internal unsafe static FixedShunt** fur(std.jy* self)
+    internal unsafe static FixedShunt** fur(std._Vector_alloc_FixedShunt* self)
     {
         return (FixedShunt**)((byte*)self + 8);
     }
 
-    internal unsafe static Load** fuu(std.kb* self)
+    internal unsafe static Load** fuu(std._Vector_alloc_Load* self)
     {
         return (Load**)((byte*)self + 8);
     }
 
-    internal unsafe static Bus** fux(std.ke* self)
+    internal unsafe static Bus** fux(std._Vector_alloc_Bus* self)
     {
         return (Bus**)((byte*)self + 8);
     }
 
-    internal unsafe static CaseIdentity** fva(std.kh* self)
+    internal unsafe static CaseIdentity** fva(std._Vector_alloc_CaseIdentity* self)
     {
         return (CaseIdentity**)((byte*)self + 8);
     }
 
-    internal unsafe static uint efg(std.ff* self)
+    internal unsafe static uint efg(std.vector_SwitchedShunt* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 104);
     }
 
-    internal unsafe static uint efh(std.fe* self)
+    internal unsafe static uint efh(std.vector_Owner* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 28);
     }
 
-    internal unsafe static uint efi(std.fd* self)
+    internal unsafe static uint efi(std.vector_InterareaTransfer* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 40);
     }
 
-    internal unsafe static uint efj(std.fc* self)
+    internal unsafe static uint efj(std.vector_Zone* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 28);
     }
 
-    internal unsafe static uint efk(std.fb* self)
+    internal unsafe static uint efk(std.vector_Multisection* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 48);
     }
 
-    internal unsafe static uint efl(std.fa* self)
+    internal unsafe static uint efl(std.vector_ImpTable* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 28);
     }
 
-    internal unsafe static uint efm(std.ez* self)
+    internal unsafe static uint efm(std.vector_Area* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 48);
     }
 
-    internal unsafe static uint efn(std.ey* self)
+    internal unsafe static uint efn(std.vector_XfmrPtr* self)
     {
         return (uint)(*(int*)((byte*)self + 8) - *(int*)self >> 2);
     }
 
-    internal unsafe static uint efo(std.ex* self)
+    internal unsafe static uint efo(std.vector_Branch* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 144);
     }
 
-    internal unsafe static uint efp(std.ew* self)
+    internal unsafe static uint efp(std.vector_Generator* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 176);
     }
 
-    internal unsafe static uint efq(std.ev* self)
+    internal unsafe static uint efq(std.vector_FixedShunt* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 48);
     }
 
-    internal unsafe static uint efr(std.eu* self)
+    internal unsafe static uint efr(std.vector_Load* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 104);
     }
 
-    internal unsafe static uint efs(std.et* self)
+    internal unsafe static uint efs(std.vector_Bus* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 104);
     }
 
-    internal unsafe static uint eft(std.es* self)
+    internal unsafe static uint eft(std.vector_CaseIdentity* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 40);
     }
 
-    internal unsafe static int** fye(std.ru* self)
+    internal unsafe static int** fye(std._Vector_alloc_int* self)
     {
         return (int**)((byte*)self + 8);
     }
 
-    internal unsafe static uint efu(std.rq* self)
+    internal unsafe static uint efu(std.vector_int* self)
     {
         return (uint)(*(int*)((byte*)self + 8) - *(int*)self >> 2);
     }
 
-    internal unsafe static double** fyi(std.rx* self)
+    internal unsafe static double** fyi(std._Vector_alloc_double* self)
     {
         return (double**)((byte*)self + 8);
     }
 
-    internal unsafe static uint efv(std.rr* self)
+    internal unsafe static uint efv(std.vector_double* self)
     {
         return (uint)(*(int*)((byte*)self + 8) - *(int*)self >> 3);
     }
 
-    internal unsafe static std.bn* efw(std.bn* self, int _Off)
+    internal unsafe static std._Vector_const_iterator_XfmrPtr* efw(std._Vector_const_iterator_XfmrPtr* self, int _Off)
     {
         *(int*)self += _Off * 4;
         return self;
@@ -287,34 +287,34 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static bool efz(std.ed* _Left, sbyte* _Right)
+    internal unsafe static bool efz(std.basic_string* _Left, sbyte* _Right)
     {
         return asp(_Left, _Right) != 0;
     }
 
-    internal unsafe static bool dab(std.ed* _Left, sbyte* _Right)
+    internal unsafe static bool dab(std.basic_string* _Left, sbyte* _Right)
     {
         return asp(_Left, _Right) == 0;
     }
 
-    internal unsafe static boost.yz* ega(boost.yz* self, std.ed* input, boost.ys* finder)
+    internal unsafe static boost.tokenizer_escaped_list_separator* ega(boost.tokenizer_escaped_list_separator* self, std.basic_string* input, boost.escaped_list_separator* finder)
     {
-        bbh(input, (std.cb*)((byte*)self + 0));
-        bld(input, (std.cb*)((byte*)self + 4));
-        dva((boost.ys*)((byte*)self + 8), finder);
+        bbh(input, (std._String_const_iterator_char*)((byte*)self + 0));
+        bld(input, (std._String_const_iterator_char*)((byte*)self + 4));
+        dva((boost.escaped_list_separator*)((byte*)self + 8), finder);
         return self;
     }
 
-    internal unsafe static std.pi* egc(std.pi* self, int* _Val1, int* _Val2)
+    internal unsafe static std.pair_int_int* egc(std.pair_int_int* self, int* _Val1, int* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
         return self;
     }
 
-    internal unsafe static std.sg* egd(std.eq* self, std.sg* result, std.pi* _Val)
+    internal unsafe static std.pair_List_iterator_pair_int_int_bool* egd(std.unordered_map_int_int* self, std.pair_List_iterator_pair_int_int_bool* result, std.pair_int_int* _Val)
     {
-        eng((std.fn*)self, result, _Val);
+        eng((std._Hash_int_int*)self, result, _Val);
         return result;
     }
 
@@ -323,7 +323,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void ehg(std.qr* self, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* value)
+    internal unsafe static void ehg(std._Wrap_alloc_PSLFOPFCostCurve* self, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* value)
     {
         PSLFOPFCostCurve* ptr = _Ptr;
         bool flag = false;
@@ -351,7 +351,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void ehi(std.qu* self, PSLFOPFGen* _Ptr, PSLFOPFGen* value)
+    internal unsafe static void ehi(std._Wrap_alloc_PSLFOPFGen* self, PSLFOPFGen* _Ptr, PSLFOPFGen* value)
     {
         PSLFOPFGen* ptr = _Ptr;
         bool flag = false;
@@ -384,7 +384,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static std.sg* ehn(std.eq* self, std.sg* result, int* _Keyval)
+    internal unsafe static std.pair_List_iterator_pair_int_int_bool* ehn(std.unordered_map_int_int* self, std.pair_List_iterator_pair_int_int_bool* result, int* _Keyval)
     {
         eoq(self, result, _Keyval);
         return result;
@@ -395,7 +395,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void ehp(std.iq* self, SwitchedShunt* _Ptr, SwitchedShunt* value)
+    internal unsafe static void ehp(std._Wrap_alloc_SwitchedShunt* self, SwitchedShunt* _Ptr, SwitchedShunt* value)
     {
         SwitchedShunt* ptr = _Ptr;
         bool flag = false;
@@ -423,7 +423,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void ehr(std.iv* self, Owner* _Ptr, Owner* value)
+    internal unsafe static void ehr(std._Wrap_alloc_Owner* self, Owner* _Ptr, Owner* value)
     {
         Owner* ptr = _Ptr;
         bool flag = false;
@@ -451,7 +451,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void eht(std.iy* self, InterareaTransfer* _Ptr, InterareaTransfer* value)
+    internal unsafe static void eht(std._Wrap_alloc_InterareaTransfer* self, InterareaTransfer* _Ptr, InterareaTransfer* value)
     {
         InterareaTransfer* ptr = _Ptr;
         bool flag = false;
@@ -479,7 +479,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void ehv(std.jb* self, Zone* _Ptr, Zone* value)
+    internal unsafe static void ehv(std._Wrap_alloc_Zone* self, Zone* _Ptr, Zone* value)
     {
         Zone* ptr = _Ptr;
         bool flag = false;
@@ -507,7 +507,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void ehx(std.je* self, Multisection* _Ptr, Multisection* value)
+    internal unsafe static void ehx(std._Wrap_alloc_Multisection* self, Multisection* _Ptr, Multisection* value)
     {
         Multisection* ptr = _Ptr;
         bool flag = false;
@@ -540,7 +540,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void eib(std.jk* self, Area* _Ptr, Area* value)
+    internal unsafe static void eib(std._Wrap_alloc_Area* self, Area* _Ptr, Area* value)
     {
         Area* ptr = _Ptr;
         bool flag = false;
@@ -573,7 +573,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static void eie(std.jn* self, Xfmr** _Ptr, Xfmr** value)
+    internal unsafe static void eie(std._Wrap_alloc_XfmrPtr* self, Xfmr** _Ptr, Xfmr** value)
     {
         if (_Ptr != null)
         {
@@ -581,7 +581,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void eif(std.jn* self, Xfmr** _Ptr, Xfmr** value)
+    internal unsafe static void eif(std._Wrap_alloc_XfmrPtr* self, Xfmr** _Ptr, Xfmr** value)
     {
         if (_Ptr != null)
         {
@@ -594,7 +594,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void eih(std.jq* self, Branch* _Ptr, Branch* value)
+    internal unsafe static void eih(std._Wrap_alloc_Branch* self, Branch* _Ptr, Branch* value)
     {
         Branch* ptr = _Ptr;
         bool flag = false;
@@ -622,7 +622,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void eij(std.jt* self, Generator* _Ptr, Generator* value)
+    internal unsafe static void eij(std._Wrap_alloc_Generator* self, Generator* _Ptr, Generator* value)
     {
         Generator* ptr = _Ptr;
         bool flag = false;
@@ -650,7 +650,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void eil(std.jw* self, FixedShunt* _Ptr, FixedShunt* value)
+    internal unsafe static void eil(std._Wrap_alloc_FixedShunt* self, FixedShunt* _Ptr, FixedShunt* value)
     {
         FixedShunt* ptr = _Ptr;
         bool flag = false;
@@ -678,7 +678,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void ein(std.jz* self, Load* _Ptr, Load* value)
+    internal unsafe static void ein(std._Wrap_alloc_Load* self, Load* _Ptr, Load* value)
     {
         Load* ptr = _Ptr;
         bool flag = false;
@@ -706,7 +706,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void eip(std.kc* self, Bus* _Ptr, Bus* value)
+    internal unsafe static void eip(std._Wrap_alloc_Bus* self, Bus* _Ptr, Bus* value)
     {
         Bus* ptr = _Ptr;
         bool flag = false;
@@ -749,7 +749,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static void eiw(std.rs* self, int* _Ptr, int* value)
+    internal unsafe static void eiw(std._Wrap_alloc_int* self, int* _Ptr, int* value)
     {
         if (_Ptr != null)
         {
@@ -757,7 +757,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void eix(std.rs* self, int* _Ptr, int* value)
+    internal unsafe static void eix(std._Wrap_alloc_int* self, int* _Ptr, int* value)
     {
         if (_Ptr != null)
         {
@@ -770,7 +770,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void eiz(std.rs* self, int* _Ptr, int* value)
+    internal unsafe static void eiz(std._Wrap_alloc_int* self, int* _Ptr, int* value)
     {
         if (_Ptr != null)
         {
@@ -793,7 +793,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void ejd(std.rv* self, double* _Ptr, double* value)
+    internal unsafe static void ejd(std._Wrap_alloc_double* self, double* _Ptr, double* value)
     {
         if (_Ptr != null)
         {
@@ -801,12 +801,12 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static bool eje(std.kk* _Left, std.kk* _Right)
+    internal unsafe static bool eje(std._Wrap_alloc_char* _Left, std._Wrap_alloc_char* _Right)
     {
         return false;
     }
 
-    internal unsafe static std.ra* ejg(std.ra* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_PSLFOPFCostCurve* ejg(std._Compressed_pair_Vector_val_PSLFOPFCostCurve* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -814,7 +814,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.re* ejh(std.re* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_PSLFOPFGen* ejh(std._Compressed_pair_Vector_val_PSLFOPFGen* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -822,7 +822,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.ri* eji(std.ri* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_GenCostCurve* eji(std._Compressed_pair_Vector_val_GenCostCurve* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -830,7 +830,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.le* ejj(std.le* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_SwitchedShunt* ejj(std._Compressed_pair_Vector_val_SwitchedShunt* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -838,7 +838,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.li* ejk(std.li* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_Owner* ejk(std._Compressed_pair_Vector_val_Owner* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -846,7 +846,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.lm* ejl(std.lm* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_InterareaTransfer* ejl(std._Compressed_pair_Vector_val_InterareaTransfer* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -854,7 +854,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.lq* ejm(std.lq* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_Zone* ejm(std._Compressed_pair_Vector_val_Zone* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -862,7 +862,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.lu* ejn(std.lu* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_Multisection* ejn(std._Compressed_pair_Vector_val_Multisection* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -870,7 +870,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.ly* ejo(std.ly* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_ImpTable* ejo(std._Compressed_pair_Vector_val_ImpTable* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -878,7 +878,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.mc* ejp(std.mc* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_Area* ejp(std._Compressed_pair_Vector_val_Area* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -886,7 +886,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.mg* ejq(std.mg* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_XfmrPtr* ejq(std._Compressed_pair_Vector_val_XfmrPtr* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -894,7 +894,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.mk* ejr(std.mk* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_Branch* ejr(std._Compressed_pair_Vector_val_Branch* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -902,7 +902,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.mo* ejs(std.mo* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_Generator* ejs(std._Compressed_pair_Vector_val_Generator* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -910,7 +910,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.ms* ejt(std.ms* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_FixedShunt* ejt(std._Compressed_pair_Vector_val_FixedShunt* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -918,7 +918,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.mw* eju(std.mw* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_Load* eju(std._Compressed_pair_Vector_val_Load* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -926,7 +926,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.na* ejv(std.na* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_Bus* ejv(std._Compressed_pair_Vector_val_Bus* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -934,7 +934,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.ne* ejw(std.ne* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_CaseIdentity* ejw(std._Compressed_pair_Vector_val_CaseIdentity* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -942,7 +942,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.ry* ejx(std.ry* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_int* ejx(std._Compressed_pair_Vector_val_int* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -950,7 +950,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.sb* ejy(std.sb* self, std._Zero_then_variadic_args_t tag)
+    internal unsafe static std._Compressed_pair_Vector_val_double* ejy(std._Compressed_pair_Vector_val_double* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -958,205 +958,205 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void ejz(std.kk* _Left, std.kk* _Right)
+    internal unsafe static void ejz(std._Wrap_alloc_char* _Left, std._Wrap_alloc_char* _Right)
     {
     }
 
-    internal unsafe static void eka(std.kk* _Left, std.kk* _Right)
+    internal unsafe static void eka(std._Wrap_alloc_char* _Left, std._Wrap_alloc_char* _Right)
     {
     }
 
-    internal unsafe static PSLFOPFCostCurve* ekc(std.qo* self, PSLFOPFCostCurve* _First, PSLFOPFCostCurve* _Last, PSLFOPFCostCurve* _Ptr)
+    internal unsafe static PSLFOPFCostCurve* ekc(std.vector_PSLFOPFCostCurve* self, PSLFOPFCostCurve* _First, PSLFOPFCostCurve* _Last, PSLFOPFCostCurve* _Ptr)
     {
-        return eqe(_First, _Last, _Ptr, (std.qr*)self);
+        return eqe(_First, _Last, _Ptr, (std._Wrap_alloc_PSLFOPFCostCurve*)self);
     }
 
-    internal unsafe static PSLFOPFGen* ekd(std.qp* self, PSLFOPFGen* _First, PSLFOPFGen* _Last, PSLFOPFGen* _Ptr)
+    internal unsafe static PSLFOPFGen* ekd(std.vector_PSLFOPFGen* self, PSLFOPFGen* _First, PSLFOPFGen* _Last, PSLFOPFGen* _Ptr)
     {
-        return eqf(_First, _Last, _Ptr, (std.qu*)self);
+        return eqf(_First, _Last, _Ptr, (std._Wrap_alloc_PSLFOPFGen*)self);
     }
 
-    internal unsafe static GenCostCurve* eke(std.qq* self, GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Ptr)
+    internal unsafe static GenCostCurve* eke(std.vector_GenCostCurve* self, GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Ptr)
     {
         uint num = (uint)((int)((byte*)_Last - (byte*)_First));
         memmove((void*)_Ptr, (void*)_First, num);
         return (GenCostCurve*)((byte*)_Ptr + num);
     }
 
-    internal unsafe static SwitchedShunt* ekf(std.ff* self, SwitchedShunt* _First, SwitchedShunt* _Last, SwitchedShunt* _Ptr)
+    internal unsafe static SwitchedShunt* ekf(std.vector_SwitchedShunt* self, SwitchedShunt* _First, SwitchedShunt* _Last, SwitchedShunt* _Ptr)
     {
-        return eqh(_First, _Last, _Ptr, (std.iq*)self);
+        return eqh(_First, _Last, _Ptr, (std._Wrap_alloc_SwitchedShunt*)self);
     }
 
-    internal unsafe static Owner* ekg(std.fe* self, Owner* _First, Owner* _Last, Owner* _Ptr)
+    internal unsafe static Owner* ekg(std.vector_Owner* self, Owner* _First, Owner* _Last, Owner* _Ptr)
     {
-        return eqi(_First, _Last, _Ptr, (std.iv*)self);
+        return eqi(_First, _Last, _Ptr, (std._Wrap_alloc_Owner*)self);
     }
 
-    internal unsafe static InterareaTransfer* ekh(std.fd* self, InterareaTransfer* _First, InterareaTransfer* _Last, InterareaTransfer* _Ptr)
+    internal unsafe static InterareaTransfer* ekh(std.vector_InterareaTransfer* self, InterareaTransfer* _First, InterareaTransfer* _Last, InterareaTransfer* _Ptr)
     {
-        return eqj(_First, _Last, _Ptr, (std.iy*)self);
+        return eqj(_First, _Last, _Ptr, (std._Wrap_alloc_InterareaTransfer*)self);
     }
 
-    internal unsafe static Zone* eki(std.fc* self, Zone* _First, Zone* _Last, Zone* _Ptr)
+    internal unsafe static Zone* eki(std.vector_Zone* self, Zone* _First, Zone* _Last, Zone* _Ptr)
     {
-        return eqk(_First, _Last, _Ptr, (std.jb*)self);
+        return eqk(_First, _Last, _Ptr, (std._Wrap_alloc_Zone*)self);
     }
 
-    internal unsafe static Multisection* ekj(std.fb* self, Multisection* _First, Multisection* _Last, Multisection* _Ptr)
+    internal unsafe static Multisection* ekj(std.vector_Multisection* self, Multisection* _First, Multisection* _Last, Multisection* _Ptr)
     {
-        return eql(_First, _Last, _Ptr, (std.je*)self);
+        return eql(_First, _Last, _Ptr, (std._Wrap_alloc_Multisection*)self);
     }
 
-    internal unsafe static ImpTable* ekk(std.fa* self, ImpTable* _First, ImpTable* _Last, ImpTable* _Ptr)
+    internal unsafe static ImpTable* ekk(std.vector_ImpTable* self, ImpTable* _First, ImpTable* _Last, ImpTable* _Ptr)
     {
-        return eqm(_First, _Last, _Ptr, (std.jh*)self);
+        return eqm(_First, _Last, _Ptr, (std._Wrap_alloc_ImpTable*)self);
     }
 
-    internal unsafe static Area* ekl(std.ez* self, Area* _First, Area* _Last, Area* _Ptr)
+    internal unsafe static Area* ekl(std.vector_Area* self, Area* _First, Area* _Last, Area* _Ptr)
     {
-        return eqn(_First, _Last, _Ptr, (std.jk*)self);
+        return eqn(_First, _Last, _Ptr, (std._Wrap_alloc_Area*)self);
     }
 
-    internal unsafe static Xfmr** ekm(std.ey* self, Xfmr** _First, Xfmr** _Last, Xfmr** _Ptr)
+    internal unsafe static Xfmr** ekm(std.vector_XfmrPtr* self, Xfmr** _First, Xfmr** _Last, Xfmr** _Ptr)
     {
         uint num = (uint)((int)((byte*)_Last - (byte*)_First));
         memmove((void*)_Ptr, (void*)_First, num);
         return (Xfmr**)((byte*)_Ptr + num);
     }
 
-    internal unsafe static Branch* ekn(std.ex* self, Branch* _First, Branch* _Last, Branch* _Ptr)
+    internal unsafe static Branch* ekn(std.vector_Branch* self, Branch* _First, Branch* _Last, Branch* _Ptr)
     {
-        return eqp(_First, _Last, _Ptr, (std.jq*)self);
+        return eqp(_First, _Last, _Ptr, (std._Wrap_alloc_Branch*)self);
     }
 
-    internal unsafe static Generator* eko(std.ew* self, Generator* _First, Generator* _Last, Generator* _Ptr)
+    internal unsafe static Generator* eko(std.vector_Generator* self, Generator* _First, Generator* _Last, Generator* _Ptr)
     {
-        return eqq(_First, _Last, _Ptr, (std.jt*)self);
+        return eqq(_First, _Last, _Ptr, (std._Wrap_alloc_Generator*)self);
     }
 
-    internal unsafe static FixedShunt* ekp(std.ev* self, FixedShunt* _First, FixedShunt* _Last, FixedShunt* _Ptr)
+    internal unsafe static FixedShunt* ekp(std.vector_FixedShunt* self, FixedShunt* _First, FixedShunt* _Last, FixedShunt* _Ptr)
     {
-        return eqr(_First, _Last, _Ptr, (std.jw*)self);
+        return eqr(_First, _Last, _Ptr, (std._Wrap_alloc_FixedShunt*)self);
     }
 
-    internal unsafe static Load* ekq(std.eu* self, Load* _First, Load* _Last, Load* _Ptr)
+    internal unsafe static Load* ekq(std.vector_Load* self, Load* _First, Load* _Last, Load* _Ptr)
     {
-        return eqs(_First, _Last, _Ptr, (std.jz*)self);
+        return eqs(_First, _Last, _Ptr, (std._Wrap_alloc_Load*)self);
     }
 
-    internal unsafe static Bus* ekr(std.et* self, Bus* _First, Bus* _Last, Bus* _Ptr)
+    internal unsafe static Bus* ekr(std.vector_Bus* self, Bus* _First, Bus* _Last, Bus* _Ptr)
     {
-        return eqt(_First, _Last, _Ptr, (std.kc*)self);
+        return eqt(_First, _Last, _Ptr, (std._Wrap_alloc_Bus*)self);
     }
 
-    internal unsafe static CaseIdentity* eks(std.es* self, CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Ptr)
+    internal unsafe static CaseIdentity* eks(std.vector_CaseIdentity* self, CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Ptr)
     {
         uint num = (uint)((int)((byte*)_Last - (byte*)_First));
         memmove((void*)_Ptr, (void*)_First, num);
         return (CaseIdentity*)((byte*)_Ptr + num);
     }
 
-    internal unsafe static int* ekt(std.rq* self, int* _First, int* _Last, int* _Ptr)
+    internal unsafe static int* ekt(std.vector_int* self, int* _First, int* _Last, int* _Ptr)
     {
         uint num = (uint)((int)((byte*)_Last - (byte*)_First));
         memmove((void*)_Ptr, (void*)_First, num);
         return (int*)((byte*)_Ptr + num);
     }
 
-    internal unsafe static double* eku(std.rr* self, double* _First, double* _Last, double* _Ptr)
+    internal unsafe static double* eku(std.vector_double* self, double* _First, double* _Last, double* _Ptr)
     {
         uint num = (uint)((int)((byte*)_Last - (byte*)_First));
         memmove((void*)_Ptr, (void*)_First, num);
         return (double*)((byte*)_Ptr + num);
     }
 
-    internal unsafe static std.qr* dfj(std.qr* self)
+    internal unsafe static std._Wrap_alloc_PSLFOPFCostCurve* dfj(std._Wrap_alloc_PSLFOPFCostCurve* self)
     {
         return self;
     }
 
-    internal unsafe static std.qu* dfl(std.qu* self)
+    internal unsafe static std._Wrap_alloc_PSLFOPFGen* dfl(std._Wrap_alloc_PSLFOPFGen* self)
     {
         return self;
     }
 
-    internal unsafe static std.qx* dfn(std.qx* self)
+    internal unsafe static std._Wrap_alloc_GenCostCurve* dfn(std._Wrap_alloc_GenCostCurve* self)
     {
         return self;
     }
 
-    internal unsafe static std.iq* cif(std.iq* self)
+    internal unsafe static std._Wrap_alloc_SwitchedShunt* cif(std._Wrap_alloc_SwitchedShunt* self)
     {
         return self;
     }
 
-    internal unsafe static std.iv* cih(std.iv* self)
+    internal unsafe static std._Wrap_alloc_Owner* cih(std._Wrap_alloc_Owner* self)
     {
         return self;
     }
 
-    internal unsafe static std.iy* cij(std.iy* self)
+    internal unsafe static std._Wrap_alloc_InterareaTransfer* cij(std._Wrap_alloc_InterareaTransfer* self)
     {
         return self;
     }
 
-    internal unsafe static std.jb* cil(std.jb* self)
+    internal unsafe static std._Wrap_alloc_Zone* cil(std._Wrap_alloc_Zone* self)
     {
         return self;
     }
 
-    internal unsafe static std.je* cin(std.je* self)
+    internal unsafe static std._Wrap_alloc_Multisection* cin(std._Wrap_alloc_Multisection* self)
     {
         return self;
     }
 
-    internal unsafe static std.jh* cip(std.jh* self)
+    internal unsafe static std._Wrap_alloc_ImpTable* cip(std._Wrap_alloc_ImpTable* self)
     {
         return self;
     }
 
-    internal unsafe static std.jk* cir(std.jk* self)
+    internal unsafe static std._Wrap_alloc_Area* cir(std._Wrap_alloc_Area* self)
     {
         return self;
     }
 
-    internal unsafe static std.jn* cit(std.jn* self)
+    internal unsafe static std._Wrap_alloc_XfmrPtr* cit(std._Wrap_alloc_XfmrPtr* self)
     {
         return self;
     }
 
-    internal unsafe static std.jq* civ(std.jq* self)
+    internal unsafe static std._Wrap_alloc_Branch* civ(std._Wrap_alloc_Branch* self)
     {
         return self;
     }
 
-    internal unsafe static std.jt* cix(std.jt* self)
+    internal unsafe static std._Wrap_alloc_Generator* cix(std._Wrap_alloc_Generator* self)
     {
         return self;
     }
 
-    internal unsafe static std.jw* ciz(std.jw* self)
+    internal unsafe static std._Wrap_alloc_FixedShunt* ciz(std._Wrap_alloc_FixedShunt* self)
     {
         return self;
     }
 
-    internal unsafe static std.jz* cjb(std.jz* self)
+    internal unsafe static std._Wrap_alloc_Load* cjb(std._Wrap_alloc_Load* self)
     {
         return self;
     }
 
-    internal unsafe static std.kc* cjd(std.kc* self)
+    internal unsafe static std._Wrap_alloc_Bus* cjd(std._Wrap_alloc_Bus* self)
     {
         return self;
     }
 
-    internal unsafe static std.kf* cjf(std.kf* self)
+    internal unsafe static std._Wrap_alloc_CaseIdentity* cjf(std._Wrap_alloc_CaseIdentity* self)
     {
         return self;
     }
 
-    internal unsafe static void ell(std.ff* self)
+    internal unsafe static void ell(std.vector_SwitchedShunt* self)
     {
         SwitchedShunt* ptr = (SwitchedShunt*)(*(int*)((byte*)self + 4));
         for (SwitchedShunt* ptr2 = (SwitchedShunt*)(*(int*)self); ptr2 != ptr; ptr2 = (SwitchedShunt*)((byte*)ptr2 + 104))
@@ -1166,7 +1166,7 @@ internal partial class Module1
         *(int*)((byte*)self + 4) = *(int*)self;
     }
 
-    internal unsafe static void elp(std.fb* self)
+    internal unsafe static void elp(std.vector_Multisection* self)
     {
         Multisection* ptr = (Multisection*)(*(int*)((byte*)self + 4));
         for (Multisection* ptr2 = (Multisection*)(*(int*)self); ptr2 != ptr; ptr2 = (Multisection*)((byte*)ptr2 + 48))
@@ -1176,27 +1176,27 @@ internal partial class Module1
         *(int*)((byte*)self + 4) = *(int*)self;
     }
 
-    internal unsafe static void els(std.ey* self)
+    internal unsafe static void els(std.vector_XfmrPtr* self)
     {
         *(int*)((byte*)self + 4) = *(int*)self;
     }
 
-    internal unsafe static void ely(std.es* self)
+    internal unsafe static void ely(std.vector_CaseIdentity* self)
     {
         *(int*)((byte*)self + 4) = *(int*)self;
     }
 
-    internal unsafe static std.rs* drv(std.rs* self)
+    internal unsafe static std._Wrap_alloc_int* drv(std._Wrap_alloc_int* self)
     {
         return self;
     }
 
-    internal unsafe static std.rv* drx(std.rv* self)
+    internal unsafe static std._Wrap_alloc_double* drx(std._Wrap_alloc_double* self)
     {
         return self;
     }
 
-    internal unsafe static std.cb* bld(std.ed* self, std.cb* result)
+    internal unsafe static std._String_const_iterator_char* bld(std.basic_string* self, std._String_const_iterator_char* result)
     {
         sbyte* ptr;
         if (16u <= (uint)(*(int*)((byte*)self + 20)))
@@ -1211,7 +1211,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.cb* bbh(std.ed* self, std.cb* result)
+    internal unsafe static std._String_const_iterator_char* bbh(std.basic_string* self, std._String_const_iterator_char* result)
     {
         sbyte* ptr;
         if (16u <= (uint)(*(int*)((byte*)self + 20)))
@@ -1226,7 +1226,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.ed* cbo(std.ed* self, uint _Off, sbyte* _Ptr)
+    internal unsafe static std.basic_string* cbo(std.basic_string* self, uint _Off, sbyte* _Ptr)
     {
         uint num;
         if (*_Ptr == 0)
@@ -1246,70 +1246,70 @@ internal partial class Module1
         return cbo(self, _Off, _Ptr, num);
     }
 
-    internal unsafe static boost.ys.char_eq* emb(boost.ys.char_eq* self, sbyte value)
+    internal unsafe static boost.escaped_list_separator.char_eq* emb(boost.escaped_list_separator.char_eq* self, sbyte value)
     {
         *(sbyte*)self = value;
         return self;
     }
 
-    internal unsafe static std.rc* cvs(std.rc* self)
+    internal unsafe static std.allocator_PSLFOPFCostCurve* cvs(std.allocator_PSLFOPFCostCurve* self)
     {
         return self;
     }
 
-    internal unsafe static std.rg* cvx(std.rg* self)
+    internal unsafe static std.allocator_PSLFOPFGen* cvx(std.allocator_PSLFOPFGen* self)
     {
         return self;
     }
 
-    internal unsafe static std.rk* cwc(std.rk* self)
+    internal unsafe static std.allocator_GenCostCurve* cwc(std.allocator_GenCostCurve* self)
     {
         return self;
     }
 
-    internal unsafe static std.yr* emc(std.yr* self, int _Off)
+    internal unsafe static std._Vector_iterator_SwitchedShunt* emc(std._Vector_iterator_SwitchedShunt* self, int _Off)
     {
         *(int*)self += _Off * 104;
         return self;
     }
 
-    internal unsafe static std.yq* emd(std.yq* self, int _Off)
+    internal unsafe static std._Vector_iterator_Owner* emd(std._Vector_iterator_Owner* self, int _Off)
     {
         *(int*)self += _Off * 28;
         return self;
     }
 
-    internal unsafe static std.yp* eme(std.yp* self, int _Off)
+    internal unsafe static std._Vector_iterator_InterareaTransfer* eme(std._Vector_iterator_InterareaTransfer* self, int _Off)
     {
         *(int*)self += _Off * 40;
         return self;
     }
 
-    internal unsafe static std.yo* emf(std.yo* self, int _Off)
+    internal unsafe static std._Vector_iterator_Zone* emf(std._Vector_iterator_Zone* self, int _Off)
     {
         *(int*)self += _Off * 28;
         return self;
     }
 
-    internal unsafe static std.yn* emg(std.yn* self, int _Off)
+    internal unsafe static std._Vector_iterator_Multisection* emg(std._Vector_iterator_Multisection* self, int _Off)
     {
         *(int*)self += _Off * 48;
         return self;
     }
 
-    internal unsafe static std.ym* emh(std.ym* self, int _Off)
+    internal unsafe static std._Vector_iterator_ImpTable* emh(std._Vector_iterator_ImpTable* self, int _Off)
     {
         *(int*)self += _Off * 28;
         return self;
     }
 
-    internal unsafe static std.yl* emi(std.yl* self, int _Off)
+    internal unsafe static std._Vector_iterator_Area* emi(std._Vector_iterator_Area* self, int _Off)
     {
         *(int*)self += _Off * 48;
         return self;
     }
 
-    internal unsafe static std.yj* emj(std.yj* self, int _Off)
+    internal unsafe static std._Vector_iterator_Branch* emj(std._Vector_iterator_Branch* self, int _Off)
     {
         *(int*)self += _Off * 144;
         return self;

@@ -43,7 +43,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe Xfmr** fen(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std.jn* unusedAllocator, std._Really_trivial_ptr_iterator_tag unusedCategory, std.ci unusedTag)
+	internal static unsafe Xfmr** fen(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* unusedAllocator, std._Really_trivial_ptr_iterator_tag unusedCategory, std.true_type unusedTag)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
 		memmove((void*)_Dest, (void*)_First, byteCount);
@@ -201,7 +201,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ffm(std.rc* _Al, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* value)
+	internal static unsafe void ffm(std.allocator_PSLFOPFCostCurve* _Al, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* value)
 	{
 		if (_Ptr != null)
 		{
@@ -214,7 +214,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ffo(std.rg* _Al, PSLFOPFGen* _Ptr, PSLFOPFGen* value)
+	internal static unsafe void ffo(std.allocator_PSLFOPFGen* _Al, PSLFOPFGen* _Ptr, PSLFOPFGen* value)
 	{
 		if (_Ptr != null)
 		{
@@ -227,7 +227,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ffq(std.lg* _Al, SwitchedShunt* _Ptr, SwitchedShunt* value)
+	internal static unsafe void ffq(std.allocator_SwitchedShunt* _Al, SwitchedShunt* _Ptr, SwitchedShunt* value)
 	{
 		if (_Ptr != null)
 		{
@@ -240,7 +240,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ffs(std.lk* _Al, Owner* _Ptr, Owner* value)
+	internal static unsafe void ffs(std.allocator_Owner* _Al, Owner* _Ptr, Owner* value)
 	{
 		if (_Ptr != null)
 		{
@@ -253,7 +253,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ffu(std.lo* _Al, InterareaTransfer* _Ptr, InterareaTransfer* value)
+	internal static unsafe void ffu(std.allocator_InterareaTransfer* _Al, InterareaTransfer* _Ptr, InterareaTransfer* value)
 	{
 		if (_Ptr != null)
 		{
@@ -266,7 +266,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ffw(std.ls* _Al, Zone* _Ptr, Zone* value)
+	internal static unsafe void ffw(std.allocator_Zone* _Al, Zone* _Ptr, Zone* value)
 	{
 		if (_Ptr != null)
 		{
@@ -279,7 +279,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ffy(std.lw* _Al, Multisection* _Ptr, Multisection* value)
+	internal static unsafe void ffy(std.allocator_Multisection* _Al, Multisection* _Ptr, Multisection* value)
 	{
 		if (_Ptr != null)
 		{
@@ -297,7 +297,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void fgc(std.me* _Al, Area* _Ptr, Area* value)
+	internal static unsafe void fgc(std.allocator_Area* _Al, Area* _Ptr, Area* value)
 	{
 		if (_Ptr != null)
 		{
@@ -310,7 +310,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void fge(std.mm* _Al, Branch* _Ptr, Branch* value)
+	internal static unsafe void fge(std.allocator_Branch* _Al, Branch* _Ptr, Branch* value)
 	{
 		if (_Ptr != null)
 		{
@@ -323,7 +323,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void fgg(std.mq* _Al, Generator* _Ptr, Generator* value)
+	internal static unsafe void fgg(std.allocator_Generator* _Al, Generator* _Ptr, Generator* value)
 	{
 		if (_Ptr != null)
 		{
@@ -336,7 +336,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void fgi(std.mu* _Al, FixedShunt* _Ptr, FixedShunt* value)
+	internal static unsafe void fgi(std.allocator_FixedShunt* _Al, FixedShunt* _Ptr, FixedShunt* value)
 	{
 		if (_Ptr != null)
 		{
@@ -349,7 +349,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void fgk(std.my* _Al, Load* _Ptr, Load* value)
+	internal static unsafe void fgk(std.allocator_Load* _Al, Load* _Ptr, Load* value)
 	{
 		if (_Ptr != null)
 		{
@@ -362,7 +362,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void fgm(std.nc* _Al, Bus* _Ptr, Bus* value)
+	internal static unsafe void fgm(std.allocator_Bus* _Al, Bus* _Ptr, Bus* value)
 	{
 		if (_Ptr != null)
 		{
@@ -370,18 +370,18 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.ed* fgn(boost.iterators.detail.zf* iterator)
+	internal static unsafe std.basic_string* fgn(boost.iterators.detail.iterator_facade_base_token_iterator* iterator)
 	{
-		return (std.ed*)((byte*)iterator + 88L);
+		return (std.basic_string*)((byte*)iterator + 88L);
 	}
 
-	internal static unsafe boost.za* fzo(boost.iterators.detail.zf* iterator)
+	internal static unsafe boost.token_iterator_escaped_list_separator* fzo(boost.iterators.detail.iterator_facade_base_token_iterator* iterator)
 	{
-		return (boost.za*)iterator;
+		return (boost.token_iterator_escaped_list_separator*)iterator;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool fgo(boost.za* right, boost.za* left)
+	internal static unsafe bool fgo(boost.token_iterator_escaped_list_separator* right, boost.token_iterator_escaped_list_separator* left)
 	{
 		bool result = false;
 		if (*(byte*)((byte*)left + 84L) != 0 && *(byte*)((byte*)right + 84L) != 0)
@@ -398,12 +398,12 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void fgp(std.ij* allocator, std.ed* _Ptr, std.ed* value)
+	internal static unsafe void fgp(std._Wrap_alloc_string* allocator, std.basic_string* _Ptr, std.basic_string* value)
 	{
-		fjk((std.ob*)allocator, _Ptr, value);
+		fjk((std.allocator_string*)allocator, _Ptr, value);
 	}
 
-	internal static unsafe void fgq(std.pb* _Al, std.fm* _Ptr, std.pi* value)
+	internal static unsafe void fgq(std.allocator_List_node_pair_int_int* _Al, std.pair_const_int_int* _Ptr, std.pair_int_int* value)
 	{
 		if (_Ptr != null)
 		{
@@ -479,7 +479,7 @@ internal partial class Module1
 		fio(_Left, _Right);
 	}
 
-	internal static unsafe void fhf(std.rc* allocator, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* value)
+	internal static unsafe void fhf(std.allocator_PSLFOPFCostCurve* allocator, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* value)
 	{
 		if (_Ptr != null)
 		{
@@ -487,7 +487,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhg(std.rg* allocator, PSLFOPFGen* _Ptr, PSLFOPFGen* value)
+	internal static unsafe void fhg(std.allocator_PSLFOPFGen* allocator, PSLFOPFGen* _Ptr, PSLFOPFGen* value)
 	{
 		if (_Ptr != null)
 		{
@@ -495,7 +495,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhh(std.lg* allocator, SwitchedShunt* _Ptr, SwitchedShunt* value)
+	internal static unsafe void fhh(std.allocator_SwitchedShunt* allocator, SwitchedShunt* _Ptr, SwitchedShunt* value)
 	{
 		if (_Ptr != null)
 		{
@@ -503,7 +503,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhi(std.lk* allocator, Owner* _Ptr, Owner* value)
+	internal static unsafe void fhi(std.allocator_Owner* allocator, Owner* _Ptr, Owner* value)
 	{
 		if (_Ptr != null)
 		{
@@ -511,7 +511,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhj(std.lo* allocator, InterareaTransfer* _Ptr, InterareaTransfer* value)
+	internal static unsafe void fhj(std.allocator_InterareaTransfer* allocator, InterareaTransfer* _Ptr, InterareaTransfer* value)
 	{
 		if (_Ptr != null)
 		{
@@ -519,7 +519,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhk(std.ls* allocator, Zone* _Ptr, Zone* value)
+	internal static unsafe void fhk(std.allocator_Zone* allocator, Zone* _Ptr, Zone* value)
 	{
 		if (_Ptr != null)
 		{
@@ -527,7 +527,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhl(std.lw* allocator, Multisection* _Ptr, Multisection* value)
+	internal static unsafe void fhl(std.allocator_Multisection* allocator, Multisection* _Ptr, Multisection* value)
 	{
 		if (_Ptr != null)
 		{
@@ -535,7 +535,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhn(std.me* allocator, Area* _Ptr, Area* value)
+	internal static unsafe void fhn(std.allocator_Area* allocator, Area* _Ptr, Area* value)
 	{
 		if (_Ptr != null)
 		{
@@ -543,7 +543,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fho(std.mm* allocator, Branch* _Ptr, Branch* value)
+	internal static unsafe void fho(std.allocator_Branch* allocator, Branch* _Ptr, Branch* value)
 	{
 		if (_Ptr != null)
 		{
@@ -551,7 +551,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhp(std.mq* allocator, Generator* _Ptr, Generator* value)
+	internal static unsafe void fhp(std.allocator_Generator* allocator, Generator* _Ptr, Generator* value)
 	{
 		if (_Ptr != null)
 		{
@@ -559,7 +559,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhq(std.mu* allocator, FixedShunt* _Ptr, FixedShunt* value)
+	internal static unsafe void fhq(std.allocator_FixedShunt* allocator, FixedShunt* _Ptr, FixedShunt* value)
 	{
 		if (_Ptr != null)
 		{
@@ -567,7 +567,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhr(std.my* allocator, Load* _Ptr, Load* value)
+	internal static unsafe void fhr(std.allocator_Load* allocator, Load* _Ptr, Load* value)
 	{
 		if (_Ptr != null)
 		{
@@ -575,7 +575,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fhs(std.nc* allocator, Bus* _Ptr, Bus* value)
+	internal static unsafe void fhs(std.allocator_Bus* allocator, Bus* _Ptr, Bus* value)
 	{
 		if (_Ptr != null)
 		{
@@ -583,28 +583,17 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.ed* fht(boost.za* iterator)
+	internal static unsafe std.basic_string* fht(boost.token_iterator_escaped_list_separator* iterator)
 	{
-		return (std.ed*)((byte*)iterator + 88L);
+		return (std.basic_string*)((byte*)iterator + 88L);
 	}
 
-	internal static unsafe std.ed* fhu(boost.za* iterator)
+	internal static unsafe std.basic_string* fhu(boost.token_iterator_escaped_list_separator* iterator)
 	{
-		return (std.ed*)((byte*)iterator + 88L);
+		return (std.basic_string*)((byte*)iterator + 88L);
 	}
 
-	internal static unsafe std.rq* fzf(std.rq* target, std.rq* _Right)
-	{
-		*(int*)target = *(int*)_Right;
-		*(int*)((byte*)target + 4L) = *(int*)((byte*)_Right + 4L);
-		*(int*)((byte*)target + 8L) = *(int*)((byte*)_Right + 8L);
-		*(int*)_Right = 0;
-		*(int*)((byte*)_Right + 4L) = 0;
-		*(int*)((byte*)_Right + 8L) = 0;
-		return target;
-	}
-
-	internal static unsafe std.rr* fzg(std.rr* target, std.rr* _Right)
+	internal static unsafe std.vector_int* fzf(std.vector_int* target, std.vector_int* _Right)
 	{
 		*(int*)target = *(int*)_Right;
 		*(int*)((byte*)target + 4L) = *(int*)((byte*)_Right + 4L);
@@ -615,7 +604,18 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe void fhv(std.rq* target, std.rq* _Right, std.ci unusedTag)
+	internal static unsafe std.vector_double* fzg(std.vector_double* target, std.vector_double* _Right)
+	{
+		*(int*)target = *(int*)_Right;
+		*(int*)((byte*)target + 4L) = *(int*)((byte*)_Right + 4L);
+		*(int*)((byte*)target + 8L) = *(int*)((byte*)_Right + 8L);
+		*(int*)_Right = 0;
+		*(int*)((byte*)_Right + 4L) = 0;
+		*(int*)((byte*)_Right + 8L) = 0;
+		return target;
+	}
+
+	internal static unsafe void fhv(std.vector_int* target, std.vector_int* _Right, std.true_type unusedTag)
 	{
 		*(int*)target = *(int*)_Right;
 		*(int*)((byte*)target + 4L) = *(int*)((byte*)_Right + 4L);
@@ -625,7 +625,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8L) = 0;
 	}
 
-	internal static unsafe void fhw(std.rr* target, std.rr* _Right, std.ci unusedTag)
+	internal static unsafe void fhw(std.vector_double* target, std.vector_double* _Right, std.true_type unusedTag)
 	{
 		*(int*)target = *(int*)_Right;
 		*(int*)((byte*)target + 4L) = *(int*)((byte*)_Right + 4L);
@@ -635,25 +635,25 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8L) = 0;
 	}
 
-	internal static unsafe void fhx(std.ru* target, std.ru* _Right)
+	internal static unsafe void fhx(std._Vector_alloc_int* target, std._Vector_alloc_int* _Right)
 	{
 	}
 
-	internal static unsafe void fhy(std.rx* target, std.rx* _Right)
+	internal static unsafe void fhy(std._Vector_alloc_double* target, std._Vector_alloc_double* _Right)
 	{
 	}
 
-	internal static unsafe std.ed* fhz(std.ed* _Arg)
+	internal static unsafe std.basic_string* fhz(std.basic_string* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void fia(std.ob* _Al, std.ed* _Ptr, std.ed* value)
+	internal static unsafe void fia(std.allocator_string* _Al, std.basic_string* _Ptr, std.basic_string* value)
 	{
 		fjk(_Al, _Ptr, value);
 	}
 
-	internal static unsafe void fib(std.pb* allocator, std.fm* _Ptr, std.pi* value)
+	internal static unsafe void fib(std.allocator_List_node_pair_int_int* allocator, std.pair_const_int_int* _Ptr, std.pair_int_int* value)
 	{
 		if (_Ptr != null)
 		{
@@ -669,12 +669,12 @@ internal partial class Module1
 		*_Right = saved;
 	}
 
-	internal static unsafe std.rq* fiq(std.rq* _Arg)
+	internal static unsafe std.vector_int* fiq(std.vector_int* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.rr* fir(std.rr* _Arg)
+	internal static unsafe std.vector_double* fir(std.vector_double* _Arg)
 	{
 		return _Arg;
 	}
@@ -682,7 +682,7 @@ internal partial class Module1
 	internal static unsafe Bus* fis(Bus* target, Bus* source)
 	{
 		*(int*)target = *(int*)source;
-		fzm((std.ed*)((byte*)target + 4L), (std.ed*)((byte*)source + 4L));
+		fzm((std.basic_string*)((byte*)target + 4L), (std.basic_string*)((byte*)source + 4L));
 		*(double*)((byte*)target + 32L) = *(double*)((byte*)source + 32L);
 		*(int*)((byte*)target + 40L) = *(int*)((byte*)source + 40L);
 		*(int*)((byte*)target + 44L) = *(int*)((byte*)source + 44L);
@@ -700,7 +700,7 @@ internal partial class Module1
 	internal static unsafe Load* fit(Load* target, Load* source)
 	{
 		*(int*)target = *(int*)source;
-		fzm((std.ed*)((byte*)target + 4L), (std.ed*)((byte*)source + 4L));
+		fzm((std.basic_string*)((byte*)target + 4L), (std.basic_string*)((byte*)source + 4L));
 		*(int*)((byte*)target + 28L) = *(int*)((byte*)source + 28L);
 		*(int*)((byte*)target + 32L) = *(int*)((byte*)source + 32L);
 		*(int*)((byte*)target + 36L) = *(int*)((byte*)source + 36L);
@@ -719,7 +719,7 @@ internal partial class Module1
 	internal static unsafe FixedShunt* fiu(FixedShunt* target, FixedShunt* source)
 	{
 		*(int*)target = *(int*)source;
-		fzm((std.ed*)((byte*)target + 4L), (std.ed*)((byte*)source + 4L));
+		fzm((std.basic_string*)((byte*)target + 4L), (std.basic_string*)((byte*)source + 4L));
 		*(int*)((byte*)target + 28L) = *(int*)((byte*)source + 28L);
 		*(double*)((byte*)target + 32L) = *(double*)((byte*)source + 32L);
 		*(double*)((byte*)target + 40L) = *(double*)((byte*)source + 40L);
@@ -729,7 +729,7 @@ internal partial class Module1
 	internal static unsafe Generator* fiv(Generator* target, Generator* source)
 	{
 		*(int*)target = *(int*)source;
-		fzm((std.ed*)((byte*)target + 4L), (std.ed*)((byte*)source + 4L));
+		fzm((std.basic_string*)((byte*)target + 4L), (std.basic_string*)((byte*)source + 4L));
 		*(double*)((byte*)target + 32L) = *(double*)((byte*)source + 32L);
 		*(double*)((byte*)target + 40L) = *(double*)((byte*)source + 40L);
 		*(double*)((byte*)target + 48L) = *(double*)((byte*)source + 48L);
@@ -757,7 +757,7 @@ internal partial class Module1
 	{
 		*(int*)target = *(int*)source;
 		*(int*)((byte*)target + 4L) = *(int*)((byte*)source + 4L);
-		fzm((std.ed*)((byte*)target + 8L), (std.ed*)((byte*)source + 8L));
+		fzm((std.basic_string*)((byte*)target + 8L), (std.basic_string*)((byte*)source + 8L));
 		*(double*)((byte*)target + 32L) = *(double*)((byte*)source + 32L);
 		*(double*)((byte*)target + 40L) = *(double*)((byte*)source + 40L);
 		*(double*)((byte*)target + 48L) = *(double*)((byte*)source + 48L);
@@ -780,7 +780,7 @@ internal partial class Module1
 	{
 		*(int*)target = *(int*)source;
 		*(int*)((byte*)target + 4L) = *(int*)((byte*)source + 4L);
-		fzm((std.ed*)((byte*)target + 8L), (std.ed*)((byte*)source + 8L));
+		fzm((std.basic_string*)((byte*)target + 8L), (std.basic_string*)((byte*)source + 8L));
 		*(double*)((byte*)target + 32L) = *(double*)((byte*)source + 32L);
 		*(double*)((byte*)target + 40L) = *(double*)((byte*)source + 40L);
 		return target;
@@ -789,8 +789,8 @@ internal partial class Module1
 	internal static unsafe ImpTable* fiy(ImpTable* target, ImpTable* source)
 	{
 		*(int*)target = *(int*)source;
-		fjf((std.rr*)((byte*)target + 4L), (std.rr*)((byte*)source + 4L));
-		fjf((std.rr*)((byte*)target + 16L), (std.rr*)((byte*)source + 16L));
+		fjf((std.vector_double*)((byte*)target + 4L), (std.vector_double*)((byte*)source + 4L));
+		fjf((std.vector_double*)((byte*)target + 16L), (std.vector_double*)((byte*)source + 16L));
 		return target;
 	}
 
@@ -798,16 +798,16 @@ internal partial class Module1
 	{
 		*(int*)target = *(int*)source;
 		*(int*)((byte*)target + 4L) = *(int*)((byte*)source + 4L);
-		fzm((std.ed*)((byte*)target + 8L), (std.ed*)((byte*)source + 8L));
+		fzm((std.basic_string*)((byte*)target + 8L), (std.basic_string*)((byte*)source + 8L));
 		*(int*)((byte*)target + 32L) = *(int*)((byte*)source + 32L);
-		fje((std.rq*)((byte*)target + 36L), (std.rq*)((byte*)source + 36L));
+		fje((std.vector_int*)((byte*)target + 36L), (std.vector_int*)((byte*)source + 36L));
 		return target;
 	}
 
 	internal static unsafe Zone* fja(Zone* target, Zone* source)
 	{
 		*(int*)target = *(int*)source;
-		fzm((std.ed*)((byte*)target + 4L), (std.ed*)((byte*)source + 4L));
+		fzm((std.basic_string*)((byte*)target + 4L), (std.basic_string*)((byte*)source + 4L));
 		return target;
 	}
 
@@ -815,7 +815,7 @@ internal partial class Module1
 	{
 		*(int*)target = *(int*)source;
 		*(int*)((byte*)target + 4L) = *(int*)((byte*)source + 4L);
-		fzm((std.ed*)((byte*)target + 8L), (std.ed*)((byte*)source + 8L));
+		fzm((std.basic_string*)((byte*)target + 8L), (std.basic_string*)((byte*)source + 8L));
 		*(double*)((byte*)target + 32L) = *(double*)((byte*)source + 32L);
 		return target;
 	}
@@ -823,7 +823,7 @@ internal partial class Module1
 	internal static unsafe Owner* fjc(Owner* target, Owner* source)
 	{
 		*(int*)target = *(int*)source;
-		fzm((std.ed*)((byte*)target + 4L), (std.ed*)((byte*)source + 4L));
+		fzm((std.basic_string*)((byte*)target + 4L), (std.basic_string*)((byte*)source + 4L));
 		return target;
 	}
 
@@ -834,17 +834,17 @@ internal partial class Module1
 		*(int*)((byte*)target + 8L) = *(int*)((byte*)source + 8L);
 		*(int*)((byte*)target + 12L) = *(int*)((byte*)source + 12L);
 		*(int*)((byte*)target + 16L) = *(int*)((byte*)source + 16L);
-		fje((std.rq*)((byte*)target + 20L), (std.rq*)((byte*)source + 20L));
-		fjf((std.rr*)((byte*)target + 32L), (std.rr*)((byte*)source + 32L));
+		fje((std.vector_int*)((byte*)target + 20L), (std.vector_int*)((byte*)source + 20L));
+		fjf((std.vector_double*)((byte*)target + 32L), (std.vector_double*)((byte*)source + 32L));
 		*(double*)((byte*)target + 48L) = *(double*)((byte*)source + 48L);
 		*(double*)((byte*)target + 56L) = *(double*)((byte*)source + 56L);
 		*(double*)((byte*)target + 64L) = *(double*)((byte*)source + 64L);
 		*(double*)((byte*)target + 72L) = *(double*)((byte*)source + 72L);
-		fzm((std.ed*)((byte*)target + 80L), (std.ed*)((byte*)source + 80L));
+		fzm((std.basic_string*)((byte*)target + 80L), (std.basic_string*)((byte*)source + 80L));
 		return target;
 	}
 
-	internal static unsafe std.rq* fje(std.rq* target, std.rq* _Right)
+	internal static unsafe std.vector_int* fje(std.vector_int* target, std.vector_int* _Right)
 	{
 		if (target != _Right)
 		{
@@ -859,7 +859,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe std.rr* fjf(std.rr* target, std.rr* _Right)
+	internal static unsafe std.vector_double* fjf(std.vector_double* target, std.vector_double* _Right)
 	{
 		if (target != _Right)
 		{
@@ -874,25 +874,11 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe void fjg(std.ru* target, std.rs* _Al)
+	internal static unsafe void fjg(std._Vector_alloc_int* target, std._Wrap_alloc_int* _Al)
 	{
 	}
 
-	internal static unsafe void fhv(std.rq* target, std.rq* _Right)
-	{
-		*(int*)target = *(int*)_Right;
-		*(int*)((byte*)target + 4L) = *(int*)((byte*)_Right + 4L);
-		*(int*)((byte*)target + 8L) = *(int*)((byte*)_Right + 8L);
-		*(int*)_Right = 0;
-		*(int*)((byte*)_Right + 4L) = 0;
-		*(int*)((byte*)_Right + 8L) = 0;
-	}
-
-	internal static unsafe void fjh(std.rx* target, std.rv* _Al)
-	{
-	}
-
-	internal static unsafe void fhw(std.rr* target, std.rr* _Right)
+	internal static unsafe void fhv(std.vector_int* target, std.vector_int* _Right)
 	{
 		*(int*)target = *(int*)_Right;
 		*(int*)((byte*)target + 4L) = *(int*)((byte*)_Right + 4L);
@@ -902,7 +888,21 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8L) = 0;
 	}
 
-	internal static unsafe std.fm* fji(std.fm* target, std.pi* _Right)
+	internal static unsafe void fjh(std._Vector_alloc_double* target, std._Wrap_alloc_double* _Al)
+	{
+	}
+
+	internal static unsafe void fhw(std.vector_double* target, std.vector_double* _Right)
+	{
+		*(int*)target = *(int*)_Right;
+		*(int*)((byte*)target + 4L) = *(int*)((byte*)_Right + 4L);
+		*(int*)((byte*)target + 8L) = *(int*)((byte*)_Right + 8L);
+		*(int*)_Right = 0;
+		*(int*)((byte*)_Right + 4L) = 0;
+		*(int*)((byte*)_Right + 8L) = 0;
+	}
+
+	internal static unsafe std.pair_const_int_int* fji(std.pair_const_int_int* target, std.pair_int_int* _Right)
 	{
 		*(int*)target = *(int*)_Right;
 		*(int*)((byte*)target + 4L) = *(int*)((byte*)_Right + 4L);
@@ -915,73 +915,73 @@ internal partial class Module1
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool fjm(std.rs* _Left, std.rs* _Right)
+	internal static unsafe bool fjm(std._Wrap_alloc_int* _Left, std._Wrap_alloc_int* _Right)
 	{
 		return false;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool fjn(std.rv* _Left, std.rv* _Right)
+	internal static unsafe bool fjn(std._Wrap_alloc_double* _Left, std._Wrap_alloc_double* _Right)
 	{
 		return false;
 	}
 
-	internal static unsafe void fjo(std.rs* _Left, std.rs* _Right)
+	internal static unsafe void fjo(std._Wrap_alloc_int* _Left, std._Wrap_alloc_int* _Right)
 	{
 	}
 
-	internal static unsafe void fjp(std.rv* _Left, std.rv* _Right)
+	internal static unsafe void fjp(std._Wrap_alloc_double* _Left, std._Wrap_alloc_double* _Right)
 	{
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool fjs(std.rs* _Left, std.rs* _Right)
+	internal static unsafe bool fjs(std._Wrap_alloc_int* _Left, std._Wrap_alloc_int* _Right)
 	{
 		return true;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool fjt(std.rv* _Left, std.rv* _Right)
+	internal static unsafe bool fjt(std._Wrap_alloc_double* _Left, std._Wrap_alloc_double* _Right)
 	{
 		return true;
 	}
 
-	internal static unsafe void fjo(std.rs* _Left, std.rs* _Right, std.ci unusedTag)
+	internal static unsafe void fjo(std._Wrap_alloc_int* _Left, std._Wrap_alloc_int* _Right, std.true_type unusedTag)
 	{
 	}
 
-	internal static unsafe void fjp(std.rv* _Left, std.rv* _Right, std.ci unusedTag)
+	internal static unsafe void fjp(std._Wrap_alloc_double* _Left, std._Wrap_alloc_double* _Right, std.true_type unusedTag)
 	{
 	}
 
-	internal static unsafe std.rs* fju(std.rs* target, std.rs* _Right)
+	internal static unsafe std._Wrap_alloc_int* fju(std._Wrap_alloc_int* target, std._Wrap_alloc_int* _Right)
 	{
 		return target;
 	}
 
-	internal static unsafe std.rv* fjv(std.rv* target, std.rv* _Right)
+	internal static unsafe std._Wrap_alloc_double* fjv(std._Wrap_alloc_double* target, std._Wrap_alloc_double* _Right)
 	{
 		return target;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool fjw(std.sa* left, std.sa* right)
+	internal static unsafe bool fjw(std.allocator_int* left, std.allocator_int* right)
 	{
 		return true;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool fjx(std.sd* left, std.sd* right)
+	internal static unsafe bool fjx(std.allocator_double* left, std.allocator_double* right)
 	{
 		return true;
 	}
 
-	internal static unsafe std.zd* fjz(std.zd* _Arg)
+	internal static unsafe std.tuple_intRef* fjz(std.tuple_intRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe int* fka(std.zd* _Tuple)
+	internal static unsafe int* fka(std.tuple_intRef* _Tuple)
 	{
 		return *(int**)_Tuple;
 	}

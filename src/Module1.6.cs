@@ -16,7 +16,7 @@ internal partial class Module1
         delete(_Ptr, _Count * _Sz);
     }
 
-    internal unsafe static sbyte* ast(std.ed* self)
+    internal unsafe static sbyte* ast(std.basic_string* self)
     {
         if (16u <= *(uint*)((byte*)self + 20))
         {
@@ -25,18 +25,18 @@ internal partial class Module1
         return (sbyte*)self;
     }
 
-    internal unsafe static void asv(std.ed* self)
+    internal unsafe static void asv(std.basic_string* self)
     {
         if (16u <= *(uint*)((byte*)self + 20))
         {
-            bqb((std.he*)self, *(sbyte**)self, *(uint*)((byte*)self + 20) + 1u);
+            bqb((std.allocator_char*)self, *(sbyte**)self, *(uint*)((byte*)self + 20) + 1u);
         }
         *(int*)((byte*)self + 20) = 15;
         *(int*)((byte*)self + 16) = 0;
         *(sbyte*)self = 0;
     }
 
-    internal unsafe static std.ed* asw(std.ed* self, std.ed* _Right)
+    internal unsafe static std.basic_string* asw(std.basic_string* self, std.basic_string* _Right)
     {
         memmove((void*)self, (void*)_Right, 24u);
         *(int*)((byte*)_Right + 20) = 15;
@@ -45,7 +45,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void asy(std.ed* self, uint _Newsize, uint _Oldlen)
+    internal unsafe static void asy(std.basic_string* self, uint _Newsize, uint _Oldlen)
     {
         uint capacity = *(uint*)((byte*)self + 20);
         uint newCapacity = _Newsize | 15u;
@@ -57,7 +57,7 @@ internal partial class Module1
         {
             newCapacity = capacity + capacity / 2u;
         }
-        sbyte* ptr = buh((std.he*)self, newCapacity + 1u);
+        sbyte* ptr = buh((std.allocator_char*)self, newCapacity + 1u);
         memmove((void*)ptr, (void*)ast(self), _Oldlen);
         asv(self);
         *(int*)self = (int)ptr;
@@ -83,12 +83,12 @@ internal partial class Module1
         return _Right_size < _Left_size ? 1 : 0;
     }
 
-    internal unsafe static int asp(std.ed* _Left, std.ed* _Right)
+    internal unsafe static int asp(std.basic_string* _Left, std.basic_string* _Right)
     {
         return asz(ast(_Left), *(uint*)((byte*)_Left + 16), ast(_Right), *(uint*)((byte*)_Right + 16));
     }
 
-    internal unsafe static int asp(std.ed* _Left, sbyte* _Right)
+    internal unsafe static int asp(std.basic_string* _Left, sbyte* _Right)
     {
         sbyte* end = _Right;
         while (*end != 0)
@@ -98,7 +98,7 @@ internal partial class Module1
         return asz(ast(_Left), *(uint*)((byte*)_Left + 16), _Right, (uint)(end - _Right));
     }
 
-    internal unsafe static std.ed* asu(std.ed* self, sbyte* _Ptr, uint _Count)
+    internal unsafe static std.basic_string* asu(std.basic_string* self, sbyte* _Ptr, uint _Count)
     {
         if (*(uint*)((byte*)self + 20) < _Count)
         {
@@ -111,7 +111,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.ed* asx(std.ed* self, std.ed* _Right)
+    internal unsafe static std.basic_string* asx(std.basic_string* self, std.basic_string* _Right)
     {
         *(int*)((byte*)self + 20) = 15;
         *(int*)((byte*)self + 16) = 0;
@@ -119,7 +119,7 @@ internal partial class Module1
         return asu(self, ast(_Right), *(uint*)((byte*)_Right + 16));
     }
 
-    internal unsafe static std.ed* fzm(std.ed* self, std.ed* _Right)
+    internal unsafe static std.basic_string* fzm(std.basic_string* self, std.basic_string* _Right)
     {
         if (self != _Right)
         {
@@ -129,7 +129,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void fjk(std.ob* _Al, std.ed* _Ptr, std.ed* value)
+    internal unsafe static void fjk(std.allocator_string* _Al, std.basic_string* _Ptr, std.basic_string* value)
     {
         if (_Ptr != null)
         {
@@ -137,7 +137,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static std.ed* cbo(std.ed* self, uint _Off, sbyte* _Ptr, uint _Count)
+    internal unsafe static std.basic_string* cbo(std.basic_string* self, uint _Off, sbyte* _Ptr, uint _Count)
     {
         sbyte* ptr = ast(self);
         uint size = *(uint*)((byte*)self + 16);
@@ -160,7 +160,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.ed* cbo(std.ed* self, uint _Off, std.ed* _Right, uint _Roff, uint _Count)
+    internal unsafe static std.basic_string* cbo(std.basic_string* self, uint _Off, std.basic_string* _Right, uint _Roff, uint _Count)
     {
         uint size = *(uint*)((byte*)self + 16);
         uint num = *(uint*)((byte*)_Right + 16) - _Roff;
@@ -190,7 +190,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static uint dyo(std.ed* self, sbyte* _Ptr, uint _Off, uint _Count)
+    internal unsafe static uint dyo(std.basic_string* self, sbyte* _Ptr, uint _Off, uint _Count)
     {
         uint size = *(uint*)((byte*)self + 16);
         if (_Count == 0u && _Off <= size)
@@ -218,17 +218,17 @@ internal partial class Module1
         return _Dest + count;
     }
 
-    // boost::escaped_list_separator<char> (boost.ys): escape characters at +0, separators at +24, quotes at +48, last_ at +72.
-    internal unsafe static bool enh(std.ed* _Chars, sbyte c)
+    // boost::escaped_list_separator<char>: escape characters at +0, separators at +24, quotes at +48, last_ at +72.
+    internal unsafe static bool enh(std.basic_string* _Chars, sbyte c)
     {
-        boost.ys.char_eq pred;
+        boost.escaped_list_separator.char_eq pred;
         emb(&pred, c);
         sbyte* end = ast(_Chars) + *(uint*)((byte*)_Chars + 16);
         return euv(ast(_Chars), end, &pred) != end;
     }
 
     // the tokenizer's step: the next token from _Next to a separator that is not in quotes; false when none is left.
-    internal unsafe static bool ekb(boost.ys* self, std.cb* _Next, std.cb _End, std.ed* _Token)
+    internal unsafe static bool ekb(boost.escaped_list_separator* self, std._String_const_iterator_char* _Next, std._String_const_iterator_char _End, std.basic_string* _Token)
     {
         bool inQuote = false;
         asv(_Token);
@@ -242,7 +242,7 @@ internal partial class Module1
         for (; *(int*)_Next != *(int*)&_End; efa(_Next, 1))
         {
             sbyte c = **(sbyte**)_Next;
-            if (enh((std.ed*)self, c))
+            if (enh((std.basic_string*)self, c))
             {
                 efa(_Next, 1);
                 if (*(int*)_Next == *(int*)&_End)
@@ -255,13 +255,13 @@ internal partial class Module1
                 {
                     c = 10;
                 }
-                else if (!enh((std.ed*)((byte*)self + 48), c) && !enh((std.ed*)((byte*)self + 24), c) && !enh((std.ed*)self, c))
+                else if (!enh((std.basic_string*)((byte*)self + 48), c) && !enh((std.basic_string*)((byte*)self + 24), c) && !enh((std.basic_string*)self, c))
                 {
                     throw new System.Runtime.InteropServices.SEHException("unknown escape sequence");
                 }
                 cbo(_Token, *(uint*)((byte*)_Token + 16), &c, 1u);
             }
-            else if (enh((std.ed*)((byte*)self + 24), c))
+            else if (enh((std.basic_string*)((byte*)self + 24), c))
             {
                 if (!inQuote)
                 {
@@ -271,7 +271,7 @@ internal partial class Module1
                 }
                 cbo(_Token, *(uint*)((byte*)_Token + 16), &c, 1u);
             }
-            else if (enh((std.ed*)((byte*)self + 48), c))
+            else if (enh((std.basic_string*)((byte*)self + 48), c))
             {
                 inQuote = !inQuote;
             }
@@ -283,23 +283,23 @@ internal partial class Module1
         return true;
     }
 
-    internal unsafe static boost.ys* dva(boost.ys* self, boost.ys* _Right)
+    internal unsafe static boost.escaped_list_separator* dva(boost.escaped_list_separator* self, boost.escaped_list_separator* _Right)
     {
-        asx((std.ed*)self, (std.ed*)_Right);
-        asx((std.ed*)((byte*)self + 24), (std.ed*)((byte*)_Right + 24));
-        asx((std.ed*)((byte*)self + 48), (std.ed*)((byte*)_Right + 48));
+        asx((std.basic_string*)self, (std.basic_string*)_Right);
+        asx((std.basic_string*)((byte*)self + 24), (std.basic_string*)((byte*)_Right + 24));
+        asx((std.basic_string*)((byte*)self + 48), (std.basic_string*)((byte*)_Right + 48));
         *((byte*)self + 72) = *((byte*)_Right + 72);
         return self;
     }
 
-    internal unsafe static void duw(boost.ys* self)
+    internal unsafe static void duw(boost.escaped_list_separator* self)
     {
-        asv((std.ed*)((byte*)self + 48));
-        asv((std.ed*)((byte*)self + 24));
-        asv((std.ed*)self);
+        asv((std.basic_string*)((byte*)self + 48));
+        asv((std.basic_string*)((byte*)self + 24));
+        asv((std.basic_string*)self);
     }
 
-    internal unsafe static void cjq(boost.qc* self)
+    internal unsafe static void cjq(boost.function2_iterator_range_String_iterator* self)
     {
         if (*(int*)self != 0)
         {
@@ -311,14 +311,14 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void cjw(boost.qc* self, boost.qc* other)
+    internal unsafe static void cjw(boost.function2_iterator_range_String_iterator* self, boost.function2_iterator_range_String_iterator* other)
     {
         if (*(int*)other != 0)
         {
             *(int*)self = *(int*)other;
             if ((*(int*)other & 1) != 0)
             {
-                memmove((byte*)self + 4, (byte*)other + 4, (uint)(sizeof(boost.qc) - 4));
+                memmove((byte*)self + 4, (byte*)other + 4, (uint)(sizeof(boost.function2_iterator_range_String_iterator) - 4));
             }
             else
             {
@@ -328,15 +328,15 @@ internal partial class Module1
     }
 
     // The output stream parts: this code never opens a stream, so no buffer lock, locale or callback is held.
-    internal unsafe static void erd(std.hh._Sentry_base* self)
+    internal unsafe static void erd(std.basic_ostream._Sentry_base* self)
     {
     }
 
-    internal unsafe static void dyu(std.yy* self)
+    internal unsafe static void dyu(std.basic_fstream* self)
     {
     }
 
-    internal unsafe static void fna(std.hi* self)
+    internal unsafe static void fna(std.ios_base* self)
     {
     }
 }

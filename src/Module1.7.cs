@@ -3,174 +3,174 @@ internal partial class Module1
     internal unsafe static SwitchedShunt* dlz(SwitchedShunt* self, SwitchedShunt* _Right)
     {
         memmove((void*)self, (void*)_Right, 104u);
-        dfw((std.rq*)((byte*)self + 20), (std.rq*)((byte*)_Right + 20));
-        dfx((std.rr*)((byte*)self + 32), (std.rr*)((byte*)_Right + 32));
-        asx((std.ed*)((byte*)self + 80), (std.ed*)((byte*)_Right + 80));
+        dfw((std.vector_int*)((byte*)self + 20), (std.vector_int*)((byte*)_Right + 20));
+        dfx((std.vector_double*)((byte*)self + 32), (std.vector_double*)((byte*)_Right + 32));
+        asx((std.basic_string*)((byte*)self + 80), (std.basic_string*)((byte*)_Right + 80));
         return self;
     }
 
     internal unsafe static Owner* dma(Owner* self, Owner* _Right)
     {
         memmove((void*)self, (void*)_Right, 28u);
-        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asx((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static InterareaTransfer* dmb(InterareaTransfer* self, InterareaTransfer* _Right)
     {
         memmove((void*)self, (void*)_Right, 40u);
-        asx((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        asx((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Zone* dmc(Zone* self, Zone* _Right)
     {
         memmove((void*)self, (void*)_Right, 28u);
-        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asx((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Multisection* dmd(Multisection* self, Multisection* _Right)
     {
         memmove((void*)self, (void*)_Right, 48u);
-        dfw((std.rq*)((byte*)self + 36), (std.rq*)((byte*)_Right + 36));
-        asx((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        dfw((std.vector_int*)((byte*)self + 36), (std.vector_int*)((byte*)_Right + 36));
+        asx((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Area* dmf(Area* self, Area* _Right)
     {
         memmove((void*)self, (void*)_Right, 48u);
-        asx((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        asx((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Branch* dmg(Branch* self, Branch* _Right)
     {
         memmove((void*)self, (void*)_Right, 144u);
-        asx((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        asx((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Generator* dmh(Generator* self, Generator* _Right)
     {
         memmove((void*)self, (void*)_Right, 176u);
-        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asx((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static FixedShunt* dmi(FixedShunt* self, FixedShunt* _Right)
     {
         memmove((void*)self, (void*)_Right, 48u);
-        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asx((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Load* dmj(Load* self, Load* _Right)
     {
         memmove((void*)self, (void*)_Right, 104u);
-        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asx((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Bus* dmk(Bus* self, Bus* _Right)
     {
         memmove((void*)self, (void*)_Right, 104u);
-        asx((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asx((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static SwitchedShunt* fyt(SwitchedShunt* self, SwitchedShunt* _Right)
     {
         memmove((void*)self, (void*)_Right, 104u);
-        fzf((std.rq*)((byte*)self + 20), (std.rq*)((byte*)_Right + 20));
-        fzg((std.rr*)((byte*)self + 32), (std.rr*)((byte*)_Right + 32));
-        asw((std.ed*)((byte*)self + 80), (std.ed*)((byte*)_Right + 80));
+        fzf((std.vector_int*)((byte*)self + 20), (std.vector_int*)((byte*)_Right + 20));
+        fzg((std.vector_double*)((byte*)self + 32), (std.vector_double*)((byte*)_Right + 32));
+        asw((std.basic_string*)((byte*)self + 80), (std.basic_string*)((byte*)_Right + 80));
         return self;
     }
 
     internal unsafe static Owner* fyu(Owner* self, Owner* _Right)
     {
         memmove((void*)self, (void*)_Right, 28u);
-        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asw((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static InterareaTransfer* fyv(InterareaTransfer* self, InterareaTransfer* _Right)
     {
         memmove((void*)self, (void*)_Right, 40u);
-        asw((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        asw((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Zone* fyw(Zone* self, Zone* _Right)
     {
         memmove((void*)self, (void*)_Right, 28u);
-        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asw((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Multisection* fyx(Multisection* self, Multisection* _Right)
     {
         memmove((void*)self, (void*)_Right, 48u);
-        fzf((std.rq*)((byte*)self + 36), (std.rq*)((byte*)_Right + 36));
-        asw((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        fzf((std.vector_int*)((byte*)self + 36), (std.vector_int*)((byte*)_Right + 36));
+        asw((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Area* fyz(Area* self, Area* _Right)
     {
         memmove((void*)self, (void*)_Right, 48u);
-        asw((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        asw((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Branch* fza(Branch* self, Branch* _Right)
     {
         memmove((void*)self, (void*)_Right, 144u);
-        asw((std.ed*)((byte*)self + 8), (std.ed*)((byte*)_Right + 8));
+        asw((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Generator* fzb(Generator* self, Generator* _Right)
     {
         memmove((void*)self, (void*)_Right, 176u);
-        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asw((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static FixedShunt* fzc(FixedShunt* self, FixedShunt* _Right)
     {
         memmove((void*)self, (void*)_Right, 48u);
-        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asw((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Load* fzd(Load* self, Load* _Right)
     {
         memmove((void*)self, (void*)_Right, 104u);
-        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asw((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Bus* fze(Bus* self, Bus* _Right)
     {
         memmove((void*)self, (void*)_Right, 104u);
-        asw((std.ed*)((byte*)self + 4), (std.ed*)((byte*)_Right + 4));
+        asw((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static void deu(SwitchedShunt* self)
     {
-        asv((std.ed*)((byte*)self + 80));
-        dfv((std.rr*)((byte*)self + 32));
-        dfu((std.rq*)((byte*)self + 20));
+        asv((std.basic_string*)((byte*)self + 80));
+        dfv((std.vector_double*)((byte*)self + 32));
+        dfu((std.vector_int*)((byte*)self + 20));
     }
 
     internal unsafe static void* del(Multisection* self, uint flags)
     {
-        dfu((std.rq*)((byte*)self + 36));
-        asv((std.ed*)((byte*)self + 8));
+        dfu((std.vector_int*)((byte*)self + 36));
+        asv((std.basic_string*)((byte*)self + 8));
         if ((flags & 1u) != 0u)
         {
             delete((void*)self);
@@ -178,7 +178,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void dfu(std.rq* self)
+    internal unsafe static void dfu(std.vector_int* self)
     {
         int first = *(int*)self;
         if (first != 0)
@@ -190,7 +190,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void dfv(std.rr* self)
+    internal unsafe static void dfv(std.vector_double* self)
     {
         int first = *(int*)self;
         if (first != 0)
@@ -202,7 +202,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static std.rq* dfw(std.rq* self, std.rq* _Right)
+    internal unsafe static std.vector_int* dfw(std.vector_int* self, std.vector_int* _Right)
     {
         dna(self);
         uint count = (uint)(*(int*)((byte*)_Right + 4) - *(int*)_Right >> 2);
@@ -216,7 +216,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static std.rr* dfx(std.rr* self, std.rr* _Right)
+    internal unsafe static std.vector_double* dfx(std.vector_double* self, std.vector_double* _Right)
     {
         dnb(self);
         uint count = (uint)(*(int*)((byte*)_Right + 4) - *(int*)_Right >> 3);
@@ -276,8 +276,8 @@ internal partial class Module1
     {
         ImpTable saved;
         *(int*)&saved = *(int*)_Left;
-        fzg((std.rr*)((byte*)&saved + 4), (std.rr*)((byte*)_Left + 4));
-        fzg((std.rr*)((byte*)&saved + 16), (std.rr*)((byte*)_Left + 16));
+        fzg((std.vector_double*)((byte*)&saved + 4), (std.vector_double*)((byte*)_Left + 4));
+        fzg((std.vector_double*)((byte*)&saved + 16), (std.vector_double*)((byte*)_Left + 16));
         fiy(_Left, _Right);
         fiy(_Right, &saved);
     }
@@ -330,7 +330,7 @@ internal partial class Module1
         fis(_Right, &saved);
     }
 
-    internal unsafe static void dyz(std.qo* self, uint _Count)
+    internal unsafe static void dyz(std.vector_PSLFOPFCostCurve* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = csz(self);
@@ -342,11 +342,11 @@ internal partial class Module1
             {
                 growth = size + _Count;
             }
-            PSLFOPFCostCurve* ptr = cui((std.qr*)self, growth);
+            PSLFOPFCostCurve* ptr = cui((std._Wrap_alloc_PSLFOPFCostCurve*)self, growth);
             ekc(self, (PSLFOPFCostCurve*)first, (PSLFOPFCostCurve*)*(int*)((byte*)self + 4), ptr);
             if (first != 0)
             {
-                cuh((std.qr*)self, (PSLFOPFCostCurve*)first, capacity);
+                cuh((std._Wrap_alloc_PSLFOPFCostCurve*)self, (PSLFOPFCostCurve*)first, capacity);
             }
             *(int*)self = (int)ptr;
             *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 160u);
@@ -354,7 +354,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void dzd(std.qp* self, uint _Count)
+    internal unsafe static void dzd(std.vector_PSLFOPFGen* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = cti(self);
@@ -378,7 +378,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void eaq(std.ff* self, uint _Count)
+    internal unsafe static void eaq(std.vector_SwitchedShunt* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = (uint)((*(int*)((byte*)self + 4) - first) / 104);
@@ -394,7 +394,7 @@ internal partial class Module1
             ekf(self, (SwitchedShunt*)first, (SwitchedShunt*)*(int*)((byte*)self + 4), ptr);
             if (first != 0)
             {
-                byw((SwitchedShunt*)first, (SwitchedShunt*)*(int*)((byte*)self + 4), (std.iq*)self);
+                byw((SwitchedShunt*)first, (SwitchedShunt*)*(int*)((byte*)self + 4), (std._Wrap_alloc_SwitchedShunt*)self);
                 aof((void*)first, capacity, 104u);
             }
             *(int*)self = (int)ptr;
@@ -403,7 +403,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void eat(std.fe* self, uint _Count)
+    internal unsafe static void eat(std.vector_Owner* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = (uint)((*(int*)((byte*)self + 4) - first) / 28);
@@ -427,7 +427,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void eaz(std.fc* self, uint _Count)
+    internal unsafe static void eaz(std.vector_Zone* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = (uint)((*(int*)((byte*)self + 4) - first) / 28);
@@ -451,7 +451,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ebc(std.fb* self, uint _Count)
+    internal unsafe static void ebc(std.vector_Multisection* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = (uint)((*(int*)((byte*)self + 4) - first) / 48);
@@ -467,7 +467,7 @@ internal partial class Module1
             ekj(self, (Multisection*)first, (Multisection*)*(int*)((byte*)self + 4), ptr);
             if (first != 0)
             {
-                bza((Multisection*)first, (Multisection*)*(int*)((byte*)self + 4), (std.je*)self);
+                bza((Multisection*)first, (Multisection*)*(int*)((byte*)self + 4), (std._Wrap_alloc_Multisection*)self);
                 aof((void*)first, capacity, 48u);
             }
             *(int*)self = (int)ptr;
@@ -476,7 +476,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ebi(std.ez* self, uint _Count)
+    internal unsafe static void ebi(std.vector_Area* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = (uint)((*(int*)((byte*)self + 4) - first) / 48);
@@ -500,7 +500,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ebo(std.ex* self, uint _Count)
+    internal unsafe static void ebo(std.vector_Branch* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = (uint)((*(int*)((byte*)self + 4) - first) / 144);
@@ -524,7 +524,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ebr(std.ew* self, uint _Count)
+    internal unsafe static void ebr(std.vector_Generator* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = (uint)((*(int*)((byte*)self + 4) - first) / 176);
@@ -548,7 +548,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ebu(std.ev* self, uint _Count)
+    internal unsafe static void ebu(std.vector_FixedShunt* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = (uint)((*(int*)((byte*)self + 4) - first) / 48);
@@ -572,7 +572,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void ebx(std.eu* self, uint _Count)
+    internal unsafe static void ebx(std.vector_Load* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = (uint)((*(int*)((byte*)self + 4) - first) / 104);
@@ -588,7 +588,7 @@ internal partial class Module1
             ekq(self, (Load*)first, (Load*)*(int*)((byte*)self + 4), ptr);
             if (first != 0)
             {
-                bpe((std.my*)self, (Load*)first, capacity);
+                bpe((std.allocator_Load*)self, (Load*)first, capacity);
             }
             *(int*)self = (int)ptr;
             *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 104u);
@@ -596,7 +596,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void eca(std.et* self, uint _Count)
+    internal unsafe static void eca(std.vector_Bus* self, uint _Count)
     {
         int first = *(int*)self;
         uint size = (uint)((*(int*)((byte*)self + 4) - first) / 104);
@@ -608,11 +608,11 @@ internal partial class Module1
             {
                 growth = size + _Count;
             }
-            Bus* ptr = bpg((std.nc*)self, growth);
+            Bus* ptr = bpg((std.allocator_Bus*)self, growth);
             ekr(self, (Bus*)first, (Bus*)*(int*)((byte*)self + 4), ptr);
             if (first != 0)
             {
-                bph((std.nc*)self, (Bus*)first, capacity);
+                bph((std.allocator_Bus*)self, (Bus*)first, capacity);
             }
             *(int*)self = (int)ptr;
             *(int*)((byte*)self + 4) = (int)ptr + (int)(size * 104u);
@@ -620,7 +620,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static PSLFOPFCostCurve* eqe(PSLFOPFCostCurve* _First, PSLFOPFCostCurve* _Last, PSLFOPFCostCurve* _Ptr, std.qr* _Al)
+    internal unsafe static PSLFOPFCostCurve* eqe(PSLFOPFCostCurve* _First, PSLFOPFCostCurve* _Last, PSLFOPFCostCurve* _Ptr, std._Wrap_alloc_PSLFOPFCostCurve* _Al)
     {
         for (; _First != _Last; _First = (PSLFOPFCostCurve*)((byte*)_First + 160))
         {
@@ -630,7 +630,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static PSLFOPFGen* eqf(PSLFOPFGen* _First, PSLFOPFGen* _Last, PSLFOPFGen* _Ptr, std.qu* _Al)
+    internal unsafe static PSLFOPFGen* eqf(PSLFOPFGen* _First, PSLFOPFGen* _Last, PSLFOPFGen* _Ptr, std._Wrap_alloc_PSLFOPFGen* _Al)
     {
         for (; _First != _Last; _First = (PSLFOPFGen*)((byte*)_First + 216))
         {
@@ -640,7 +640,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static SwitchedShunt* eqh(SwitchedShunt* _First, SwitchedShunt* _Last, SwitchedShunt* _Ptr, std.iq* _Al)
+    internal unsafe static SwitchedShunt* eqh(SwitchedShunt* _First, SwitchedShunt* _Last, SwitchedShunt* _Ptr, std._Wrap_alloc_SwitchedShunt* _Al)
     {
         for (; _First != _Last; _First = (SwitchedShunt*)((byte*)_First + 104))
         {
@@ -650,7 +650,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Owner* eqi(Owner* _First, Owner* _Last, Owner* _Ptr, std.iv* _Al)
+    internal unsafe static Owner* eqi(Owner* _First, Owner* _Last, Owner* _Ptr, std._Wrap_alloc_Owner* _Al)
     {
         for (; _First != _Last; _First = (Owner*)((byte*)_First + 28))
         {
@@ -660,7 +660,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static InterareaTransfer* eqj(InterareaTransfer* _First, InterareaTransfer* _Last, InterareaTransfer* _Ptr, std.iy* _Al)
+    internal unsafe static InterareaTransfer* eqj(InterareaTransfer* _First, InterareaTransfer* _Last, InterareaTransfer* _Ptr, std._Wrap_alloc_InterareaTransfer* _Al)
     {
         for (; _First != _Last; _First = (InterareaTransfer*)((byte*)_First + 40))
         {
@@ -670,7 +670,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Zone* eqk(Zone* _First, Zone* _Last, Zone* _Ptr, std.jb* _Al)
+    internal unsafe static Zone* eqk(Zone* _First, Zone* _Last, Zone* _Ptr, std._Wrap_alloc_Zone* _Al)
     {
         for (; _First != _Last; _First = (Zone*)((byte*)_First + 28))
         {
@@ -680,7 +680,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Multisection* eql(Multisection* _First, Multisection* _Last, Multisection* _Ptr, std.je* _Al)
+    internal unsafe static Multisection* eql(Multisection* _First, Multisection* _Last, Multisection* _Ptr, std._Wrap_alloc_Multisection* _Al)
     {
         for (; _First != _Last; _First = (Multisection*)((byte*)_First + 48))
         {
@@ -690,19 +690,19 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static ImpTable* eqm(ImpTable* _First, ImpTable* _Last, ImpTable* _Ptr, std.jh* _Al)
+    internal unsafe static ImpTable* eqm(ImpTable* _First, ImpTable* _Last, ImpTable* _Ptr, std._Wrap_alloc_ImpTable* _Al)
     {
         for (; _First != _Last; _First = (ImpTable*)((byte*)_First + 28))
         {
             *(int*)_Ptr = *(int*)_First;
-            fzg((std.rr*)((byte*)_Ptr + 4), (std.rr*)((byte*)_First + 4));
-            fzg((std.rr*)((byte*)_Ptr + 16), (std.rr*)((byte*)_First + 16));
+            fzg((std.vector_double*)((byte*)_Ptr + 4), (std.vector_double*)((byte*)_First + 4));
+            fzg((std.vector_double*)((byte*)_Ptr + 16), (std.vector_double*)((byte*)_First + 16));
             _Ptr = (ImpTable*)((byte*)_Ptr + 28);
         }
         return _Ptr;
     }
 
-    internal unsafe static Area* eqn(Area* _First, Area* _Last, Area* _Ptr, std.jk* _Al)
+    internal unsafe static Area* eqn(Area* _First, Area* _Last, Area* _Ptr, std._Wrap_alloc_Area* _Al)
     {
         for (; _First != _Last; _First = (Area*)((byte*)_First + 48))
         {
@@ -712,7 +712,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Branch* eqp(Branch* _First, Branch* _Last, Branch* _Ptr, std.jq* _Al)
+    internal unsafe static Branch* eqp(Branch* _First, Branch* _Last, Branch* _Ptr, std._Wrap_alloc_Branch* _Al)
     {
         for (; _First != _Last; _First = (Branch*)((byte*)_First + 144))
         {
@@ -722,7 +722,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Generator* eqq(Generator* _First, Generator* _Last, Generator* _Ptr, std.jt* _Al)
+    internal unsafe static Generator* eqq(Generator* _First, Generator* _Last, Generator* _Ptr, std._Wrap_alloc_Generator* _Al)
     {
         for (; _First != _Last; _First = (Generator*)((byte*)_First + 176))
         {
@@ -732,7 +732,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static FixedShunt* eqr(FixedShunt* _First, FixedShunt* _Last, FixedShunt* _Ptr, std.jw* _Al)
+    internal unsafe static FixedShunt* eqr(FixedShunt* _First, FixedShunt* _Last, FixedShunt* _Ptr, std._Wrap_alloc_FixedShunt* _Al)
     {
         for (; _First != _Last; _First = (FixedShunt*)((byte*)_First + 48))
         {
@@ -742,7 +742,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Load* eqs(Load* _First, Load* _Last, Load* _Ptr, std.jz* _Al)
+    internal unsafe static Load* eqs(Load* _First, Load* _Last, Load* _Ptr, std._Wrap_alloc_Load* _Al)
     {
         for (; _First != _Last; _First = (Load*)((byte*)_First + 104))
         {
@@ -752,7 +752,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Bus* eqt(Bus* _First, Bus* _Last, Bus* _Ptr, std.kc* _Al)
+    internal unsafe static Bus* eqt(Bus* _First, Bus* _Last, Bus* _Ptr, std._Wrap_alloc_Bus* _Al)
     {
         for (; _First != _Last; _First = (Bus*)((byte*)_First + 104))
         {
@@ -762,7 +762,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static SwitchedShunt* ccw(std.bg _First, std.bg _Last, SwitchedShunt* _Ptr, std.iq* _Al)
+    internal unsafe static SwitchedShunt* ccw(std._Vector_const_iterator_SwitchedShunt _First, std._Vector_const_iterator_SwitchedShunt _Last, SwitchedShunt* _Ptr, std._Wrap_alloc_SwitchedShunt* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; emp(&_First, 1))
         {
@@ -772,7 +772,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Owner* ccz(std.bh _First, std.bh _Last, Owner* _Ptr, std.iv* _Al)
+    internal unsafe static Owner* ccz(std._Vector_const_iterator_Owner _First, std._Vector_const_iterator_Owner _Last, Owner* _Ptr, std._Wrap_alloc_Owner* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; emq(&_First, 1))
         {
@@ -782,7 +782,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static InterareaTransfer* cdc(std.bi _First, std.bi _Last, InterareaTransfer* _Ptr, std.iy* _Al)
+    internal unsafe static InterareaTransfer* cdc(std._Vector_const_iterator_InterareaTransfer _First, std._Vector_const_iterator_InterareaTransfer _Last, InterareaTransfer* _Ptr, std._Wrap_alloc_InterareaTransfer* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; emr(&_First, 1))
         {
@@ -792,7 +792,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Zone* cdf(std.bj _First, std.bj _Last, Zone* _Ptr, std.jb* _Al)
+    internal unsafe static Zone* cdf(std._Vector_const_iterator_Zone _First, std._Vector_const_iterator_Zone _Last, Zone* _Ptr, std._Wrap_alloc_Zone* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; ems(&_First, 1))
         {
@@ -802,7 +802,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Multisection* cdi(std.bk _First, std.bk _Last, Multisection* _Ptr, std.je* _Al)
+    internal unsafe static Multisection* cdi(std._Vector_const_iterator_Multisection _First, std._Vector_const_iterator_Multisection _Last, Multisection* _Ptr, std._Wrap_alloc_Multisection* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; emt(&_First, 1))
         {
@@ -812,19 +812,19 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static ImpTable* cdl(std.bl _First, std.bl _Last, ImpTable* _Ptr, std.jh* _Al)
+    internal unsafe static ImpTable* cdl(std._Vector_const_iterator_ImpTable _First, std._Vector_const_iterator_ImpTable _Last, ImpTable* _Ptr, std._Wrap_alloc_ImpTable* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; emu(&_First, 1))
         {
             *(int*)_Ptr = *(int*)crp(&_First);
-            dfx((std.rr*)((byte*)_Ptr + 4), (std.rr*)((byte*)crp(&_First) + 4));
-            dfx((std.rr*)((byte*)_Ptr + 16), (std.rr*)((byte*)crp(&_First) + 16));
+            dfx((std.vector_double*)((byte*)_Ptr + 4), (std.vector_double*)((byte*)crp(&_First) + 4));
+            dfx((std.vector_double*)((byte*)_Ptr + 16), (std.vector_double*)((byte*)crp(&_First) + 16));
             _Ptr = (ImpTable*)((byte*)_Ptr + 28);
         }
         return _Ptr;
     }
 
-    internal unsafe static Area* cdo(std.bm _First, std.bm _Last, Area* _Ptr, std.jk* _Al)
+    internal unsafe static Area* cdo(std._Vector_const_iterator_Area _First, std._Vector_const_iterator_Area _Last, Area* _Ptr, std._Wrap_alloc_Area* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; emv(&_First, 1))
         {
@@ -834,7 +834,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Branch* cdu(std.bo _First, std.bo _Last, Branch* _Ptr, std.jq* _Al)
+    internal unsafe static Branch* cdu(std._Vector_const_iterator_Branch _First, std._Vector_const_iterator_Branch _Last, Branch* _Ptr, std._Wrap_alloc_Branch* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; emw(&_First, 1))
         {
@@ -844,7 +844,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Generator* cdx(std.bp _First, std.bp _Last, Generator* _Ptr, std.jt* _Al)
+    internal unsafe static Generator* cdx(std._Vector_const_iterator_Generator _First, std._Vector_const_iterator_Generator _Last, Generator* _Ptr, std._Wrap_alloc_Generator* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; emx(&_First, 1))
         {
@@ -854,7 +854,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static FixedShunt* cea(std.bq _First, std.bq _Last, FixedShunt* _Ptr, std.jw* _Al)
+    internal unsafe static FixedShunt* cea(std._Vector_const_iterator_FixedShunt _First, std._Vector_const_iterator_FixedShunt _Last, FixedShunt* _Ptr, std._Wrap_alloc_FixedShunt* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; emy(&_First, 1))
         {
@@ -864,7 +864,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Load* ced(std.br _First, std.br _Last, Load* _Ptr, std.jz* _Al)
+    internal unsafe static Load* ced(std._Vector_const_iterator_Load _First, std._Vector_const_iterator_Load _Last, Load* _Ptr, std._Wrap_alloc_Load* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; emz(&_First, 1))
         {
@@ -874,7 +874,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static Bus* ceg(std.bs _First, std.bs _Last, Bus* _Ptr, std.kc* _Al)
+    internal unsafe static Bus* ceg(std._Vector_const_iterator_Bus _First, std._Vector_const_iterator_Bus _Last, Bus* _Ptr, std._Wrap_alloc_Bus* _Al)
     {
         for (; *(int*)&_First != *(int*)&_Last; ena(&_First, 1))
         {
@@ -884,63 +884,63 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static SwitchedShunt* ewp(std.yr _First, std.yr _Last, SwitchedShunt* _Ptr, std.iq* _Al)
+    internal unsafe static SwitchedShunt* ewp(std._Vector_iterator_SwitchedShunt _First, std._Vector_iterator_SwitchedShunt _Last, SwitchedShunt* _Ptr, std._Wrap_alloc_SwitchedShunt* _Al)
     {
-        return ccw(*(std.bg*)&_First, *(std.bg*)&_Last, _Ptr, _Al);
+        return ccw(*(std._Vector_const_iterator_SwitchedShunt*)&_First, *(std._Vector_const_iterator_SwitchedShunt*)&_Last, _Ptr, _Al);
     }
 
-    internal unsafe static Owner* ewm(std.yq _First, std.yq _Last, Owner* _Ptr, std.iv* _Al)
+    internal unsafe static Owner* ewm(std._Vector_iterator_Owner _First, std._Vector_iterator_Owner _Last, Owner* _Ptr, std._Wrap_alloc_Owner* _Al)
     {
-        return ccz(*(std.bh*)&_First, *(std.bh*)&_Last, _Ptr, _Al);
+        return ccz(*(std._Vector_const_iterator_Owner*)&_First, *(std._Vector_const_iterator_Owner*)&_Last, _Ptr, _Al);
     }
 
-    internal unsafe static InterareaTransfer* ewj(std.yp _First, std.yp _Last, InterareaTransfer* _Ptr, std.iy* _Al)
+    internal unsafe static InterareaTransfer* ewj(std._Vector_iterator_InterareaTransfer _First, std._Vector_iterator_InterareaTransfer _Last, InterareaTransfer* _Ptr, std._Wrap_alloc_InterareaTransfer* _Al)
     {
-        return cdc(*(std.bi*)&_First, *(std.bi*)&_Last, _Ptr, _Al);
+        return cdc(*(std._Vector_const_iterator_InterareaTransfer*)&_First, *(std._Vector_const_iterator_InterareaTransfer*)&_Last, _Ptr, _Al);
     }
 
-    internal unsafe static Zone* ewg(std.yo _First, std.yo _Last, Zone* _Ptr, std.jb* _Al)
+    internal unsafe static Zone* ewg(std._Vector_iterator_Zone _First, std._Vector_iterator_Zone _Last, Zone* _Ptr, std._Wrap_alloc_Zone* _Al)
     {
-        return cdf(*(std.bj*)&_First, *(std.bj*)&_Last, _Ptr, _Al);
+        return cdf(*(std._Vector_const_iterator_Zone*)&_First, *(std._Vector_const_iterator_Zone*)&_Last, _Ptr, _Al);
     }
 
-    internal unsafe static Multisection* ewd(std.yn _First, std.yn _Last, Multisection* _Ptr, std.je* _Al)
+    internal unsafe static Multisection* ewd(std._Vector_iterator_Multisection _First, std._Vector_iterator_Multisection _Last, Multisection* _Ptr, std._Wrap_alloc_Multisection* _Al)
     {
-        return cdi(*(std.bk*)&_First, *(std.bk*)&_Last, _Ptr, _Al);
+        return cdi(*(std._Vector_const_iterator_Multisection*)&_First, *(std._Vector_const_iterator_Multisection*)&_Last, _Ptr, _Al);
     }
 
-    internal unsafe static ImpTable* ewa(std.ym _First, std.ym _Last, ImpTable* _Ptr, std.jh* _Al)
+    internal unsafe static ImpTable* ewa(std._Vector_iterator_ImpTable _First, std._Vector_iterator_ImpTable _Last, ImpTable* _Ptr, std._Wrap_alloc_ImpTable* _Al)
     {
-        return cdl(*(std.bl*)&_First, *(std.bl*)&_Last, _Ptr, _Al);
+        return cdl(*(std._Vector_const_iterator_ImpTable*)&_First, *(std._Vector_const_iterator_ImpTable*)&_Last, _Ptr, _Al);
     }
 
-    internal unsafe static Area* evx(std.yl _First, std.yl _Last, Area* _Ptr, std.jk* _Al)
+    internal unsafe static Area* evx(std._Vector_iterator_Area _First, std._Vector_iterator_Area _Last, Area* _Ptr, std._Wrap_alloc_Area* _Al)
     {
-        return cdo(*(std.bm*)&_First, *(std.bm*)&_Last, _Ptr, _Al);
+        return cdo(*(std._Vector_const_iterator_Area*)&_First, *(std._Vector_const_iterator_Area*)&_Last, _Ptr, _Al);
     }
 
-    internal unsafe static Branch* evr(std.yj _First, std.yj _Last, Branch* _Ptr, std.jq* _Al)
+    internal unsafe static Branch* evr(std._Vector_iterator_Branch _First, std._Vector_iterator_Branch _Last, Branch* _Ptr, std._Wrap_alloc_Branch* _Al)
     {
-        return cdu(*(std.bo*)&_First, *(std.bo*)&_Last, _Ptr, _Al);
+        return cdu(*(std._Vector_const_iterator_Branch*)&_First, *(std._Vector_const_iterator_Branch*)&_Last, _Ptr, _Al);
     }
 
-    internal unsafe static Generator* evo(std.yi _First, std.yi _Last, Generator* _Ptr, std.jt* _Al)
+    internal unsafe static Generator* evo(std._Vector_iterator_Generator _First, std._Vector_iterator_Generator _Last, Generator* _Ptr, std._Wrap_alloc_Generator* _Al)
     {
-        return cdx(*(std.bp*)&_First, *(std.bp*)&_Last, _Ptr, _Al);
+        return cdx(*(std._Vector_const_iterator_Generator*)&_First, *(std._Vector_const_iterator_Generator*)&_Last, _Ptr, _Al);
     }
 
-    internal unsafe static FixedShunt* evl(std.yh _First, std.yh _Last, FixedShunt* _Ptr, std.jw* _Al)
+    internal unsafe static FixedShunt* evl(std._Vector_iterator_FixedShunt _First, std._Vector_iterator_FixedShunt _Last, FixedShunt* _Ptr, std._Wrap_alloc_FixedShunt* _Al)
     {
-        return cea(*(std.bq*)&_First, *(std.bq*)&_Last, _Ptr, _Al);
+        return cea(*(std._Vector_const_iterator_FixedShunt*)&_First, *(std._Vector_const_iterator_FixedShunt*)&_Last, _Ptr, _Al);
     }
 
-    internal unsafe static Load* evi(std.yg _First, std.yg _Last, Load* _Ptr, std.jz* _Al)
+    internal unsafe static Load* evi(std._Vector_iterator_Load _First, std._Vector_iterator_Load _Last, Load* _Ptr, std._Wrap_alloc_Load* _Al)
     {
-        return ced(*(std.br*)&_First, *(std.br*)&_Last, _Ptr, _Al);
+        return ced(*(std._Vector_const_iterator_Load*)&_First, *(std._Vector_const_iterator_Load*)&_Last, _Ptr, _Al);
     }
 
-    internal unsafe static Bus* evf(std.yf _First, std.yf _Last, Bus* _Ptr, std.kc* _Al)
+    internal unsafe static Bus* evf(std._Vector_iterator_Bus _First, std._Vector_iterator_Bus _Last, Bus* _Ptr, std._Wrap_alloc_Bus* _Al)
     {
-        return ceg(*(std.bs*)&_First, *(std.bs*)&_Last, _Ptr, _Al);
+        return ceg(*(std._Vector_const_iterator_Bus*)&_First, *(std._Vector_const_iterator_Bus*)&_Last, _Ptr, _Al);
     }
 }

@@ -50,7 +50,7 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static void cct(SDET* _First, uint _Count, std.ia* _Al, std.ch __unnamed003)
+    internal unsafe static void cct(SDET* _First, uint _Count, std._Wrap_alloc_SDET* _Al, std.false_type __unnamed003)
     {
         for (; 0u < _Count; --_Count)
         {
@@ -59,7 +59,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static SDET* cfz(SDET* _First, SDET* _Last, SDET* _Ptr, std.ia* _Al)
+    internal unsafe static SDET* cfz(SDET* _First, SDET* _Last, SDET* _Ptr, std._Wrap_alloc_SDET* _Al)
     {
         for (; _First != _Last; _First = (SDET*)((byte*)_First + 292))
         {
@@ -69,12 +69,12 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static std.ed* cgv(std.ed* _First, std.ed* _Last, std.ed* _Ptr, std.ij* _Al)
+    internal unsafe static std.basic_string* cgv(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Ptr, std._Wrap_alloc_string* _Al)
     {
-        for (; _First != _Last; _First = (std.ed*)((byte*)_First + 24))
+        for (; _First != _Last; _First = (std.basic_string*)((byte*)_First + 24))
         {
             fgp(_Al, _Ptr, _First);
-            _Ptr = (std.ed*)((byte*)_Ptr + 24);
+            _Ptr = (std.basic_string*)((byte*)_Ptr + 24);
         }
         return _Ptr;
     }

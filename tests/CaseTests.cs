@@ -15,7 +15,7 @@ public unsafe class CaseTests
         for (int i = 0; i < 4; i++) Module1.dul((SDET*)((byte*)cases + 292 * i), -1);
         for (int i = 0; i < 4; i++) Assert.Equal(10 + i, Module1.dum((SDET*)((byte*)copies + 292 * i)));
         Module1.byr(cases, (SDET*)((byte*)cases + 292 * 4), null);
-        Module1.cga(copies, end, null, default(std.ch));
+        Module1.cga(copies, end, null, default(std.false_type));
         Module1.aof(cases, 4, 292);
         Module1.aof(copies, 4, 292);
     }
@@ -50,8 +50,8 @@ public unsafe class ModuleLoadTests
 
         byte* info = Native.Alloc(32);
         sbyte* function = Native.C("operator()"), file = Native.C("token_functions.hpp");
-        boost.wd throwFunction; boost.vp throwFile; boost.wb throwLine;
-        Module1.ewy(Module1.ewy(Module1.ewy((boost.exception_detail.ze*)info,
+        boost.error_info_throw_function throwFunction; boost.error_info_throw_file throwFile; boost.error_info_throw_line throwLine;
+        Module1.ewy(Module1.ewy(Module1.ewy((boost.exception_detail.error_info_injector*)info,
             Module1.due(&throwFunction, function)), Module1.duf(&throwFile, file)), Module1.dug(&throwLine, 178));
         Assert.True(*(sbyte**)(info + 20) == function);
         Assert.True(*(sbyte**)(info + 24) == file);

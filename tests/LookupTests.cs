@@ -4,36 +4,36 @@ using static Native;
 public unsafe class LookupTests
 {
     // unordered_map<string, int>: max load factor, list of nodes, bucket vector, then 8 buckets
-    static std.fl* NameTable(float maxLoadFactor)
+    static std._Hash_string_int* NameTable(float maxLoadFactor)
     {
-        var table = (std.fl*)Alloc(32);
+        var table = (std._Hash_string_int*)Alloc(32);
         *(float*)table = maxLoadFactor;
-        Module1.cgd((std.ku*)((byte*)table + 4), null);
-        Module1.bys((std.nv*)((byte*)table + 12), null);
+        Module1.cgd((std._List_alloc_pair_string_int*)((byte*)table + 4), null);
+        Module1.bys((std._Vector_alloc_Unchecked_iterator_string_int*)((byte*)table + 12), null);
         Module1.bcv(table, 8);
         return table;
     }
 
-    static bool Insert(std.fl* table, string name, int number)
+    static bool Insert(std._Hash_string_int* table, string name, int number)
     {
-        var value = (std.er*)Alloc(28);
+        var value = (std.pair_string_int*)Alloc(28);
         Str(value, name);
         *(int*)((byte*)value + 24) = number;
-        std.pj result;
-        Module1.bvl((std.ep*)table, &result, value);
+        std.pair_List_iterator_pair_string_int_bool result;
+        Module1.bvl((std.unordered_map_string_int*)table, &result, value);
         return *((byte*)&result + 4) != 0;
     }
 
     // walks the bucket that cqu gives from its last node back to its first
-    static std.ks* Find(std.fl* table, string name)
+    static std._List_node_pair_string_int* Find(std._Hash_string_int* table, string name)
     {
-        std.ed* key = Str(name);
+        std.basic_string* key = Str(name);
         uint bucket = Module1.cqu(table, key);
-        std.ks* low = *(std.ks**)Module1.csn(table, bucket);
-        if (low == *(std.ks**)((byte*)table + 4)) return null;
-        for (std.ks* where = *(std.ks**)Module1.csm(table, bucket); ; where = *(std.ks**)((byte*)where + 4))
+        std._List_node_pair_string_int* low = *(std._List_node_pair_string_int**)Module1.csn(table, bucket);
+        if (low == *(std._List_node_pair_string_int**)((byte*)table + 4)) return null;
+        for (std._List_node_pair_string_int* where = *(std._List_node_pair_string_int**)Module1.csm(table, bucket); ; where = *(std._List_node_pair_string_int**)((byte*)where + 4))
         {
-            if (Module1.css((std.bc*)table, key, (std.ed*)((byte*)where + 8))) return where;
+            if (Module1.css((std.equal_to_string*)table, key, (std.basic_string*)((byte*)where + 8))) return where;
             if (where == low) return null;
         }
     }
@@ -43,7 +43,7 @@ public unsafe class LookupTests
     [Fact]
     public void NameTableFindsInsertedNamesAndErasesOne()
     {
-        std.fl* table = NameTable(1.0f);
+        std._Hash_string_int* table = NameTable(1.0f);
         for (int i = 0; i < 20; i++) Assert.True(Insert(table, Name(i), i));
         Assert.Equal(20u, Module1.cub(table));
         for (int i = 0; i < 20; i++) Assert.Equal(i, *(int*)((byte*)Find(table, Name(i)) + 32));
@@ -54,11 +54,11 @@ public unsafe class LookupTests
 
         for (int erased = 0; erased < 20; erased += 7)
         {
-            std.cs next;
-            std.ks* node = Find(table, Name(erased));
-            std.ks* following = *(std.ks**)node;
-            Module1.cra(table, &next, *(std.cq*)&node);
-            Assert.True(*(std.ks**)&next == following);
+            std._List_iterator_pair_string_int next;
+            std._List_node_pair_string_int* node = Find(table, Name(erased));
+            std._List_node_pair_string_int* following = *(std._List_node_pair_string_int**)node;
+            Module1.cra(table, &next, *(std._List_const_iterator_pair_string_int*)&node);
+            Assert.True(*(std._List_node_pair_string_int**)&next == following);
             Assert.True(Find(table, Name(erased)) == null);
         }
         Assert.Equal(17u, Module1.cub(table));
@@ -75,7 +75,7 @@ public unsafe class LookupTests
     [Fact]
     public void NameTableRehashesEightTimesBelow512BucketsAndTwiceAbove()
     {
-        std.fl* table = NameTable(0.125f);
+        std._Hash_string_int* table = NameTable(0.125f);
         var buckets = new System.Collections.Generic.List<uint> { Module1.csq(table) };
         for (int i = 0; i < 70; i++)
         {
@@ -90,17 +90,17 @@ public unsafe class LookupTests
     [Fact]
     public void NumberTableInsertsPairsOnceAndFindsEachNumber()
     {
-        var table = (std.eq*)Alloc(32);
+        var table = (std.unordered_map_int_int*)Alloc(32);
         *(float*)table = 1.0f;
-        Module1.cgg((std.lc*)((byte*)table + 4), null);
-        Module1.byu((std.nz*)((byte*)table + 12), null);
-        std.da end; std.cg where; std.ot inserted;
+        Module1.cgg((std._List_alloc_pair_int_int*)((byte*)table + 4), null);
+        Module1.byu((std._Vector_alloc_Unchecked_iterator_int_int*)((byte*)table + 12), null);
+        std._List_unchecked_iterator_pair_int_int end; std._Vector_const_iterator_Unchecked_iterator_int_int where; std._Vector_iterator_Unchecked_iterator_int_int inserted;
         *(int*)&end = *(int*)((byte*)table + 4);
-        Module1.buq(&where, *(std.da**)((byte*)table + 12), null);
-        Module1.bre((std.il*)((byte*)table + 12), &inserted, where, 16, &end);
+        Module1.buq(&where, *(std._List_unchecked_iterator_pair_int_int**)((byte*)table + 12), null);
+        Module1.bre((std.vector_Unchecked_iterator_int_int*)((byte*)table + 12), &inserted, where, 16, &end);
         *(uint*)((byte*)table + 24) = 7; *(uint*)((byte*)table + 28) = 8;
 
-        std.sg result; std.pi pair;
+        std.pair_List_iterator_pair_int_int_bool result; std.pair_int_int pair;
         for (int key = 1; key <= 30; key++)
         {
             int value = key * 100;
@@ -114,15 +114,15 @@ public unsafe class LookupTests
 
         for (int key = 1; key <= 30; key++)
         {
-            std.dc found;
-            Module1.dxc((std.fn*)table, &found, &key);
+            std._List_iterator_pair_int_int found;
+            Module1.dxc((std._Hash_int_int*)table, &found, &key);
             Assert.Equal(key * 100, *(int*)(*(byte**)&found + 12));
             Module1.ehn(table, &result, &key);
             Assert.True(*(int*)&result == *(int*)&found && *((byte*)&result + 4) != 0);
         }
         int absent = 31;
-        std.dc missing;
-        Module1.dxc((std.fn*)table, &missing, &absent);
+        std._List_iterator_pair_int_int missing;
+        Module1.dxc((std._Hash_int_int*)table, &missing, &absent);
         Assert.Equal(*(int*)((byte*)table + 4), *(int*)&missing);
         Module1.ehn(table, &result, &absent);
         Assert.True(*((byte*)&result + 4) == 0);

@@ -12,16 +12,16 @@ internal static unsafe class Native
     }
 
     // constructs an empty std::string at s, then assigns text through the library's bbk
-    internal static std.ed* Str(void* s, string text)
+    internal static std.basic_string* Str(void* s, string text)
     {
         *(int*)((byte*)s + 16) = 0;
         *(int*)((byte*)s + 20) = 15;
         *(byte*)s = 0;
-        fixed (byte* p = Encoding.ASCII.GetBytes(text + "\0")) Module1.bbk((std.ed*)s, (sbyte*)p);
-        return (std.ed*)s;
+        fixed (byte* p = Encoding.ASCII.GetBytes(text + "\0")) Module1.bbk((std.basic_string*)s, (sbyte*)p);
+        return (std.basic_string*)s;
     }
 
-    internal static std.ed* Str(string text) => Str(Alloc(24), text);
+    internal static std.basic_string* Str(string text) => Str(Alloc(24), text);
 
     internal static string Text(void* s)
     {

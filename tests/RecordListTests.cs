@@ -25,16 +25,16 @@ public unsafe class RecordListTests
 
     static string Name(int i) => i % 2 == 0 ? "B" + i : "A LONG BUS NAME NUMBER " + i;
 
-    static int Count(std.et* list)
+    static int Count(std.vector_Bus* list)
     {
-        std.yf begin, end;
-        return Module1.ezf(Module1.azz(list, &end), (std.bs*)Module1.baa(list, &begin));
+        std._Vector_iterator_Bus begin, end;
+        return Module1.ezf(Module1.azz(list, &end), (std._Vector_const_iterator_Bus*)Module1.baa(list, &begin));
     }
 
     [Fact]
     public void BusListHoldsAndReturnsEveryRecord()
     {
-        std.et list;
+        std.vector_Bus list;
         Module1.ary(&list);
         for (int i = 0; i < 20; i++) Module1.dyd(&list, NewBus(i, Name(i)));
         Assert.Equal(20, Count(&list));
@@ -44,7 +44,7 @@ public unsafe class RecordListTests
     [Fact]
     public void CapacityGrowsByHalfAgainAtLeastWhatIsNeeded()
     {
-        std.et list;
+        std.vector_Bus list;
         Module1.ary(&list);
         var seen = new System.Collections.Generic.List<uint>();
         for (int i = 0; i < 20; i++)
@@ -58,7 +58,7 @@ public unsafe class RecordListTests
     [Fact]
     public void AppendingAnElementOfTheFullListCopiesIt()
     {
-        std.et list;
+        std.vector_Bus list;
         Module1.ary(&list);
         for (int i = 0; i < 4; i++) Module1.dyd(&list, NewBus(i, Name(i)));
         Assert.Equal(4u, Module1.efs(&list));
@@ -74,26 +74,26 @@ public unsafe class RecordListTests
     {
         SwitchedShunt* shunt = (SwitchedShunt*)Alloc(104);
         *(int*)shunt = 7;
-        Module1.dna((std.rq*)((byte*)shunt + 20));
-        Module1.dnb((std.rr*)((byte*)shunt + 32));
+        Module1.dna((std.vector_int*)((byte*)shunt + 20));
+        Module1.dnb((std.vector_double*)((byte*)shunt + 32));
         int* steps = (int*)Alloc(8); steps[0] = 3; steps[1] = 4;
         double* blocks = (double*)Alloc(16); blocks[0] = 10.5; blocks[1] = -2;
         *(int**)((byte*)shunt + 20) = steps; *(int**)((byte*)shunt + 24) = steps + 2; *(int**)((byte*)shunt + 28) = steps + 2;
         *(double**)((byte*)shunt + 32) = blocks; *(double**)((byte*)shunt + 36) = blocks + 2; *(double**)((byte*)shunt + 40) = blocks + 2;
         Str((byte*)shunt + 80, "SWITCHED SHUNT AT BUS 7");
 
-        std.ff list;
+        std.vector_SwitchedShunt list;
         Module1.aqz(&list);
         for (int i = 0; i < 5; i++) Module1.dxe(&list, shunt);
-        steps[0] = 99; blocks[1] = 99; Module1.bbk((std.ed*)((byte*)shunt + 80), C("CHANGED"));
+        steps[0] = 99; blocks[1] = 99; Module1.bbk((std.basic_string*)((byte*)shunt + 80), C("CHANGED"));
         Module1.deu(Module1.dxf(&list, 0));
 
         for (uint i = 1; i < 5; i++)
         {
             byte* copy = (byte*)Module1.dxf(&list, i);
             Assert.Equal(7, *(int*)copy);
-            Assert.Equal(new[] { 3, 4 }, new[] { *Module1.dyj((std.rq*)(copy + 20), 0), *Module1.dyj((std.rq*)(copy + 20), 1) });
-            Assert.Equal(new[] { 10.5, -2 }, new[] { *Module1.dyl((std.rr*)(copy + 32), 0), *Module1.dyl((std.rr*)(copy + 32), 1) });
+            Assert.Equal(new[] { 3, 4 }, new[] { *Module1.dyj((std.vector_int*)(copy + 20), 0), *Module1.dyj((std.vector_int*)(copy + 20), 1) });
+            Assert.Equal(new[] { 10.5, -2 }, new[] { *Module1.dyl((std.vector_double*)(copy + 32), 0), *Module1.dyl((std.vector_double*)(copy + 32), 1) });
             Assert.Equal("SWITCHED SHUNT AT BUS 7", Text(copy + 80));
             Assert.NotEqual((int)steps, *(int*)(copy + 20));
         }
@@ -122,10 +122,10 @@ public unsafe class RecordListTests
     [Fact]
     public void EveryRecordKindHoldsWhatWasPutIn()
     {
-        var costCurves = (std.qo*)Alloc(12); var gens = (std.qp*)Alloc(12); var owners = (std.fe*)Alloc(12);
-        var zones = (std.fc*)Alloc(12); var sections = (std.fb*)Alloc(12); var areas = (std.ez*)Alloc(12);
-        var branches = (std.ex*)Alloc(12); var generators = (std.ew*)Alloc(12); var shunts = (std.ev*)Alloc(12);
-        var loads = (std.eu*)Alloc(12);
+        var costCurves = (std.vector_PSLFOPFCostCurve*)Alloc(12); var gens = (std.vector_PSLFOPFGen*)Alloc(12); var owners = (std.vector_Owner*)Alloc(12);
+        var zones = (std.vector_Zone*)Alloc(12); var sections = (std.vector_Multisection*)Alloc(12); var areas = (std.vector_Area*)Alloc(12);
+        var branches = (std.vector_Branch*)Alloc(12); var generators = (std.vector_Generator*)Alloc(12); var shunts = (std.vector_FixedShunt*)Alloc(12);
+        var loads = (std.vector_Load*)Alloc(12);
         Holds(160, -1, 156, p => Module1.dww(costCurves, (PSLFOPFCostCurve*)p), i => (System.IntPtr)Module1.dwx(costCurves, i));
         Holds(216, -1, 212, p => Module1.dwy(gens, (PSLFOPFGen*)p), i => (System.IntPtr)Module1.dwz(gens, i));
         Holds(28, 4, -1, p => Module1.dxg(owners, (Owner*)p), i => (System.IntPtr)Module1.dxh(owners, i));
@@ -141,9 +141,9 @@ public unsafe class RecordListTests
         byte* transfers = Alloc(80);
         *(int*)transfers = 1; Str(transfers + 8, "AREA 1 TO AREA 2 TRANSFER");
         *(int*)(transfers + 40) = 2; Str(transfers + 48, "T2");
-        var transferList = (std.fd*)Alloc(12);
+        var transferList = (std.vector_InterareaTransfer*)Alloc(12);
         var copies = (InterareaTransfer*)Module1.aoe(2, 40, true);
-        std.yp* ends = (std.yp*)Alloc(8); *(byte**)ends = transfers; *(byte**)(ends + 1) = transfers + 80;
+        std._Vector_iterator_InterareaTransfer* ends = (std._Vector_iterator_InterareaTransfer*)Alloc(8); *(byte**)ends = transfers; *(byte**)(ends + 1) = transfers + 80;
         Assert.True((byte*)copies + 80 == (byte*)Module1.esr(transferList, ends[0], ends[1], copies));
         *(InterareaTransfer**)transferList = copies;
         Assert.Equal("AREA 1 TO AREA 2 TRANSFER", Text((byte*)Module1.dxj(transferList, 0) + 8));
@@ -153,15 +153,15 @@ public unsafe class RecordListTests
         *(int*)table = 5;
         double* factors = (double*)Module1.aoe(2, 8, true); factors[0] = 0.9; factors[1] = 1.1;
         *(double**)(table + 16) = factors; *(double**)(table + 20) = factors + 2; *(double**)(table + 24) = factors + 2;
-        var tableList = (std.fa*)Alloc(12);
+        var tableList = (std.vector_ImpTable*)Alloc(12);
         var tableCopy = (ImpTable*)Module1.aoe(1, 28, true);
         for (int i = 0; i < 28; i++) ((byte*)tableCopy)[i] = 0xCD; // raw storage: the copy must not read it
-        std.ym* range = (std.ym*)Alloc(8); *(byte**)range = table; *(byte**)(range + 1) = table + 28;
+        std._Vector_iterator_ImpTable* range = (std._Vector_iterator_ImpTable*)Alloc(8); *(byte**)range = table; *(byte**)(range + 1) = table + 28;
         Module1.esi(tableList, range[0], range[1], tableCopy);
         factors[1] = 7;
         *(ImpTable**)tableList = tableCopy;
         Assert.Equal(5, *(int*)Module1.dxp(tableList, 0));
-        Assert.Equal(1.1, *Module1.dyl((std.rr*)((byte*)Module1.dxp(tableList, 0) + 16), 1));
+        Assert.Equal(1.1, *Module1.dyl((std.vector_double*)((byte*)Module1.dxp(tableList, 0) + 16), 1));
 
         Module1.csx(costCurves);
         Module1.ctg(gens);

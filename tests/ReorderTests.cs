@@ -5,9 +5,9 @@ public unsafe class ReorderTests
 {
     static string Name(int i) => i % 2 == 0 ? "G" + i : "GENERATOR WITH A LONG NAME " + i;
 
-    static std.ew* Generators(int count)
+    static std.vector_Generator* Generators(int count)
     {
-        var list = (std.ew*)Alloc(12);
+        var list = (std.vector_Generator*)Alloc(12);
         for (int i = 0; i < count; i++)
         {
             byte* generator = Alloc(176);
@@ -25,7 +25,7 @@ public unsafe class ReorderTests
     [InlineData(4)]
     public void ReversingGeneratorsGivesThemInReverseOrderIntact(int count)
     {
-        std.ew* list = Generators(count);
+        std.vector_Generator* list = Generators(count);
         Module1.fei(Module1.dxy(list, 0), Module1.dxy(list, (uint)count));
         for (int i = 0; i < count; i++)
         {
@@ -41,7 +41,7 @@ public unsafe class ReorderTests
     [Fact]
     public void RotatingBranchesAtAMiddleElementReturnsTheFirstElementsNewPlace()
     {
-        var list = (std.ex*)Alloc(12);
+        var list = (std.vector_Branch*)Alloc(12);
         for (int i = 0; i < 5; i++)
         {
             byte* branch = Alloc(144);
@@ -66,7 +66,7 @@ public unsafe class ReorderTests
     [Fact]
     public void MultisectionsCarryTheirInnerListsWhenRotatedAndReversed()
     {
-        var list = (std.fb*)Alloc(12);
+        var list = (std.vector_Multisection*)Alloc(12);
         for (int i = 0; i < 3; i++)
         {
             byte* section = Alloc(48);
@@ -85,7 +85,7 @@ public unsafe class ReorderTests
             byte* section = (byte*)Module1.dxn(list, i);
             Assert.Equal(order[i], *(int*)section);
             Assert.Equal("MULTISECTION LINE " + order[i], Text(section + 8));
-            Assert.Equal(order[i] * 10 + 1, *Module1.dyj((std.rq*)(section + 36), 1));
+            Assert.Equal(order[i] * 10 + 1, *Module1.dyj((std.vector_int*)(section + 36), 1));
         }
     }
 }

@@ -6,7 +6,7 @@ public unsafe class TextTests
     [Fact]
     public void StringsAssignInsertFindAndCompareLikeStdString()
     {
-        std.ed* text = Str("BUS-A");
+        std.basic_string* text = Str("BUS-A");
         Module1.cbo(text, 3, C("_138"));
         Assert.Equal("BUS_138-A", Text(text));
         Module1.cbo(text, 9, Str(" NORTH"));
@@ -24,7 +24,7 @@ public unsafe class TextTests
     [Fact]
     public void InsertingPastFifteenCharactersMovesTheTextToTheHeap()
     {
-        std.ed* text = Str("0123456789ABCDE");
+        std.basic_string* text = Str("0123456789ABCDE");
         Module1.cbo(text, 5, C("--"));
         Assert.True(*(uint*)((byte*)text + 20) >= 17);
         Assert.Equal("01234--56789ABCDE", Text(text));
@@ -35,7 +35,7 @@ public unsafe class TextTests
     [Fact]
     public void FindMissesReturnNoPosition()
     {
-        std.ed* text = Str("BUS-A");
+        std.basic_string* text = Str("BUS-A");
         Assert.Equal(uint.MaxValue, Module1.dyo(text, C("Z"), 0));
         Assert.Equal(uint.MaxValue, Module1.dyo(text, C("B"), 1));
         Assert.Equal(uint.MaxValue, Module1.dyo(text, C("BUS-AB"), 0));
@@ -44,25 +44,25 @@ public unsafe class TextTests
     // boost::tokenizer over an escaped_list_separator: escape "\", separator ",", quote '"'
     static System.Collections.Generic.List<string> Tokens(string line)
     {
-        var separator = (boost.ys*)Alloc(76);
+        var separator = (boost.escaped_list_separator*)Alloc(76);
         Str(separator, "\\"); Str((byte*)separator + 24, ","); Str((byte*)separator + 48, "\"");
-        var tokenizer = (boost.yz*)Alloc(84);
+        var tokenizer = (boost.tokenizer_escaped_list_separator*)Alloc(84);
         Module1.ega(tokenizer, Str(line), separator);
-        var token = (boost.za*)Alloc(112);
-        var end = (boost.za*)Alloc(112);
-        Module1.dva((boost.ys*)token, (boost.ys*)((byte*)tokenizer + 8));
+        var token = (boost.token_iterator_escaped_list_separator*)Alloc(112);
+        var end = (boost.token_iterator_escaped_list_separator*)Alloc(112);
+        Module1.dva((boost.escaped_list_separator*)token, (boost.escaped_list_separator*)((byte*)tokenizer + 8));
         *(int*)((byte*)token + 76) = *(int*)tokenizer;
         *(int*)((byte*)token + 80) = *(int*)((byte*)tokenizer + 4);
         Str((byte*)token + 88, "");
-        Module1.efb((boost.ys*)token);
+        Module1.efb((boost.escaped_list_separator*)token);
         Module1.fdc(token);
         var tokens = new System.Collections.Generic.List<string>();
-        for (; Module1.fay((boost.iterators.zg*)token, (boost.iterators.zg*)end); Module1.fdb(token))
+        for (; Module1.fay((boost.iterators.iterator_facade_token_iterator*)token, (boost.iterators.iterator_facade_token_iterator*)end); Module1.fdb(token))
         {
             tokens.Add(Text(Module1.fht(token)));
             Assert.True(tokens.Count < 10);
         }
-        Assert.True(Module1.fdr(token, end, default(boost.mpl.cz)));
+        Assert.True(Module1.fdr(token, end, default(boost.mpl.true_)));
         Module1.dux(tokenizer);
         return tokens;
     }

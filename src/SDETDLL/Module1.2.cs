@@ -29,99 +29,99 @@ internal partial class Module1 {
     internal static unsafe void delete(void* p0, void* p1) {
     }
 
-    internal static unsafe std.yi* emk(std.yi* a, int _Off) {
+    internal static unsafe std._Vector_iterator_Generator* emk(std._Vector_iterator_Generator* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 176;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.yh* eml(std.yh* a, int _Off) {
+    internal static unsafe std._Vector_iterator_FixedShunt* eml(std._Vector_iterator_FixedShunt* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 48;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.yg* emm(std.yg* a, int _Off) {
+    internal static unsafe std._Vector_iterator_Load* emm(std._Vector_iterator_Load* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 104;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.yf* emn(std.yf* a, int _Off) {
+    internal static unsafe std._Vector_iterator_Bus* emn(std._Vector_iterator_Bus* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 104;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.lg* bny(std.lg* a) {
+    internal static unsafe std.allocator_SwitchedShunt* bny(std.allocator_SwitchedShunt* a) {
         return a;
     }
 
-    internal static unsafe std.lk* bob(std.lk* a) {
+    internal static unsafe std.allocator_Owner* bob(std.allocator_Owner* a) {
         return a;
     }
 
-    internal static unsafe std.lo* boe(std.lo* a) {
+    internal static unsafe std.allocator_InterareaTransfer* boe(std.allocator_InterareaTransfer* a) {
         return a;
     }
 
-    internal static unsafe std.ls* boh(std.ls* a) {
+    internal static unsafe std.allocator_Zone* boh(std.allocator_Zone* a) {
         return a;
     }
 
-    internal static unsafe std.lw* bok(std.lw* a) {
+    internal static unsafe std.allocator_Multisection* bok(std.allocator_Multisection* a) {
         return a;
     }
 
-    internal static unsafe std.ma* bon(std.ma* a) {
+    internal static unsafe std.allocator_ImpTable* bon(std.allocator_ImpTable* a) {
         return a;
     }
 
-    internal static unsafe std.me* boq(std.me* a) {
+    internal static unsafe std.allocator_Area* boq(std.allocator_Area* a) {
         return a;
     }
 
-    internal static unsafe std.mi* bot(std.mi* a) {
+    internal static unsafe std.allocator_XfmrPtr* bot(std.allocator_XfmrPtr* a) {
         return a;
     }
 
-    internal static unsafe std.mm* bow(std.mm* a) {
+    internal static unsafe std.allocator_Branch* bow(std.allocator_Branch* a) {
         return a;
     }
 
-    internal static unsafe std.mq* boz(std.mq* a) {
+    internal static unsafe std.allocator_Generator* boz(std.allocator_Generator* a) {
         return a;
     }
 
-    internal static unsafe std.mu* bpc(std.mu* a) {
+    internal static unsafe std.allocator_FixedShunt* bpc(std.allocator_FixedShunt* a) {
         return a;
     }
 
-    internal static unsafe std.my* bpf(std.my* a) {
+    internal static unsafe std.allocator_Load* bpf(std.allocator_Load* a) {
         return a;
     }
 
-    internal static unsafe std.nc* bpi(std.nc* a) {
+    internal static unsafe std.allocator_Bus* bpi(std.allocator_Bus* a) {
         return a;
     }
 
-    internal static unsafe std.ng* bpl(std.ng* a) {
+    internal static unsafe std.allocator_CaseIdentity* bpl(std.allocator_CaseIdentity* a) {
         return a;
     }
 
-    internal static unsafe std.sa* dow(std.sa* a) {
+    internal static unsafe std.allocator_int* dow(std.allocator_int* a) {
         return a;
     }
 
-    internal static unsafe std.sd* doz(std.sd* a) {
+    internal static unsafe std.allocator_double* doz(std.allocator_double* a) {
         return a;
     }
 
-    internal static unsafe sbyte* fvh(std.kk* a, sbyte* _Val) {
+    internal static unsafe sbyte* fvh(std._Wrap_alloc_char* a, sbyte* _Val) {
         return _Val;
     }
 
@@ -129,101 +129,101 @@ internal partial class Module1 {
         return _Val;
     }
 
-    internal static unsafe std.bg* emp(std.bg* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_SwitchedShunt* emp(std._Vector_const_iterator_SwitchedShunt* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 104;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.bh* emq(std.bh* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_Owner* emq(std._Vector_const_iterator_Owner* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 28;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.bi* emr(std.bi* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_InterareaTransfer* emr(std._Vector_const_iterator_InterareaTransfer* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 40;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.bj* ems(std.bj* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_Zone* ems(std._Vector_const_iterator_Zone* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 28;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.bk* emt(std.bk* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_Multisection* emt(std._Vector_const_iterator_Multisection* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 48;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.bl* emu(std.bl* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_ImpTable* emu(std._Vector_const_iterator_ImpTable* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 28;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.bm* emv(std.bm* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_Area* emv(std._Vector_const_iterator_Area* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 48;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.bo* emw(std.bo* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_Branch* emw(std._Vector_const_iterator_Branch* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 144;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.bp* emx(std.bp* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_Generator* emx(std._Vector_const_iterator_Generator* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 176;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.bq* emy(std.bq* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_FixedShunt* emy(std._Vector_const_iterator_FixedShunt* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 48;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.br* emz(std.br* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_Load* emz(std._Vector_const_iterator_Load* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 104;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.bs* ena(std.bs* a, int _Off) {
+    internal static unsafe std._Vector_const_iterator_Bus* ena(std._Vector_const_iterator_Bus* a, int _Off) {
         int num = *(int*)a;
         num += _Off * 104;
         *(int*)a = num;
         return a;
     }
 
-    internal static unsafe std.hh* enb(std.hh* _Arg) {
+    internal static unsafe std.basic_ostream* enb(std.basic_ostream* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.pi* ene(std.pi* a, int* _Val1, int* _Val2) {
+    internal static unsafe std.pair_int_int* ene(std.pair_int_int* a, int* _Val1, int* _Val2) {
         *(int*)a = *(int*)_Val1;
         *(int*)((int)a + 4 /*0x04*/) = *(int*)_Val2;
         return a;
     }
 
-    internal static unsafe std.pi* enf(std.pi* _Arg) {
+    internal static unsafe std.pair_int_int* enf(std.pair_int_int* _Arg) {
         return _Arg;
     }
 
@@ -231,7 +231,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void eoj(std.rc* _Al, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* a) {
+    internal static unsafe void eoj(std.allocator_PSLFOPFCostCurve* _Al, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* a) {
         PSLFOPFCostCurve* num = _Ptr;
         bool flag = false;
         try {
@@ -252,7 +252,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void eol(std.rg* _Al, PSLFOPFGen* _Ptr, PSLFOPFGen* a) {
+    internal static unsafe void eol(std.allocator_PSLFOPFGen* _Al, PSLFOPFGen* _Ptr, PSLFOPFGen* a) {
         PSLFOPFGen* num = _Ptr;
         bool flag = false;
         try {
@@ -281,7 +281,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void eos(std.lg* _Al, SwitchedShunt* _Ptr, SwitchedShunt* a) {
+    internal static unsafe void eos(std.allocator_SwitchedShunt* _Al, SwitchedShunt* _Ptr, SwitchedShunt* a) {
         SwitchedShunt* num = _Ptr;
         bool flag = false;
         try {
@@ -302,7 +302,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void eou(std.lk* _Al, Owner* _Ptr, Owner* a) {
+    internal static unsafe void eou(std.allocator_Owner* _Al, Owner* _Ptr, Owner* a) {
         Owner* num = _Ptr;
         bool flag = false;
         try {
@@ -323,7 +323,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void eow(std.lo* _Al, InterareaTransfer* _Ptr, InterareaTransfer* a) {
+    internal static unsafe void eow(std.allocator_InterareaTransfer* _Al, InterareaTransfer* _Ptr, InterareaTransfer* a) {
         InterareaTransfer* num = _Ptr;
         bool flag = false;
         try {
@@ -345,7 +345,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void eoy(std.ls* _Al, Zone* _Ptr, Zone* a) {
+    internal static unsafe void eoy(std.allocator_Zone* _Al, Zone* _Ptr, Zone* a) {
         Zone* num = _Ptr;
         bool flag = false;
         try {
@@ -367,7 +367,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void epa(std.lw* _Al, Multisection* _Ptr, Multisection* a) {
+    internal static unsafe void epa(std.allocator_Multisection* _Al, Multisection* _Ptr, Multisection* a) {
         Multisection* num = _Ptr;
         bool flag = false;
         try {
@@ -392,7 +392,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void epe(std.me* _Al, Area* _Ptr, Area* a) {
+    internal static unsafe void epe(std.allocator_Area* _Al, Area* _Ptr, Area* a) {
         Area* num = _Ptr;
         bool flag = false;
         try {
@@ -413,7 +413,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void epg(std.mi* _Al, Xfmr** _Ptr, Xfmr** a) {
+    internal static unsafe void epg(std.allocator_XfmrPtr* _Al, Xfmr** _Ptr, Xfmr** a) {
         if ((nint)_Ptr != 0L) {
             *(int*)_Ptr = *(int*)a;
         }
@@ -423,7 +423,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void epi(std.mi* _Al, Xfmr** _Ptr, Xfmr** a) {
+    internal static unsafe void epi(std.allocator_XfmrPtr* _Al, Xfmr** _Ptr, Xfmr** a) {
         if ((nint)_Ptr != 0L) {
             *(int*)_Ptr = *(int*)a;
         }
@@ -433,7 +433,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void epk(std.mm* _Al, Branch* _Ptr, Branch* a) {
+    internal static unsafe void epk(std.allocator_Branch* _Al, Branch* _Ptr, Branch* a) {
         Branch* num = _Ptr;
         bool flag = false;
         try {
@@ -455,7 +455,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void epm(std.mq* _Al, Generator* _Ptr, Generator* a) {
+    internal static unsafe void epm(std.allocator_Generator* _Al, Generator* _Ptr, Generator* a) {
         Generator* num = _Ptr;
         bool flag = false;
         try {
@@ -477,7 +477,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void epo(std.mu* _Al, FixedShunt* _Ptr, FixedShunt* a) {
+    internal static unsafe void epo(std.allocator_FixedShunt* _Al, FixedShunt* _Ptr, FixedShunt* a) {
         FixedShunt* num = _Ptr;
         bool flag = false;
         try {
@@ -499,7 +499,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void epq(std.my* _Al, Load* _Ptr, Load* a) {
+    internal static unsafe void epq(std.allocator_Load* _Al, Load* _Ptr, Load* a) {
         Load* num = _Ptr;
         bool flag = false;
         try {
@@ -520,7 +520,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void eps(std.nc* _Al, Bus* _Ptr, Bus* a) {
+    internal static unsafe void eps(std.allocator_Bus* _Al, Bus* _Ptr, Bus* a) {
         Bus* num = _Ptr;
         bool flag = false;
         try {
@@ -545,7 +545,7 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void epx(std.sa* _Al, int* _Ptr, int* a) {
+    internal static unsafe void epx(std.allocator_int* _Al, int* _Ptr, int* a) {
         if ((nint)_Ptr != 0L) {
             *(int*)_Ptr = *(int*)a;
         }
@@ -555,64 +555,64 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe void epz(std.sa* _Al, int* _Ptr, int* a) {
+    internal static unsafe void epz(std.allocator_int* _Al, int* _Ptr, int* a) {
         if ((nint)_Ptr != 0L) {
             *(int*)_Ptr = *(int*)a;
         }
     }
 
-    internal static unsafe void eqa(std.sa* _Al, int* _Ptr, int* a) {
+    internal static unsafe void eqa(std.allocator_int* _Al, int* _Ptr, int* a) {
         if ((nint)_Ptr != 0L) {
             *(int*)_Ptr = *(int*)a;
         }
     }
 
-    internal static unsafe void eqb(std.sd* _Al, double* _Ptr, double* a) {
+    internal static unsafe void eqb(std.allocator_double* _Al, double* _Ptr, double* a) {
         if ((nint)_Ptr != 0L) {
             *_Ptr = *a;
         }
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool eqc(std.kk* _Left, std.kk* _Right) {
+    internal static unsafe bool eqc(std._Wrap_alloc_char* _Left, std._Wrap_alloc_char* _Right) {
         return true;
     }
 
-    internal static unsafe void ejz(std.kk* _Left, std.kk* _Right, std.ci __unnamed002) {
+    internal static unsafe void ejz(std._Wrap_alloc_char* _Left, std._Wrap_alloc_char* _Right, std.true_type __unnamed002) {
     }
 
-    internal static unsafe void eka(std.kk* A_0, std.kk* A_1, std.ch A_2) {
+    internal static unsafe void eka(std._Wrap_alloc_char* A_0, std._Wrap_alloc_char* A_1, std.false_type A_2) {
     }
 
-    internal static unsafe GenCostCurve* eqg(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std.qx* _Al) {
+    internal static unsafe GenCostCurve* eqg(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std._Wrap_alloc_GenCostCurve* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (GenCostCurve*)(num + (int)_Dest);
     }
 
-    internal static unsafe Xfmr** eqo(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std.jn* _Al) {
+    internal static unsafe Xfmr** eqo(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (Xfmr**)(num + (int)_Dest);
     }
 
-    internal static unsafe CaseIdentity* equ(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std.kf* _Al) {
+    internal static unsafe CaseIdentity* equ(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (CaseIdentity*)(num + (int)_Dest);
     }
 
-    internal static unsafe int* eqv(int* _First, int* _Last, int* _Dest, std.rs* _Al) {
+    internal static unsafe int* eqv(int* _First, int* _Last, int* _Dest, std._Wrap_alloc_int* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (int*)(num + (int)_Dest);
     }
 
-    internal static unsafe double* eqw(double* _First, double* _Last, double* _Dest, std.rv* _Al) {
+    internal static unsafe double* eqw(double* _First, double* _Last, double* _Dest, std._Wrap_alloc_double* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
@@ -623,73 +623,73 @@ internal partial class Module1 {
         return _Val;
     }
 
-    internal static unsafe void eqz(std.hh.sentry* a) {
-        erd((std.hh._Sentry_base*)a);
+    internal static unsafe void eqz(std.basic_ostream.sentry* a) {
+        erd((std.basic_ostream._Sentry_base*)a);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool erb(std.hh.sentry* a) {
+    internal static unsafe bool erb(std.basic_ostream.sentry* a) {
         return *(byte*)((int)a + 4 /*0x04*/) != 0;
     }
 
-    internal static unsafe std.kk* ere(std.kk* a, std.kk* _Right) {
+    internal static unsafe std._Wrap_alloc_char* ere(std._Wrap_alloc_char* a, std._Wrap_alloc_char* _Right) {
         return a;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool erg(std.he* A_0, std.he* A_1) {
+    internal static unsafe bool erg(std.allocator_char* A_0, std.allocator_char* A_1) {
         return true;
     }
 
-    internal static unsafe Bus* ern(std.et* a, std.yf _First, std.yf _Last, Bus* _Ptr) {
-        return evf(_First, _Last, _Ptr, (std.kc*)a);
+    internal static unsafe Bus* ern(std.vector_Bus* a, std._Vector_iterator_Bus _First, std._Vector_iterator_Bus _Last, Bus* _Ptr) {
+        return evf(_First, _Last, _Ptr, (std._Wrap_alloc_Bus*)a);
     }
 
-    internal static unsafe Load* erq(std.eu* a, std.yg _First, std.yg _Last, Load* _Ptr) {
-        return evi(_First, _Last, _Ptr, (std.jz*)a);
+    internal static unsafe Load* erq(std.vector_Load* a, std._Vector_iterator_Load _First, std._Vector_iterator_Load _Last, Load* _Ptr) {
+        return evi(_First, _Last, _Ptr, (std._Wrap_alloc_Load*)a);
     }
 
-    internal static unsafe FixedShunt* ert(std.ev* a, std.yh _First, std.yh _Last, FixedShunt* _Ptr) {
-        return evl(_First, _Last, _Ptr, (std.jw*)a);
+    internal static unsafe FixedShunt* ert(std.vector_FixedShunt* a, std._Vector_iterator_FixedShunt _First, std._Vector_iterator_FixedShunt _Last, FixedShunt* _Ptr) {
+        return evl(_First, _Last, _Ptr, (std._Wrap_alloc_FixedShunt*)a);
     }
 
-    internal static unsafe Generator* erw(std.ew* a, std.yi _First, std.yi _Last, Generator* _Ptr) {
-        return evo(_First, _Last, _Ptr, (std.jt*)a);
+    internal static unsafe Generator* erw(std.vector_Generator* a, std._Vector_iterator_Generator _First, std._Vector_iterator_Generator _Last, Generator* _Ptr) {
+        return evo(_First, _Last, _Ptr, (std._Wrap_alloc_Generator*)a);
     }
 
-    internal static unsafe Branch* erz(std.ex* a, std.yj _First, std.yj _Last, Branch* _Ptr) {
-        return evr(_First, _Last, _Ptr, (std.jq*)a);
+    internal static unsafe Branch* erz(std.vector_Branch* a, std._Vector_iterator_Branch _First, std._Vector_iterator_Branch _Last, Branch* _Ptr) {
+        return evr(_First, _Last, _Ptr, (std._Wrap_alloc_Branch*)a);
     }
 
-    internal static unsafe Area* esf(std.ez* a, std.yl _First, std.yl _Last, Area* _Ptr) {
-        return evx(_First, _Last, _Ptr, (std.jk*)a);
+    internal static unsafe Area* esf(std.vector_Area* a, std._Vector_iterator_Area _First, std._Vector_iterator_Area _Last, Area* _Ptr) {
+        return evx(_First, _Last, _Ptr, (std._Wrap_alloc_Area*)a);
     }
 
-    internal static unsafe ImpTable* esi(std.fa* a, std.ym _First, std.ym _Last, ImpTable* _Ptr) {
-        return ewa(_First, _Last, _Ptr, (std.jh*)a);
+    internal static unsafe ImpTable* esi(std.vector_ImpTable* a, std._Vector_iterator_ImpTable _First, std._Vector_iterator_ImpTable _Last, ImpTable* _Ptr) {
+        return ewa(_First, _Last, _Ptr, (std._Wrap_alloc_ImpTable*)a);
     }
 
-    internal static unsafe Multisection* esl(std.fb* a, std.yn _First, std.yn _Last, Multisection* _Ptr) {
-        return ewd(_First, _Last, _Ptr, (std.je*)a);
+    internal static unsafe Multisection* esl(std.vector_Multisection* a, std._Vector_iterator_Multisection _First, std._Vector_iterator_Multisection _Last, Multisection* _Ptr) {
+        return ewd(_First, _Last, _Ptr, (std._Wrap_alloc_Multisection*)a);
     }
 
-    internal static unsafe Zone* eso(std.fc* a, std.yo _First, std.yo _Last, Zone* _Ptr) {
-        return ewg(_First, _Last, _Ptr, (std.jb*)a);
+    internal static unsafe Zone* eso(std.vector_Zone* a, std._Vector_iterator_Zone _First, std._Vector_iterator_Zone _Last, Zone* _Ptr) {
+        return ewg(_First, _Last, _Ptr, (std._Wrap_alloc_Zone*)a);
     }
 
-    internal static unsafe InterareaTransfer* esr(std.fd* a, std.yp _First, std.yp _Last, InterareaTransfer* _Ptr) {
-        return ewj(_First, _Last, _Ptr, (std.iy*)a);
+    internal static unsafe InterareaTransfer* esr(std.vector_InterareaTransfer* a, std._Vector_iterator_InterareaTransfer _First, std._Vector_iterator_InterareaTransfer _Last, InterareaTransfer* _Ptr) {
+        return ewj(_First, _Last, _Ptr, (std._Wrap_alloc_InterareaTransfer*)a);
     }
 
-    internal static unsafe Owner* esu(std.fe* a, std.yq _First, std.yq _Last, Owner* _Ptr) {
-        return ewm(_First, _Last, _Ptr, (std.iv*)a);
+    internal static unsafe Owner* esu(std.vector_Owner* a, std._Vector_iterator_Owner _First, std._Vector_iterator_Owner _Last, Owner* _Ptr) {
+        return ewm(_First, _Last, _Ptr, (std._Wrap_alloc_Owner*)a);
     }
 
-    internal static unsafe SwitchedShunt* esx(std.ff* a, std.yr _First, std.yr _Last, SwitchedShunt* _Ptr) {
-        return ewp(_First, _Last, _Ptr, (std.iq*)a);
+    internal static unsafe SwitchedShunt* esx(std.vector_SwitchedShunt* a, std._Vector_iterator_SwitchedShunt _First, std._Vector_iterator_SwitchedShunt _Last, SwitchedShunt* _Ptr) {
+        return ewp(_First, _Last, _Ptr, (std._Wrap_alloc_SwitchedShunt*)a);
     }
 
-    internal static unsafe void esz(std.rc* a, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* b) {
+    internal static unsafe void esz(std.allocator_PSLFOPFCostCurve* a, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* b) {
         PSLFOPFCostCurve* num = _Ptr;
         bool flag = false;
         try {
@@ -706,7 +706,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void eta(std.rg* a, PSLFOPFGen* _Ptr, PSLFOPFGen* b) {
+    internal static unsafe void eta(std.allocator_PSLFOPFGen* a, PSLFOPFGen* _Ptr, PSLFOPFGen* b) {
         PSLFOPFGen* num = _Ptr;
         bool flag = false;
         try {
@@ -723,16 +723,16 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe std.zd* etd(std.zd* a, int* b) {
+    internal static unsafe std.tuple_intRef* etd(std.tuple_intRef* a, int* b) {
         *(int*)a = (int)b;
         return a;
     }
 
-    internal static unsafe std.em* ete(std.em* a) {
+    internal static unsafe std.tuple* ete(std.tuple* a) {
         return a;
     }
 
-    internal static unsafe void eth(std.lg* a, SwitchedShunt* _Ptr, SwitchedShunt* b) {
+    internal static unsafe void eth(std.allocator_SwitchedShunt* a, SwitchedShunt* _Ptr, SwitchedShunt* b) {
         SwitchedShunt* num = _Ptr;
         bool flag = false;
         try {
@@ -749,7 +749,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void eti(std.lk* a, Owner* _Ptr, Owner* b) {
+    internal static unsafe void eti(std.allocator_Owner* a, Owner* _Ptr, Owner* b) {
         Owner* num = _Ptr;
         bool flag = false;
         try {
@@ -766,7 +766,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etj(std.lo* a, InterareaTransfer* _Ptr, InterareaTransfer* b) {
+    internal static unsafe void etj(std.allocator_InterareaTransfer* a, InterareaTransfer* _Ptr, InterareaTransfer* b) {
         InterareaTransfer* num = _Ptr;
         bool flag = false;
         try {
@@ -783,7 +783,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etk(std.ls* a, Zone* _Ptr, Zone* b) {
+    internal static unsafe void etk(std.allocator_Zone* a, Zone* _Ptr, Zone* b) {
         Zone* num = _Ptr;
         bool flag = false;
         try {
@@ -800,7 +800,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etl(std.lw* a, Multisection* _Ptr, Multisection* b) {
+    internal static unsafe void etl(std.allocator_Multisection* a, Multisection* _Ptr, Multisection* b) {
         Multisection* num = _Ptr;
         bool flag = false;
         try {
@@ -817,7 +817,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etn(std.me* a, Area* _Ptr, Area* b) {
+    internal static unsafe void etn(std.allocator_Area* a, Area* _Ptr, Area* b) {
         Area* num = _Ptr;
         bool flag = false;
         try {
@@ -834,19 +834,19 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void eto(std.mi* a, Xfmr** _Ptr, Xfmr** b) {
+    internal static unsafe void eto(std.allocator_XfmrPtr* a, Xfmr** _Ptr, Xfmr** b) {
         if ((nint)_Ptr != 0L) {
             *(int*)_Ptr = *(int*)b;
         }
     }
 
-    internal static unsafe void etp(std.mi* a, Xfmr** _Ptr, Xfmr** b) {
+    internal static unsafe void etp(std.allocator_XfmrPtr* a, Xfmr** _Ptr, Xfmr** b) {
         if ((nint)_Ptr != 0L) {
             *(int*)_Ptr = *(int*)b;
         }
     }
 
-    internal static unsafe void etq(std.mm* a, Branch* _Ptr, Branch* b) {
+    internal static unsafe void etq(std.allocator_Branch* a, Branch* _Ptr, Branch* b) {
         Branch* num = _Ptr;
         bool flag = false;
         try {
@@ -863,7 +863,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etr(std.mq* a, Generator* _Ptr, Generator* b) {
+    internal static unsafe void etr(std.allocator_Generator* a, Generator* _Ptr, Generator* b) {
         Generator* num = _Ptr;
         bool flag = false;
         try {
@@ -880,7 +880,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void ets(std.mu* a, FixedShunt* _Ptr, FixedShunt* b) {
+    internal static unsafe void ets(std.allocator_FixedShunt* a, FixedShunt* _Ptr, FixedShunt* b) {
         FixedShunt* num = _Ptr;
         bool flag = false;
         try {
@@ -897,7 +897,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void ett(std.my* a, Load* _Ptr, Load* b) {
+    internal static unsafe void ett(std.allocator_Load* a, Load* _Ptr, Load* b) {
         Load* num = _Ptr;
         bool flag = false;
         try {
@@ -914,7 +914,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etu(std.nc* a, Bus* _Ptr, Bus* b) {
+    internal static unsafe void etu(std.allocator_Bus* a, Bus* _Ptr, Bus* b) {
         Bus* num = _Ptr;
         bool flag = false;
         try {
@@ -931,66 +931,66 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etx(std.sa* a, int* _Ptr, int* b) {
+    internal static unsafe void etx(std.allocator_int* a, int* _Ptr, int* b) {
         if ((nint)_Ptr != 0L) {
             *(int*)_Ptr = *(int*)b;
         }
     }
 
-    internal static unsafe void ety(std.sa* a, int* _Ptr, int* b) {
+    internal static unsafe void ety(std.allocator_int* a, int* _Ptr, int* b) {
         if ((nint)_Ptr != 0L) {
             *(int*)_Ptr = *(int*)b;
         }
     }
 
-    internal static unsafe void etz(std.sa* a, int* _Ptr, int* b) {
+    internal static unsafe void etz(std.allocator_int* a, int* _Ptr, int* b) {
         if ((nint)_Ptr != 0L) {
             *(int*)_Ptr = *(int*)b;
         }
     }
 
-    internal static unsafe void eua(std.sd* a, double* _Ptr, double* b) {
+    internal static unsafe void eua(std.allocator_double* a, double* _Ptr, double* b) {
         if ((nint)_Ptr != 0L) {
             *_Ptr = *b;
         }
     }
 
-    internal static unsafe GenCostCurve* eue(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std.qx* _Al) {
+    internal static unsafe GenCostCurve* eue(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std._Wrap_alloc_GenCostCurve* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (GenCostCurve*)(num + (int)_Dest);
     }
 
-    internal static unsafe Xfmr** eum(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std.jn* _Al) {
+    internal static unsafe Xfmr** eum(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (Xfmr**)(num + (int)_Dest);
     }
 
-    internal static unsafe CaseIdentity* eus(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std.kf* _Al) {
+    internal static unsafe CaseIdentity* eus(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (CaseIdentity*)(num + (int)_Dest);
     }
 
-    internal static unsafe int* eut(int* _First, int* _Last, int* _Dest, std.rs* _Al) {
+    internal static unsafe int* eut(int* _First, int* _Last, int* _Dest, std._Wrap_alloc_int* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (int*)(num + (int)_Dest);
     }
 
-    internal static unsafe double* euu(double* _First, double* _Last, double* _Dest, std.rv* _Al) {
+    internal static unsafe double* euu(double* _First, double* _Last, double* _Dest, std._Wrap_alloc_double* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (double*)(num + (int)_Dest);
     }
 
-    internal static unsafe sbyte* euv(sbyte* _First, sbyte* _Last, boost.ys.char_eq* _Pred) {
+    internal static unsafe sbyte* euv(sbyte* _First, sbyte* _Last, boost.escaped_list_separator.char_eq* _Pred) {
         if ((_First != _Last)) {
             sbyte bData = *(sbyte*)_Pred;
 
@@ -1007,11 +1007,11 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool eux(boost.ys.char_eq* a, sbyte c) {
+    internal static unsafe bool eux(boost.escaped_list_separator.char_eq* a, sbyte c) {
         return (*(sbyte*)a == c) != false;
     }
 
-    internal static unsafe std.zd* ewr(std.zd* a, int* _This_arg) {
+    internal static unsafe std.tuple_intRef* ewr(std.tuple_intRef* a, int* _This_arg) {
         *(int*)a = (int)_This_arg;
         return a;
     }
@@ -1020,29 +1020,29 @@ internal partial class Module1 {
         return _Arg;
     }
 
-    internal static unsafe std.zd* ewt(std.zd* _Arg) {
+    internal static unsafe std.tuple_intRef* ewt(std.tuple_intRef* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.em* ewu(std.em* _Arg) {
+    internal static unsafe std.tuple* ewu(std.tuple* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.dc* eww(std.dc* _Arg) {
+    internal static unsafe std._List_iterator_pair_int_int* eww(std._List_iterator_pair_int_int* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe boost.exception_detail.ze* ewy(boost.exception_detail.ze* x, boost.wb* y) {
+    internal static unsafe boost.exception_detail.error_info_injector* ewy(boost.exception_detail.error_info_injector* x, boost.error_info_throw_line* y) {
         *(int*)((int)x + 28) = *(int*)y;
         return x;
     }
 
-    internal static unsafe boost.exception_detail.ze* ewy(boost.exception_detail.ze* x, boost.vp* y) {
+    internal static unsafe boost.exception_detail.error_info_injector* ewy(boost.exception_detail.error_info_injector* x, boost.error_info_throw_file* y) {
         *(int*)((int)x + 24) = *(int*)y;
         return x;
     }
 
-    internal static unsafe boost.exception_detail.ze* ewy(boost.exception_detail.ze* x, boost.wd* y) {
+    internal static unsafe boost.exception_detail.error_info_injector* ewy(boost.exception_detail.error_info_injector* x, boost.error_info_throw_function* y) {
         *(int*)((int)x + 20) = *(int*)y;
         return x;
     }
@@ -1058,9 +1058,9 @@ internal partial class Module1 {
       GenCostCurve* _First,
       GenCostCurve* _Last,
       GenCostCurve* _Dest,
-      std.qx* __unnamed003,
+      std._Wrap_alloc_GenCostCurve* __unnamed003,
       std._Really_trivial_ptr_iterator_tag __unnamed004,
-      std.ci __unnamed005) {
+      std.true_type __unnamed005) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
@@ -1078,9 +1078,9 @@ internal partial class Module1 {
       Xfmr** _First,
       Xfmr** _Last,
       Xfmr** _Dest,
-      std.jn* __unnamed003,
+      std._Wrap_alloc_XfmrPtr* __unnamed003,
       std._Really_trivial_ptr_iterator_tag __unnamed004,
-      std.ci __unnamed005) {
+      std.true_type __unnamed005) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
@@ -1098,9 +1098,9 @@ internal partial class Module1 {
       CaseIdentity* _First,
       CaseIdentity* _Last,
       CaseIdentity* _Dest,
-      std.kf* __unnamed003,
+      std._Wrap_alloc_CaseIdentity* __unnamed003,
       std._Really_trivial_ptr_iterator_tag __unnamed004,
-      std.ci __unnamed005) {
+      std.true_type __unnamed005) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
@@ -1118,9 +1118,9 @@ internal partial class Module1 {
       int* _First,
       int* _Last,
       int* _Dest,
-      std.rs* __unnamed003,
+      std._Wrap_alloc_int* __unnamed003,
       std._Really_trivial_ptr_iterator_tag __unnamed004,
-      std.ci __unnamed005) {
+      std.true_type __unnamed005) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
@@ -1138,45 +1138,45 @@ internal partial class Module1 {
       double* _First,
       double* _Last,
       double* _Dest,
-      std.rv* __unnamed003,
+      std._Wrap_alloc_double* __unnamed003,
       std._Really_trivial_ptr_iterator_tag __unnamed004,
-      std.ci __unnamed005) {
+      std.true_type __unnamed005) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (double*)(num + (int)_Dest);
     }
 
-    internal static unsafe boost.za* eyt(boost.iterators.detail.zf* a) {
-        fdc((boost.za*)a);
-        return (boost.za*)a;
+    internal static unsafe boost.token_iterator_escaped_list_separator* eyt(boost.iterators.detail.iterator_facade_base_token_iterator* a) {
+        fdc((boost.token_iterator_escaped_list_separator*)a);
+        return (boost.token_iterator_escaped_list_separator*)a;
     }
 
-    internal static unsafe int eyu(std.yr* a, std.bg* _Right) {
+    internal static unsafe int eyu(std._Vector_iterator_SwitchedShunt* a, std._Vector_const_iterator_SwitchedShunt* _Right) {
         return (*(int*)a - *(int*)_Right) / 104;
     }
 
-    internal static unsafe int eyv(std.yq* a, std.bh* _Right) {
+    internal static unsafe int eyv(std._Vector_iterator_Owner* a, std._Vector_const_iterator_Owner* _Right) {
         return (*(int*)a - *(int*)_Right) / 28;
     }
 
-    internal static unsafe int eyw(std.yp* a, std.bi* _Right) {
+    internal static unsafe int eyw(std._Vector_iterator_InterareaTransfer* a, std._Vector_const_iterator_InterareaTransfer* _Right) {
         return (*(int*)a - *(int*)_Right) / 40 /*0x28*/;
     }
 
-    internal static unsafe int eyx(std.yo* a, std.bj* _Right) {
+    internal static unsafe int eyx(std._Vector_iterator_Zone* a, std._Vector_const_iterator_Zone* _Right) {
         return (*(int*)a - *(int*)_Right) / 28;
     }
 
-    internal static unsafe int eyy(std.yn* a, std.bk* _Right) {
+    internal static unsafe int eyy(std._Vector_iterator_Multisection* a, std._Vector_const_iterator_Multisection* _Right) {
         return (*(int*)a - *(int*)_Right) / 48;
     }
 
-    internal static unsafe int eyz(std.ym* a, std.bl* _Right) {
+    internal static unsafe int eyz(std._Vector_iterator_ImpTable* a, std._Vector_const_iterator_ImpTable* _Right) {
         return (*(int*)a - *(int*)_Right) / 28;
     }
 
-    internal static unsafe int eza(std.yl* a, std.bm* _Right) {
+    internal static unsafe int eza(std._Vector_iterator_Area* a, std._Vector_const_iterator_Area* _Right) {
         return (*(int*)a - *(int*)_Right) / 48;
     }
 }

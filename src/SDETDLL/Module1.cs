@@ -10,24 +10,24 @@ partial class Module1
 		return *_Left == *_Right;
 	}
 
-	internal unsafe static std.em* apd(std.em* self)
+	internal unsafe static std.tuple* apd(std.tuple* self)
 	{
 		return self;
 	}
 
-	internal unsafe static boost.wd* due(boost.wd* self, sbyte* value)
-	{
-		*(int*)self = (int)value;
-		return self;
-	}
-
-	internal unsafe static boost.vp* duf(boost.vp* self, sbyte* value)
+	internal unsafe static boost.error_info_throw_function* due(boost.error_info_throw_function* self, sbyte* value)
 	{
 		*(int*)self = (int)value;
 		return self;
 	}
 
-	internal unsafe static boost.wb* dug(boost.wb* self, int value)
+	internal unsafe static boost.error_info_throw_file* duf(boost.error_info_throw_file* self, sbyte* value)
+	{
+		*(int*)self = (int)value;
+		return self;
+	}
+
+	internal unsafe static boost.error_info_throw_line* dug(boost.error_info_throw_line* self, int value)
 	{
 		*(int*)self = value;
 		return self;
@@ -43,21 +43,21 @@ partial class Module1
 		return *(int*)((byte*)self + 220);
 	}
 
-	internal unsafe static void duq(std.yy* self)
+	internal unsafe static void duq(std.basic_fstream* self)
 	{
-		std.yy* member = (std.yy*)((byte*)self + 112);
+		std.basic_fstream* member = (std.basic_fstream*)((byte*)self + 112);
 		dyu(member);
-		fna((std.hi*)member);
+		fna((std.ios_base*)member);
 		return;
 	}
 
-	internal unsafe static void dux(boost.yz* self)
+	internal unsafe static void dux(boost.tokenizer_escaped_list_separator* self)
 	{
-		duw((boost.ys*)((byte*)self + 8));
+		duw((boost.escaped_list_separator*)((byte*)self + 8));
 		return;
 	}
 
-	internal unsafe static void dww(std.qo* self, PSLFOPFCostCurve* _Val)
+	internal unsafe static void dww(std.vector_PSLFOPFCostCurve* self, PSLFOPFCostCurve* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -116,12 +116,12 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static PSLFOPFCostCurve* dwx(std.qo* self, size_t _Pos)
+	internal unsafe static PSLFOPFCostCurve* dwx(std.vector_PSLFOPFCostCurve* self, size_t _Pos)
 	{
 		return (PSLFOPFCostCurve*)((int)(_Pos * 160u) + *(int*)self);
 	}
 
-	internal unsafe static std.qo* crd(std.qo* self)
+	internal unsafe static std.vector_PSLFOPFCostCurve* crd(std.vector_PSLFOPFCostCurve* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -129,7 +129,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dwy(std.qp* self, PSLFOPFGen* _Val)
+	internal unsafe static void dwy(std.vector_PSLFOPFGen* self, PSLFOPFGen* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -188,12 +188,12 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static PSLFOPFGen* dwz(std.qp* self, size_t _Pos)
+	internal unsafe static PSLFOPFGen* dwz(std.vector_PSLFOPFGen* self, size_t _Pos)
 	{
 		return (PSLFOPFGen*)((int)(_Pos * 216u) + *(int*)self);
 	}
 
-	internal unsafe static std.qp* crf(std.qp* self)
+	internal unsafe static std.vector_PSLFOPFGen* crf(std.vector_PSLFOPFGen* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -201,12 +201,12 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static GenCostCurve* dxb(std.qq* self, size_t _Pos)
+	internal unsafe static GenCostCurve* dxb(std.vector_GenCostCurve* self, size_t _Pos)
 	{
 		return (GenCostCurve*)((int)(_Pos * 144u) + *(int*)self);
 	}
 
-	internal unsafe static std.qq* crh(std.qq* self)
+	internal unsafe static std.vector_GenCostCurve* crh(std.vector_GenCostCurve* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -214,13 +214,13 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static std.dc* dxc(std.fn* self, std.dc* b, int* _Keyval)
+	internal unsafe static std._List_iterator_pair_int_int* dxc(std._Hash_int_int* self, std._List_iterator_pair_int_int* b, int* _Keyval)
 	{
 		dzk(self, b, _Keyval);
 		return b;
 	}
 
-	internal unsafe static void dxe(std.ff* self, SwitchedShunt* _Val)
+	internal unsafe static void dxe(std.vector_SwitchedShunt* self, SwitchedShunt* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -279,24 +279,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static SwitchedShunt* dxf(std.ff* self, uint _Pos)
+	internal unsafe static SwitchedShunt* dxf(std.vector_SwitchedShunt* self, uint _Pos)
 	{
 		return (SwitchedShunt*)((int)(_Pos * 104u) + *(int*)self);
 	}
 
-	internal unsafe static std.yr* axr(std.ff* self, std.yr* _Result)
+	internal unsafe static std._Vector_iterator_SwitchedShunt* axr(std.vector_SwitchedShunt* self, std._Vector_iterator_SwitchedShunt* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yr* axs(std.ff* self, std.yr* _Result)
+	internal unsafe static std._Vector_iterator_SwitchedShunt* axs(std.vector_SwitchedShunt* self, std._Vector_iterator_SwitchedShunt* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.ff* aqz(std.ff* self)
+	internal unsafe static std.vector_SwitchedShunt* aqz(std.vector_SwitchedShunt* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -304,7 +304,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxg(std.fe* self, Owner* _Val)
+	internal unsafe static void dxg(std.vector_Owner* self, Owner* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -323,7 +323,7 @@ partial class Module1
 				if (slot != null)
 				{
 					*(int*)slot = *(int*)source;
-					asx((std.ed*)((byte*)slot + 4), (std.ed*)((byte*)source + 4));
+					asx((std.basic_string*)((byte*)slot + 4), (std.basic_string*)((byte*)source + 4));
 				}
 				constructed = true;
 			}
@@ -364,24 +364,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Owner* dxh(std.fe* self, size_t _Pos)
+	internal unsafe static Owner* dxh(std.vector_Owner* self, size_t _Pos)
 	{
 		return (Owner*)((int)(_Pos * 28u) + *(int*)self);
 	}
 
-	internal unsafe static std.yq* axw(std.fe* self, std.yq* _Result)
+	internal unsafe static std._Vector_iterator_Owner* axw(std.vector_Owner* self, std._Vector_iterator_Owner* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yq* axx(std.fe* self, std.yq* _Result)
+	internal unsafe static std._Vector_iterator_Owner* axx(std.vector_Owner* self, std._Vector_iterator_Owner* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.fe* arb(std.fe* self)
+	internal unsafe static std.vector_Owner* arb(std.vector_Owner* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -389,24 +389,24 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static InterareaTransfer* dxj(std.fd* self, size_t _Pos)
+	internal unsafe static InterareaTransfer* dxj(std.vector_InterareaTransfer* self, size_t _Pos)
 	{
 		return (InterareaTransfer*)((int)(_Pos * 40u) + *(int*)self);
 	}
 
-	internal unsafe static std.yp* ayb(std.fd* self, std.yp* _Result)
+	internal unsafe static std._Vector_iterator_InterareaTransfer* ayb(std.vector_InterareaTransfer* self, std._Vector_iterator_InterareaTransfer* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yp* ayc(std.fd* self, std.yp* _Result)
+	internal unsafe static std._Vector_iterator_InterareaTransfer* ayc(std.vector_InterareaTransfer* self, std._Vector_iterator_InterareaTransfer* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.fd* ard(std.fd* self)
+	internal unsafe static std.vector_InterareaTransfer* ard(std.vector_InterareaTransfer* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -414,7 +414,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxk(std.fc* self, Zone* _Val)
+	internal unsafe static void dxk(std.vector_Zone* self, Zone* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -433,7 +433,7 @@ partial class Module1
 				if (slot != null)
 				{
 					*(int*)slot = *(int*)source;
-					asx((std.ed*)((byte*)slot + 4), (std.ed*)((byte*)source + 4));
+					asx((std.basic_string*)((byte*)slot + 4), (std.basic_string*)((byte*)source + 4));
 				}
 				constructed = true;
 			}
@@ -474,24 +474,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Zone* dxl(std.fc* self, size_t _Pos)
+	internal unsafe static Zone* dxl(std.vector_Zone* self, size_t _Pos)
 	{
 		return (Zone*)((int)(_Pos * 28u) + *(int*)self);
 	}
 
-	internal unsafe static std.yo* ayg(std.fc* self, std.yo* _Result)
+	internal unsafe static std._Vector_iterator_Zone* ayg(std.vector_Zone* self, std._Vector_iterator_Zone* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yo* ayh(std.fc* self, std.yo* _Result)
+	internal unsafe static std._Vector_iterator_Zone* ayh(std.vector_Zone* self, std._Vector_iterator_Zone* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.fc* arf(std.fc* self)
+	internal unsafe static std.vector_Zone* arf(std.vector_Zone* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -499,7 +499,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxm(std.fb* self, Multisection* _Val)
+	internal unsafe static void dxm(std.vector_Multisection* self, Multisection* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -558,24 +558,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Multisection* dxn(std.fb* self, uint _Pos)
+	internal unsafe static Multisection* dxn(std.vector_Multisection* self, uint _Pos)
 	{
 		return (Multisection*)((int)(_Pos * 48u) + *(int*)self);
 	}
 
-	internal unsafe static std.yn* ayl(std.fb* self, std.yn* _Result)
+	internal unsafe static std._Vector_iterator_Multisection* ayl(std.vector_Multisection* self, std._Vector_iterator_Multisection* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yn* aym(std.fb* self, std.yn* _Result)
+	internal unsafe static std._Vector_iterator_Multisection* aym(std.vector_Multisection* self, std._Vector_iterator_Multisection* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.fb* arh(std.fb* self)
+	internal unsafe static std.vector_Multisection* arh(std.vector_Multisection* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -583,24 +583,24 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static ImpTable* dxp(std.fa* self, uint _Pos)
+	internal unsafe static ImpTable* dxp(std.vector_ImpTable* self, uint _Pos)
 	{
 		return (ImpTable*)((int)(_Pos * 28u) + *(int*)self);
 	}
 
-	internal unsafe static std.ym* ayq(std.fa* self, std.ym* _Result)
+	internal unsafe static std._Vector_iterator_ImpTable* ayq(std.vector_ImpTable* self, std._Vector_iterator_ImpTable* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.ym* ayr(std.fa* self, std.ym* _Result)
+	internal unsafe static std._Vector_iterator_ImpTable* ayr(std.vector_ImpTable* self, std._Vector_iterator_ImpTable* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.fa* arj(std.fa* self)
+	internal unsafe static std.vector_ImpTable* arj(std.vector_ImpTable* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -608,7 +608,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxq(std.ez* self, Area* _Val)
+	internal unsafe static void dxq(std.vector_Area* self, Area* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -667,24 +667,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Area* dxr(std.ez* self, uint _Pos)
+	internal unsafe static Area* dxr(std.vector_Area* self, uint _Pos)
 	{
 		return (Area*)((int)(_Pos * 48u) + *(int*)self);
 	}
 
-	internal unsafe static std.yl* ayv(std.ez* self, std.yl* _Result)
+	internal unsafe static std._Vector_iterator_Area* ayv(std.vector_Area* self, std._Vector_iterator_Area* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yl* ayw(std.ez* self, std.yl* _Result)
+	internal unsafe static std._Vector_iterator_Area* ayw(std.vector_Area* self, std._Vector_iterator_Area* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.ez* arl(std.ez* self)
+	internal unsafe static std.vector_Area* arl(std.vector_Area* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -692,24 +692,24 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static Xfmr** dxu(std.ey* self, uint _Pos)
+	internal unsafe static Xfmr** dxu(std.vector_XfmrPtr* self, uint _Pos)
 	{
 		return (Xfmr**)((int)(_Pos * 4u) + *(int*)self);
 	}
 
-	internal unsafe static std.yk* aza(std.ey* self, std.yk* _Result)
+	internal unsafe static std._Vector_iterator_XfmrPtr* aza(std.vector_XfmrPtr* self, std._Vector_iterator_XfmrPtr* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yk* azb(std.ey* self, std.yk* _Result)
+	internal unsafe static std._Vector_iterator_XfmrPtr* azb(std.vector_XfmrPtr* self, std._Vector_iterator_XfmrPtr* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.ey* arn(std.ey* self)
+	internal unsafe static std.vector_XfmrPtr* arn(std.vector_XfmrPtr* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -717,7 +717,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxv(std.ex* self, Branch* _Val)
+	internal unsafe static void dxv(std.vector_Branch* self, Branch* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -776,24 +776,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Branch* dxw(std.ex* self, uint _Pos)
+	internal unsafe static Branch* dxw(std.vector_Branch* self, uint _Pos)
 	{
 		return (Branch*)((int)(_Pos * 144u) + *(int*)self);
 	}
 
-	internal unsafe static std.yj* azf(std.ex* self, std.yj* _Result)
+	internal unsafe static std._Vector_iterator_Branch* azf(std.vector_Branch* self, std._Vector_iterator_Branch* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yj* azg(std.ex* self, std.yj* _Result)
+	internal unsafe static std._Vector_iterator_Branch* azg(std.vector_Branch* self, std._Vector_iterator_Branch* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.ex* arp(std.ex* self)
+	internal unsafe static std.vector_Branch* arp(std.vector_Branch* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -801,7 +801,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxx(std.ew* self, Generator* _Val)
+	internal unsafe static void dxx(std.vector_Generator* self, Generator* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -860,24 +860,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Generator* dxy(std.ew* self, size_t _Pos)
+	internal unsafe static Generator* dxy(std.vector_Generator* self, size_t _Pos)
 	{
 		return (Generator*)((int)(_Pos * 176u) + *(int*)self);
 	}
 
-	internal unsafe static std.yi* azk(std.ew* self, std.yi* _Result)
+	internal unsafe static std._Vector_iterator_Generator* azk(std.vector_Generator* self, std._Vector_iterator_Generator* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yi* azl(std.ew* self, std.yi* _Result)
+	internal unsafe static std._Vector_iterator_Generator* azl(std.vector_Generator* self, std._Vector_iterator_Generator* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.ew* ars(std.ew* self)
+	internal unsafe static std.vector_Generator* ars(std.vector_Generator* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -885,7 +885,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxz(std.ev* self, FixedShunt* _Val)
+	internal unsafe static void dxz(std.vector_FixedShunt* self, FixedShunt* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -944,24 +944,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static FixedShunt* dya(std.ev* self, uint _Pos)
+	internal unsafe static FixedShunt* dya(std.vector_FixedShunt* self, uint _Pos)
 	{
 		return (FixedShunt*)((int)(_Pos * 48u) + *(int*)self);
 	}
 
-	internal unsafe static std.yh* azp(std.ev* self, std.yh* _Result)
+	internal unsafe static std._Vector_iterator_FixedShunt* azp(std.vector_FixedShunt* self, std._Vector_iterator_FixedShunt* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yh* azq(std.ev* self, std.yh* _Result)
+	internal unsafe static std._Vector_iterator_FixedShunt* azq(std.vector_FixedShunt* self, std._Vector_iterator_FixedShunt* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.ev* aru(std.ev* self)
+	internal unsafe static std.vector_FixedShunt* aru(std.vector_FixedShunt* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -969,7 +969,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dyb(std.eu* self, Load* _Val)
+	internal unsafe static void dyb(std.vector_Load* self, Load* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -1028,24 +1028,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Load* dyc(std.eu* self, uint _Pos)
+	internal unsafe static Load* dyc(std.vector_Load* self, uint _Pos)
 	{
 		return (Load*)((int)(_Pos * 104u) + *(int*)self);
 	}
 
-	internal unsafe static std.yg* azu(std.eu* self, std.yg* _Result)
+	internal unsafe static std._Vector_iterator_Load* azu(std.vector_Load* self, std._Vector_iterator_Load* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yg* azv(std.eu* self, std.yg* _Result)
+	internal unsafe static std._Vector_iterator_Load* azv(std.vector_Load* self, std._Vector_iterator_Load* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.eu* arw(std.eu* self)
+	internal unsafe static std.vector_Load* arw(std.vector_Load* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -1053,7 +1053,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dyd(std.et* self, Bus* _Val)
+	internal unsafe static void dyd(std.vector_Bus* self, Bus* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -1112,24 +1112,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Bus* dye(std.et* self, uint _Pos)
+	internal unsafe static Bus* dye(std.vector_Bus* self, uint _Pos)
 	{
 		return (Bus*)((int)(_Pos * 104u) + *(int*)self);
 	}
 
-	internal unsafe static std.yf* azz(std.et* self, std.yf* _Result)
+	internal unsafe static std._Vector_iterator_Bus* azz(std.vector_Bus* self, std._Vector_iterator_Bus* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.yf* baa(std.et* self, std.yf* _Result)
+	internal unsafe static std._Vector_iterator_Bus* baa(std.vector_Bus* self, std._Vector_iterator_Bus* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.et* ary(std.et* self)
+	internal unsafe static std.vector_Bus* ary(std.vector_Bus* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -1137,24 +1137,24 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static CaseIdentity* dyg(std.es* self, size_t _Pos)
+	internal unsafe static CaseIdentity* dyg(std.vector_CaseIdentity* self, size_t _Pos)
 	{
 		return (CaseIdentity*)((int)(_Pos * 40u) + *(int*)self);
 	}
 
-	internal unsafe static std.ye* bae(std.es* self, std.ye* _Result)
+	internal unsafe static std._Vector_iterator_CaseIdentity* bae(std.vector_CaseIdentity* self, std._Vector_iterator_CaseIdentity* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std.ye* baf(std.es* self, std.ye* _Result)
+	internal unsafe static std._Vector_iterator_CaseIdentity* baf(std.vector_CaseIdentity* self, std._Vector_iterator_CaseIdentity* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.es* asa(std.es* self)
+	internal unsafe static std.vector_CaseIdentity* asa(std.vector_CaseIdentity* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -1162,18 +1162,18 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dyh(std.rq* self)
+	internal unsafe static void dyh(std.vector_int* self)
 	{
 		*(int*)((byte*)self + 4) = *(int*)self;
 		return;
 	}
 
-	internal unsafe static int* dyj(std.rq* self, uint _Pos)
+	internal unsafe static int* dyj(std.vector_int* self, uint _Pos)
 	{
 		return (int*)((int)(_Pos * 4u) + *(int*)self);
 	}
 
-	internal unsafe static std.rq* dna(std.rq* self)
+	internal unsafe static std.vector_int* dna(std.vector_int* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -1181,18 +1181,18 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dyk(std.rr* self)
+	internal unsafe static void dyk(std.vector_double* self)
 	{
 		*(int*)((byte*)self + 4) = *(int*)self;
 		return;
 	}
 
-	internal unsafe static double* dyl(std.rr* self, uint _Pos)
+	internal unsafe static double* dyl(std.vector_double* self, uint _Pos)
 	{
 		return (double*)((int)(_Pos * 8u) + *(int*)self);
 	}
 
-	internal unsafe static std.rr* dnb(std.rr* self)
+	internal unsafe static std.vector_double* dnb(std.vector_double* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -1200,7 +1200,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static size_t dyo(std.ed* self, sbyte* _Ptr, size_t _Off)
+	internal unsafe static size_t dyo(std.basic_string* self, sbyte* _Ptr, size_t _Off)
 	{
 		size_t length = 0u;
 		if (*_Ptr != 0)

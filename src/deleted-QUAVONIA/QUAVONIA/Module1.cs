@@ -5,204 +5,204 @@ using System.Security;
 internal partial class Module1
 {
 
-    internal unsafe static int dzz(std.yk* _Left, std.bn* _Right)
+    internal unsafe static int dzz(std._Vector_iterator_XfmrPtr* _Left, std._Vector_const_iterator_XfmrPtr* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) >> 2;
     }
 
 
-    internal unsafe static int ezb(std.yj* _Left, std.bo* _Right)
+    internal unsafe static int ezb(std._Vector_iterator_Branch* _Left, std._Vector_const_iterator_Branch* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 144;
     }
 
 
-    internal unsafe static int ezc(std.yi* _Left, std.bp* _Right)
+    internal unsafe static int ezc(std._Vector_iterator_Generator* _Left, std._Vector_const_iterator_Generator* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 176;
     }
 
 
-    internal unsafe static int ezd(std.yh* _Left, std.bq* _Right)
+    internal unsafe static int ezd(std._Vector_iterator_FixedShunt* _Left, std._Vector_const_iterator_FixedShunt* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
     }
 
 
-    internal unsafe static int eze(std.yg* _Left, std.br* _Right)
+    internal unsafe static int eze(std._Vector_iterator_Load* _Left, std._Vector_const_iterator_Load* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
     }
 
 
-    internal unsafe static int ezf(std.yf* _Left, std.bs* _Right)
+    internal unsafe static int ezf(std._Vector_iterator_Bus* _Left, std._Vector_const_iterator_Bus* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
     }
 
 
-    internal unsafe static int ezg(std.ye* _Left, std.bt* _Right)
+    internal unsafe static int ezg(std._Vector_iterator_CaseIdentity* _Left, std._Vector_const_iterator_CaseIdentity* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 40;
     }
 
 
-    internal unsafe static boost.za* ezh(boost.iterators.detail.zf* _Iter)
+    internal unsafe static boost.token_iterator_escaped_list_separator* ezh(boost.iterators.detail.iterator_facade_base_token_iterator* _Iter)
     {
-        return (boost.za*)(_Iter);
+        return (boost.token_iterator_escaped_list_separator*)(_Iter);
     }
 
 
-    internal unsafe static int ezi(std.bg* _Left, std.bg* _Right)
+    internal unsafe static int ezi(std._Vector_const_iterator_SwitchedShunt* _Left, std._Vector_const_iterator_SwitchedShunt* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
     }
 
 
-    internal unsafe static int ezj(std.bh* _Left, std.bh* _Right)
+    internal unsafe static int ezj(std._Vector_const_iterator_Owner* _Left, std._Vector_const_iterator_Owner* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 28;
     }
 
 
-    internal unsafe static int ezk(std.bi* _Left, std.bi* _Right)
+    internal unsafe static int ezk(std._Vector_const_iterator_InterareaTransfer* _Left, std._Vector_const_iterator_InterareaTransfer* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 40;
     }
 
 
-    internal unsafe static int ezl(std.bj* _Left, std.bj* _Right)
+    internal unsafe static int ezl(std._Vector_const_iterator_Zone* _Left, std._Vector_const_iterator_Zone* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 28;
     }
 
 
-    internal unsafe static int ezm(std.bk* _Left, std.bk* _Right)
+    internal unsafe static int ezm(std._Vector_const_iterator_Multisection* _Left, std._Vector_const_iterator_Multisection* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
     }
 
 
-    internal unsafe static int ezn(std.bl* _Left, std.bl* _Right)
+    internal unsafe static int ezn(std._Vector_const_iterator_ImpTable* _Left, std._Vector_const_iterator_ImpTable* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 28;
     }
 
 
-    internal unsafe static int ezo(std.bm* _Left, std.bm* _Right)
+    internal unsafe static int ezo(std._Vector_const_iterator_Area* _Left, std._Vector_const_iterator_Area* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
     }
 
 
-    internal unsafe static int ezp(std.bn* _Left, std.bn* _Right)
+    internal unsafe static int ezp(std._Vector_const_iterator_XfmrPtr* _Left, std._Vector_const_iterator_XfmrPtr* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) >> 2;
     }
 
 
-    internal unsafe static int ezq(std.bo* _Left, std.bo* _Right)
+    internal unsafe static int ezq(std._Vector_const_iterator_Branch* _Left, std._Vector_const_iterator_Branch* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 144;
     }
 
 
-    internal unsafe static int ezr(std.bp* _Left, std.bp* _Right)
+    internal unsafe static int ezr(std._Vector_const_iterator_Generator* _Left, std._Vector_const_iterator_Generator* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 176;
     }
 
 
-    internal unsafe static int ezs(std.bq* _Left, std.bq* _Right)
+    internal unsafe static int ezs(std._Vector_const_iterator_FixedShunt* _Left, std._Vector_const_iterator_FixedShunt* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
     }
 
 
-    internal unsafe static int ezt(std.br* _Left, std.br* _Right)
+    internal unsafe static int ezt(std._Vector_const_iterator_Load* _Left, std._Vector_const_iterator_Load* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
     }
 
 
-    internal unsafe static int ezu(std.bs* _Left, std.bs* _Right)
+    internal unsafe static int ezu(std._Vector_const_iterator_Bus* _Left, std._Vector_const_iterator_Bus* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
     }
 
 
-    internal unsafe static int ezv(std.bt* _Left, std.bt* _Right)
+    internal unsafe static int ezv(std._Vector_const_iterator_CaseIdentity* _Left, std._Vector_const_iterator_CaseIdentity* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 40;
     }
 
 
-    internal unsafe static void ezw(std.bg* _Handle, std.bg* A_0)
+    internal unsafe static void ezw(std._Vector_const_iterator_SwitchedShunt* _Handle, std._Vector_const_iterator_SwitchedShunt* A_0)
     {
     }
 
 
-    internal unsafe static void ezx(std.bh* _Handle, std.bh* A_0)
+    internal unsafe static void ezx(std._Vector_const_iterator_Owner* _Handle, std._Vector_const_iterator_Owner* A_0)
     {
     }
 
 
-    internal unsafe static void ezy(std.bi* _Handle, std.bi* A_0)
+    internal unsafe static void ezy(std._Vector_const_iterator_InterareaTransfer* _Handle, std._Vector_const_iterator_InterareaTransfer* A_0)
     {
     }
 
 
-    internal unsafe static void ezz(std.bj* _Handle, std.bj* A_0)
+    internal unsafe static void ezz(std._Vector_const_iterator_Zone* _Handle, std._Vector_const_iterator_Zone* A_0)
     {
     }
 
 
-    internal unsafe static void faa(std.bk* _Handle, std.bk* A_0)
+    internal unsafe static void faa(std._Vector_const_iterator_Multisection* _Handle, std._Vector_const_iterator_Multisection* A_0)
     {
     }
 
 
-    internal unsafe static void fab(std.bl* _Handle, std.bl* A_0)
+    internal unsafe static void fab(std._Vector_const_iterator_ImpTable* _Handle, std._Vector_const_iterator_ImpTable* A_0)
     {
     }
 
 
-    internal unsafe static void fac(std.bm* _Handle, std.bm* A_0)
+    internal unsafe static void fac(std._Vector_const_iterator_Area* _Handle, std._Vector_const_iterator_Area* A_0)
     {
     }
 
 
-    internal unsafe static void fad(std.bn* _Handle, std.bn* A_0)
+    internal unsafe static void fad(std._Vector_const_iterator_XfmrPtr* _Handle, std._Vector_const_iterator_XfmrPtr* A_0)
     {
     }
 
 
-    internal unsafe static void fae(std.bo* _Handle, std.bo* A_0)
+    internal unsafe static void fae(std._Vector_const_iterator_Branch* _Handle, std._Vector_const_iterator_Branch* A_0)
     {
     }
 
 
-    internal unsafe static void faf(std.bp* _Handle, std.bp* A_0)
+    internal unsafe static void faf(std._Vector_const_iterator_Generator* _Handle, std._Vector_const_iterator_Generator* A_0)
     {
     }
 
 
-    internal unsafe static void fag(std.bq* _Handle, std.bq* A_0)
+    internal unsafe static void fag(std._Vector_const_iterator_FixedShunt* _Handle, std._Vector_const_iterator_FixedShunt* A_0)
     {
     }
 
 
-    internal unsafe static void fah(std.br* _Handle, std.br* A_0)
+    internal unsafe static void fah(std._Vector_const_iterator_Load* _Handle, std._Vector_const_iterator_Load* A_0)
     {
     }
 
 
-    internal unsafe static void fai(std.bs* _Handle, std.bs* A_0)
+    internal unsafe static void fai(std._Vector_const_iterator_Bus* _Handle, std._Vector_const_iterator_Bus* A_0)
     {
     }
 
 
-    internal unsafe static void faj(std.bt* _Handle, std.bt* A_0)
+    internal unsafe static void faj(std._Vector_const_iterator_CaseIdentity* _Handle, std._Vector_const_iterator_CaseIdentity* A_0)
     {
     }
 
@@ -292,13 +292,13 @@ internal partial class Module1
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool fay(boost.iterators.zg* lhs, boost.iterators.zg* rhs)
+    internal unsafe static bool fay(boost.iterators.iterator_facade_token_iterator* lhs, boost.iterators.iterator_facade_token_iterator* rhs)
     {
-        return !(fgo((boost.za*)(lhs), (boost.za*)(rhs)));
+        return !(fgo((boost.token_iterator_escaped_list_separator*)(lhs), (boost.token_iterator_escaped_list_separator*)(rhs)));
     }
 
 
-    internal unsafe static CaseIdentity* fbc(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest, std.kf* _Al)
+    internal unsafe static CaseIdentity* fbc(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al)
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
@@ -482,7 +482,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static Xfmr** fbn(Xfmr** _First,  Xfmr** _Last,  Xfmr** _Dest, std.jn* _Al)
+    internal unsafe static Xfmr** fbn(Xfmr** _First,  Xfmr** _Last,  Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al)
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
@@ -777,20 +777,20 @@ internal partial class Module1
     }
 
 
-    internal unsafe static std.em* fcd(std.em* _This,  std._Exact_args_t A_0)
+    internal unsafe static std.tuple* fcd(std.tuple* _This,  std._Exact_args_t A_0)
     {
         return _This;
     }
 
 
-    internal unsafe static std.zh* fce(std.zh* _This,  int* _Arg)
+    internal unsafe static std._Tuple_val_intRef* fce(std._Tuple_val_intRef* _This,  int* _Arg)
     {
         *(int**)(_This) = _Arg;
         return _This;
     }
 
 
-    internal unsafe static void fci(std.qr* _Alloc, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* _Src)
+    internal unsafe static void fci(std._Wrap_alloc_PSLFOPFCostCurve* _Alloc, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* _Src)
     {
         if (_Ptr != null) 
         {
@@ -799,7 +799,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fcj(std.qu* _Alloc, PSLFOPFGen* _Ptr, PSLFOPFGen* _Src)
+    internal unsafe static void fcj(std._Wrap_alloc_PSLFOPFGen* _Alloc, PSLFOPFGen* _Ptr, PSLFOPFGen* _Src)
     {
         if (_Ptr != null) 
         {
@@ -817,7 +817,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fcl(std.iq* _Alloc, SwitchedShunt* _Ptr, SwitchedShunt* _Src)
+    internal unsafe static void fcl(std._Wrap_alloc_SwitchedShunt* _Alloc, SwitchedShunt* _Ptr, SwitchedShunt* _Src)
     {
         if (_Ptr != null) 
         {
@@ -826,7 +826,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fcm(std.iv* _Alloc, Owner* _Ptr, Owner* _Src)
+    internal unsafe static void fcm(std._Wrap_alloc_Owner* _Alloc, Owner* _Ptr, Owner* _Src)
     {
         if (_Ptr != null) 
         {
@@ -835,7 +835,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fcn(std.iy* _Alloc, InterareaTransfer* _Ptr, InterareaTransfer* _Src)
+    internal unsafe static void fcn(std._Wrap_alloc_InterareaTransfer* _Alloc, InterareaTransfer* _Ptr, InterareaTransfer* _Src)
     {
         if (_Ptr != null) 
         {
@@ -844,7 +844,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fco(std.jb* _Alloc, Zone* _Ptr, Zone* _Src)
+    internal unsafe static void fco(std._Wrap_alloc_Zone* _Alloc, Zone* _Ptr, Zone* _Src)
     {
         if (_Ptr != null) 
         {
@@ -853,7 +853,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fcp(std.je* _Alloc, Multisection* _Ptr, Multisection* _Src)
+    internal unsafe static void fcp(std._Wrap_alloc_Multisection* _Alloc, Multisection* _Ptr, Multisection* _Src)
     {
         if (_Ptr != null) 
         {
@@ -862,7 +862,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fcr(std.jk* _Alloc, Area* _Ptr, Area* _Src)
+    internal unsafe static void fcr(std._Wrap_alloc_Area* _Alloc, Area* _Ptr, Area* _Src)
     {
         if (_Ptr != null) 
         {
@@ -880,7 +880,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fct(std.jq* _Alloc, Branch* _Ptr, Branch* _Src)
+    internal unsafe static void fct(std._Wrap_alloc_Branch* _Alloc, Branch* _Ptr, Branch* _Src)
     {
         if (_Ptr != null) 
         {
@@ -889,7 +889,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fcu(std.jt* _Alloc, Generator* _Ptr, Generator* _Src)
+    internal unsafe static void fcu(std._Wrap_alloc_Generator* _Alloc, Generator* _Ptr, Generator* _Src)
     {
         if (_Ptr != null) 
         {
@@ -898,7 +898,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fcv(std.jw* _Alloc, FixedShunt* _Ptr, FixedShunt* _Src)
+    internal unsafe static void fcv(std._Wrap_alloc_FixedShunt* _Alloc, FixedShunt* _Ptr, FixedShunt* _Src)
     {
         if (_Ptr != null) 
         {
@@ -907,7 +907,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fcw(std.jz* _Alloc, Load* _Ptr, Load* _Src)
+    internal unsafe static void fcw(std._Wrap_alloc_Load* _Alloc, Load* _Ptr, Load* _Src)
     {
         if (_Ptr != null) 
         {
@@ -916,7 +916,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fcx(std.kc* _Alloc, Bus* _Ptr, Bus* _Src)
+    internal unsafe static void fcx(std._Wrap_alloc_Bus* _Alloc, Bus* _Ptr, Bus* _Src)
     {
         if (_Ptr != null) 
         {
@@ -952,110 +952,110 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fdb(boost.za* _Target)
+    internal unsafe static void fdb(boost.token_iterator_escaped_list_separator* _Target)
     {
         fdc(_Target);
     }
 
 
-    internal unsafe static void fdc(boost.za* _This)
+    internal unsafe static void fdc(boost.token_iterator_escaped_list_separator* _This)
     {
-        *(bool*)((byte*)(_This) + 84) = ekb((boost.ys*)(_This), (std.cb*)((byte*)(_This) + 76), *(std.cb*)((byte*)(_This) + 80), (std.ed*)((byte*)(_This) + 88));
+        *(bool*)((byte*)(_This) + 84) = ekb((boost.escaped_list_separator*)(_This), (std._String_const_iterator_char*)((byte*)(_This) + 76), *(std._String_const_iterator_char*)((byte*)(_This) + 80), (std.basic_string*)((byte*)(_This) + 88));
     }
 
 
-    internal unsafe static SwitchedShunt* fdd(std.yr* _This)
+    internal unsafe static SwitchedShunt* fdd(std._Vector_iterator_SwitchedShunt* _This)
     {
         return *(SwitchedShunt**)(_This);
     }
 
 
-    internal unsafe static Owner* fde(std.yq* _This)
+    internal unsafe static Owner* fde(std._Vector_iterator_Owner* _This)
     {
         return *(Owner**)(_This);
     }
 
 
-    internal unsafe static InterareaTransfer* fdf(std.yp* _This)
+    internal unsafe static InterareaTransfer* fdf(std._Vector_iterator_InterareaTransfer* _This)
     {
         return *(InterareaTransfer**)(_This);
     }
 
 
-    internal unsafe static Zone* fdg(std.yo* _This)
+    internal unsafe static Zone* fdg(std._Vector_iterator_Zone* _This)
     {
         return *(Zone**)(_This);
     }
 
 
-    internal unsafe static Multisection* fdh(std.yn* _This)
+    internal unsafe static Multisection* fdh(std._Vector_iterator_Multisection* _This)
     {
         return *(Multisection**)(_This);
     }
 
 
-    internal unsafe static ImpTable* fdi(std.ym* _This)
+    internal unsafe static ImpTable* fdi(std._Vector_iterator_ImpTable* _This)
     {
         return *(ImpTable**)(_This);
     }
 
 
-    internal unsafe static Area* fdj(std.yl* _This)
+    internal unsafe static Area* fdj(std._Vector_iterator_Area* _This)
     {
         return *(Area**)(_This);
     }
 
 
-    internal unsafe static Xfmr** fdk(std.yk* _This)
+    internal unsafe static Xfmr** fdk(std._Vector_iterator_XfmrPtr* _This)
     {
         return *(Xfmr***)(_This);
     }
 
 
-    internal unsafe static Branch* fdl(std.yj* _This)
+    internal unsafe static Branch* fdl(std._Vector_iterator_Branch* _This)
     {
         return *(Branch**)(_This);
     }
 
 
-    internal unsafe static Generator* fdm(std.yi* _This)
+    internal unsafe static Generator* fdm(std._Vector_iterator_Generator* _This)
     {
         return *(Generator**)(_This);
     }
 
 
-    internal unsafe static FixedShunt* fdn(std.yh* _This)
+    internal unsafe static FixedShunt* fdn(std._Vector_iterator_FixedShunt* _This)
     {
         return *(FixedShunt**)(_This);
     }
 
 
-    internal unsafe static Load* fdo(std.yg* _This)
+    internal unsafe static Load* fdo(std._Vector_iterator_Load* _This)
     {
         return *(Load**)(_This);
     }
 
 
-    internal unsafe static Bus* fdp(std.yf* _This)
+    internal unsafe static Bus* fdp(std._Vector_iterator_Bus* _This)
     {
         return *(Bus**)(_This);
     }
 
 
-    internal unsafe static CaseIdentity* fdq(std.ye* _This)
+    internal unsafe static CaseIdentity* fdq(std._Vector_iterator_CaseIdentity* _This)
     {
         return *(CaseIdentity**)(_This);
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool fdr(boost.za* f1,  boost.za* f2, boost.mpl.cz __unnamed002)
+    internal unsafe static bool fdr(boost.token_iterator_escaped_list_separator* f1,  boost.token_iterator_escaped_list_separator* f2, boost.mpl.true_ __unnamed002)
     {
         return fgo(f1, f2);
     }
 
 
-    internal unsafe static void fdu(std.ou* _This, std.fm* _Ptr, std.pi* _Src)
+    internal unsafe static void fdu(std._Wrap_alloc_List_node_pair_int_int* _This, std.pair_const_int_int* _Ptr, std.pair_int_int* _Src)
     {
         if (_Ptr != null) 
         {
@@ -1071,7 +1071,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static CaseIdentity* fdw(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest, std.kf* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.ci __unnamed005)
+    internal unsafe static CaseIdentity* fdw(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.true_type __unnamed005)
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
