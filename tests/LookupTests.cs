@@ -8,9 +8,9 @@ public unsafe class LookupTests
     {
         var table = (std._Hash_string_int*)Alloc(32);
         *(float*)table = maxLoadFactor;
-        Module1.cgd((std._List_alloc_pair_string_int*)((byte*)table + 4), null);
-        Module1.bys((std._Vector_alloc_Unchecked_iterator_string_int*)((byte*)table + 12), null);
-        Module1.bcv(table, 8);
+        Module1.ctor((std._List_alloc_pair_string_int*)((byte*)table + 4), null);
+        Module1.ctor((std._Vector_alloc_Unchecked_iterator_string_int*)((byte*)table + 12), null);
+        Module1._Init(table, 8);
         return table;
     }
 
@@ -20,7 +20,7 @@ public unsafe class LookupTests
         Str(value, name);
         *(int*)((byte*)value + 24) = number;
         std.pair_List_iterator_pair_string_int_bool result;
-        Module1.bvl((std.unordered_map_string_int*)table, &result, value);
+        Module1.insert((std.unordered_map_string_int*)table, &result, value);
         return *((byte*)&result + 4) != 0;
     }
 
@@ -28,12 +28,12 @@ public unsafe class LookupTests
     static std._List_node_pair_string_int* Find(std._Hash_string_int* table, string name)
     {
         std.basic_string* key = Str(name);
-        uint bucket = Module1.cqu(table, key);
-        std._List_node_pair_string_int* low = *(std._List_node_pair_string_int**)Module1.csn(table, bucket);
+        uint bucket = Module1._Hashval(table, key);
+        std._List_node_pair_string_int* low = *(std._List_node_pair_string_int**)Module1._Vec_lo(table, bucket);
         if (low == *(std._List_node_pair_string_int**)((byte*)table + 4)) return null;
-        for (std._List_node_pair_string_int* where = *(std._List_node_pair_string_int**)Module1.csm(table, bucket); ; where = *(std._List_node_pair_string_int**)((byte*)where + 4))
+        for (std._List_node_pair_string_int* where = *(std._List_node_pair_string_int**)Module1._Vec_hi(table, bucket); ; where = *(std._List_node_pair_string_int**)((byte*)where + 4))
         {
-            if (Module1.css((std.equal_to_string*)table, key, (std.basic_string*)((byte*)where + 8))) return where;
+            if (Module1.operator_call((std.equal_to_string*)table, key, (std.basic_string*)((byte*)where + 8))) return where;
             if (where == low) return null;
         }
     }
@@ -45,7 +45,7 @@ public unsafe class LookupTests
     {
         std._Hash_string_int* table = NameTable(1.0f);
         for (int i = 0; i < 20; i++) Assert.True(Insert(table, Name(i), i));
-        Assert.Equal(20u, Module1.cub(table));
+        Assert.Equal(20u, Module1.size(table));
         for (int i = 0; i < 20; i++) Assert.Equal(i, *(int*)((byte*)Find(table, Name(i)) + 32));
         Assert.True(Find(table, "NO SUCH BUS") == null);
 
@@ -57,17 +57,17 @@ public unsafe class LookupTests
             std._List_iterator_pair_string_int next;
             std._List_node_pair_string_int* node = Find(table, Name(erased));
             std._List_node_pair_string_int* following = *(std._List_node_pair_string_int**)node;
-            Module1.cra(table, &next, *(std._List_const_iterator_pair_string_int*)&node);
+            Module1.erase(table, &next, *(std._List_const_iterator_pair_string_int*)&node);
             Assert.True(*(std._List_node_pair_string_int**)&next == following);
             Assert.True(Find(table, Name(erased)) == null);
         }
-        Assert.Equal(17u, Module1.cub(table));
+        Assert.Equal(17u, Module1.size(table));
         var live = new System.Collections.Generic.HashSet<System.IntPtr>();
         for (byte* node = *(byte**)((byte*)table + 4); live.Add((System.IntPtr)node); node = *(byte**)node) { }
-        for (uint bucket = 0; bucket < Module1.csq(table); bucket++)
+        for (uint bucket = 0; bucket < Module1.bucket_count(table); bucket++)
         {
-            Assert.Contains(*(System.IntPtr*)Module1.csn(table, bucket), live);
-            Assert.Contains(*(System.IntPtr*)Module1.csm(table, bucket), live);
+            Assert.Contains(*(System.IntPtr*)Module1._Vec_lo(table, bucket), live);
+            Assert.Contains(*(System.IntPtr*)Module1._Vec_hi(table, bucket), live);
         }
         for (int i = 0; i < 20; i++) if (i % 7 != 0) Assert.Equal(i, *(int*)((byte*)Find(table, Name(i)) + 32));
     }
@@ -76,14 +76,14 @@ public unsafe class LookupTests
     public void NameTableRehashesEightTimesBelow512BucketsAndTwiceAbove()
     {
         std._Hash_string_int* table = NameTable(0.125f);
-        var buckets = new System.Collections.Generic.List<uint> { Module1.csq(table) };
+        var buckets = new System.Collections.Generic.List<uint> { Module1.bucket_count(table) };
         for (int i = 0; i < 70; i++)
         {
             Insert(table, Name(i), i);
-            if (buckets[buckets.Count - 1] != Module1.csq(table)) buckets.Add(Module1.csq(table));
+            if (buckets[buckets.Count - 1] != Module1.bucket_count(table)) buckets.Add(Module1.bucket_count(table));
         }
         Assert.Equal(new uint[] { 8, 64, 512, 1024 }, buckets);
-        Assert.True(Module1.csp(table) <= Module1.cso(table));
+        Assert.True(Module1.load_factor(table) <= Module1.max_load_factor(table));
         for (int i = 0; i < 70; i++) Assert.Equal(i, *(int*)((byte*)Find(table, Name(i)) + 32));
     }
 
@@ -92,39 +92,39 @@ public unsafe class LookupTests
     {
         var table = (std.unordered_map_int_int*)Alloc(32);
         *(float*)table = 1.0f;
-        Module1.cgg((std._List_alloc_pair_int_int*)((byte*)table + 4), null);
-        Module1.byu((std._Vector_alloc_Unchecked_iterator_int_int*)((byte*)table + 12), null);
+        Module1.ctor((std._List_alloc_pair_int_int*)((byte*)table + 4), null);
+        Module1.ctor((std._Vector_alloc_Unchecked_iterator_int_int*)((byte*)table + 12), null);
         std._List_unchecked_iterator_pair_int_int end; std._Vector_const_iterator_Unchecked_iterator_int_int where; std._Vector_iterator_Unchecked_iterator_int_int inserted;
         *(int*)&end = *(int*)((byte*)table + 4);
-        Module1.buq(&where, *(std._List_unchecked_iterator_pair_int_int**)((byte*)table + 12), null);
-        Module1.bre((std.vector_Unchecked_iterator_int_int*)((byte*)table + 12), &inserted, where, 16, &end);
+        Module1.ctor(&where, *(std._List_unchecked_iterator_pair_int_int**)((byte*)table + 12), null);
+        Module1.insert((std.vector_Unchecked_iterator_int_int*)((byte*)table + 12), &inserted, where, 16, &end);
         *(uint*)((byte*)table + 24) = 7; *(uint*)((byte*)table + 28) = 8;
 
         std.pair_List_iterator_pair_int_int_bool result; std.pair_int_int pair;
         for (int key = 1; key <= 30; key++)
         {
             int value = key * 100;
-            Module1.egd(table, &result, Module1.egc(&pair, &key, &value));
+            Module1.insert(table, &result, Module1.ctor(&pair, &key, &value));
             Assert.True(*((byte*)&result + 4) != 0);
         }
         int repeated = 5, other = -1;
-        Module1.egd(table, &result, Module1.egc(&pair, &repeated, &other));
+        Module1.insert(table, &result, Module1.ctor(&pair, &repeated, &other));
         Assert.True(*((byte*)&result + 4) == 0);
         Assert.Equal(30, *(int*)((byte*)table + 8));
 
         for (int key = 1; key <= 30; key++)
         {
             std._List_iterator_pair_int_int found;
-            Module1.dxc((std._Hash_int_int*)table, &found, &key);
+            Module1.find((std._Hash_int_int*)table, &found, &key);
             Assert.Equal(key * 100, *(int*)(*(byte**)&found + 12));
-            Module1.ehn(table, &result, &key);
+            Module1.try_emplace(table, &result, &key);
             Assert.True(*(int*)&result == *(int*)&found && *((byte*)&result + 4) != 0);
         }
         int absent = 31;
         std._List_iterator_pair_int_int missing;
-        Module1.dxc((std._Hash_int_int*)table, &missing, &absent);
+        Module1.find((std._Hash_int_int*)table, &missing, &absent);
         Assert.Equal(*(int*)((byte*)table + 4), *(int*)&missing);
-        Module1.ehn(table, &result, &absent);
+        Module1.try_emplace(table, &result, &absent);
         Assert.True(*((byte*)&result + 4) == 0);
     }
 }

@@ -17,7 +17,7 @@ internal static unsafe class Native
         *(int*)((byte*)s + 16) = 0;
         *(int*)((byte*)s + 20) = 15;
         *(byte*)s = 0;
-        fixed (byte* p = Encoding.ASCII.GetBytes(text + "\0")) Module1.bbk((std.basic_string*)s, (sbyte*)p);
+        fixed (byte* p = Encoding.ASCII.GetBytes(text + "\0")) Module1.assign((std.basic_string*)s, (sbyte*)p);
         return (std.basic_string*)s;
     }
 

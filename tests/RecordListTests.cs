@@ -28,29 +28,29 @@ public unsafe class RecordListTests
     static int Count(std.vector_Bus* list)
     {
         std._Vector_iterator_Bus begin, end;
-        return Module1.ezf(Module1.azz(list, &end), (std._Vector_const_iterator_Bus*)Module1.baa(list, &begin));
+        return Module1.operator_sub(Module1.end(list, &end), (std._Vector_const_iterator_Bus*)Module1.begin(list, &begin));
     }
 
     [Fact]
     public void BusListHoldsAndReturnsEveryRecord()
     {
         std.vector_Bus list;
-        Module1.ary(&list);
-        for (int i = 0; i < 20; i++) Module1.dyd(&list, NewBus(i, Name(i)));
+        Module1.ctor(&list);
+        for (int i = 0; i < 20; i++) Module1.push_back(&list, NewBus(i, Name(i)));
         Assert.Equal(20, Count(&list));
-        for (uint i = 0; i < 20; i++) AssertBus(Module1.dye(&list, i), (int)i, Name((int)i));
+        for (uint i = 0; i < 20; i++) AssertBus(Module1.operator_subscript(&list, i), (int)i, Name((int)i));
     }
 
     [Fact]
     public void CapacityGrowsByHalfAgainAtLeastWhatIsNeeded()
     {
         std.vector_Bus list;
-        Module1.ary(&list);
+        Module1.ctor(&list);
         var seen = new System.Collections.Generic.List<uint>();
         for (int i = 0; i < 20; i++)
         {
-            Module1.dyd(&list, NewBus(i, Name(i)));
-            if (seen.Count == 0 || seen[seen.Count - 1] != Module1.efs(&list)) seen.Add(Module1.efs(&list));
+            Module1.push_back(&list, NewBus(i, Name(i)));
+            if (seen.Count == 0 || seen[seen.Count - 1] != Module1.capacity(&list)) seen.Add(Module1.capacity(&list));
         }
         Assert.Equal(new uint[] { 1, 2, 3, 4, 6, 9, 13, 19, 28 }, seen);
     }
@@ -59,14 +59,14 @@ public unsafe class RecordListTests
     public void AppendingAnElementOfTheFullListCopiesIt()
     {
         std.vector_Bus list;
-        Module1.ary(&list);
-        for (int i = 0; i < 4; i++) Module1.dyd(&list, NewBus(i, Name(i)));
-        Assert.Equal(4u, Module1.efs(&list));
-        Module1.dyd(&list, Module1.dye(&list, 1));
-        Module1.dyd(&list, Module1.dye(&list, 2));
-        AssertBus(Module1.dye(&list, 4), 1, Name(1));
-        AssertBus(Module1.dye(&list, 5), 2, Name(2));
-        AssertBus(Module1.dye(&list, 1), 1, Name(1));
+        Module1.ctor(&list);
+        for (int i = 0; i < 4; i++) Module1.push_back(&list, NewBus(i, Name(i)));
+        Assert.Equal(4u, Module1.capacity(&list));
+        Module1.push_back(&list, Module1.operator_subscript(&list, 1));
+        Module1.push_back(&list, Module1.operator_subscript(&list, 2));
+        AssertBus(Module1.operator_subscript(&list, 4), 1, Name(1));
+        AssertBus(Module1.operator_subscript(&list, 5), 2, Name(2));
+        AssertBus(Module1.operator_subscript(&list, 1), 1, Name(1));
     }
 
     [Fact]
@@ -74,8 +74,8 @@ public unsafe class RecordListTests
     {
         SwitchedShunt* shunt = (SwitchedShunt*)Alloc(104);
         *(int*)shunt = 7;
-        Module1.dna((std.vector_int*)((byte*)shunt + 20));
-        Module1.dnb((std.vector_double*)((byte*)shunt + 32));
+        Module1.ctor((std.vector_int*)((byte*)shunt + 20));
+        Module1.ctor((std.vector_double*)((byte*)shunt + 32));
         int* steps = (int*)Alloc(8); steps[0] = 3; steps[1] = 4;
         double* blocks = (double*)Alloc(16); blocks[0] = 10.5; blocks[1] = -2;
         *(int**)((byte*)shunt + 20) = steps; *(int**)((byte*)shunt + 24) = steps + 2; *(int**)((byte*)shunt + 28) = steps + 2;
@@ -83,21 +83,21 @@ public unsafe class RecordListTests
         Str((byte*)shunt + 80, "SWITCHED SHUNT AT BUS 7");
 
         std.vector_SwitchedShunt list;
-        Module1.aqz(&list);
-        for (int i = 0; i < 5; i++) Module1.dxe(&list, shunt);
-        steps[0] = 99; blocks[1] = 99; Module1.bbk((std.basic_string*)((byte*)shunt + 80), C("CHANGED"));
-        Module1.deu(Module1.dxf(&list, 0));
+        Module1.ctor(&list);
+        for (int i = 0; i < 5; i++) Module1.push_back(&list, shunt);
+        steps[0] = 99; blocks[1] = 99; Module1.assign((std.basic_string*)((byte*)shunt + 80), C("CHANGED"));
+        Module1.dtor(Module1.operator_subscript(&list, 0));
 
         for (uint i = 1; i < 5; i++)
         {
-            byte* copy = (byte*)Module1.dxf(&list, i);
+            byte* copy = (byte*)Module1.operator_subscript(&list, i);
             Assert.Equal(7, *(int*)copy);
-            Assert.Equal(new[] { 3, 4 }, new[] { *Module1.dyj((std.vector_int*)(copy + 20), 0), *Module1.dyj((std.vector_int*)(copy + 20), 1) });
-            Assert.Equal(new[] { 10.5, -2 }, new[] { *Module1.dyl((std.vector_double*)(copy + 32), 0), *Module1.dyl((std.vector_double*)(copy + 32), 1) });
+            Assert.Equal(new[] { 3, 4 }, new[] { *Module1.operator_subscript((std.vector_int*)(copy + 20), 0), *Module1.operator_subscript((std.vector_int*)(copy + 20), 1) });
+            Assert.Equal(new[] { 10.5, -2 }, new[] { *Module1.operator_subscript((std.vector_double*)(copy + 32), 0), *Module1.operator_subscript((std.vector_double*)(copy + 32), 1) });
             Assert.Equal("SWITCHED SHUNT AT BUS 7", Text(copy + 80));
             Assert.NotEqual((int)steps, *(int*)(copy + 20));
         }
-        Assert.Equal(0, *(int*)((byte*)Module1.dxf(&list, 0) + 20));
+        Assert.Equal(0, *(int*)((byte*)Module1.operator_subscript(&list, 0) + 20));
     }
 
     static void Holds(int size, int nameOffset, int valueOffset, System.Action<System.IntPtr> push, System.Func<uint, System.IntPtr> at)
@@ -126,46 +126,46 @@ public unsafe class RecordListTests
         var zones = (std.vector_Zone*)Alloc(12); var sections = (std.vector_Multisection*)Alloc(12); var areas = (std.vector_Area*)Alloc(12);
         var branches = (std.vector_Branch*)Alloc(12); var generators = (std.vector_Generator*)Alloc(12); var shunts = (std.vector_FixedShunt*)Alloc(12);
         var loads = (std.vector_Load*)Alloc(12);
-        Holds(160, -1, 156, p => Module1.dww(costCurves, (PSLFOPFCostCurve*)p), i => (System.IntPtr)Module1.dwx(costCurves, i));
-        Holds(216, -1, 212, p => Module1.dwy(gens, (PSLFOPFGen*)p), i => (System.IntPtr)Module1.dwz(gens, i));
-        Holds(28, 4, -1, p => Module1.dxg(owners, (Owner*)p), i => (System.IntPtr)Module1.dxh(owners, i));
-        Holds(28, 4, -1, p => Module1.dxk(zones, (Zone*)p), i => (System.IntPtr)Module1.dxl(zones, i));
-        Holds(48, 8, 4, p => Module1.dxm(sections, (Multisection*)p), i => (System.IntPtr)Module1.dxn(sections, i));
-        Holds(48, 8, 4, p => Module1.dxq(areas, (Area*)p), i => (System.IntPtr)Module1.dxr(areas, i));
-        Holds(144, 8, 136, p => Module1.dxv(branches, (Branch*)p), i => (System.IntPtr)Module1.dxw(branches, i));
-        Holds(176, 4, 172, p => Module1.dxx(generators, (Generator*)p), i => (System.IntPtr)Module1.dxy(generators, i));
-        Holds(48, 4, 28, p => Module1.dxz(shunts, (FixedShunt*)p), i => (System.IntPtr)Module1.dya(shunts, i));
-        Holds(104, 4, 100, p => Module1.dyb(loads, (Load*)p), i => (System.IntPtr)Module1.dyc(loads, i));
+        Holds(160, -1, 156, p => Module1.push_back(costCurves, (PSLFOPFCostCurve*)p), i => (System.IntPtr)Module1.operator_subscript(costCurves, i));
+        Holds(216, -1, 212, p => Module1.push_back(gens, (PSLFOPFGen*)p), i => (System.IntPtr)Module1.operator_subscript(gens, i));
+        Holds(28, 4, -1, p => Module1.push_back(owners, (Owner*)p), i => (System.IntPtr)Module1.operator_subscript(owners, i));
+        Holds(28, 4, -1, p => Module1.push_back(zones, (Zone*)p), i => (System.IntPtr)Module1.operator_subscript(zones, i));
+        Holds(48, 8, 4, p => Module1.push_back(sections, (Multisection*)p), i => (System.IntPtr)Module1.operator_subscript(sections, i));
+        Holds(48, 8, 4, p => Module1.push_back(areas, (Area*)p), i => (System.IntPtr)Module1.operator_subscript(areas, i));
+        Holds(144, 8, 136, p => Module1.push_back(branches, (Branch*)p), i => (System.IntPtr)Module1.operator_subscript(branches, i));
+        Holds(176, 4, 172, p => Module1.push_back(generators, (Generator*)p), i => (System.IntPtr)Module1.operator_subscript(generators, i));
+        Holds(48, 4, 28, p => Module1.push_back(shunts, (FixedShunt*)p), i => (System.IntPtr)Module1.operator_subscript(shunts, i));
+        Holds(104, 4, 100, p => Module1.push_back(loads, (Load*)p), i => (System.IntPtr)Module1.operator_subscript(loads, i));
 
         // transfers and impedance tables are copied in as ranges; cost curves are plain data
         byte* transfers = Alloc(80);
         *(int*)transfers = 1; Str(transfers + 8, "AREA 1 TO AREA 2 TRANSFER");
         *(int*)(transfers + 40) = 2; Str(transfers + 48, "T2");
         var transferList = (std.vector_InterareaTransfer*)Alloc(12);
-        var copies = (InterareaTransfer*)Module1.aoe(2, 40, true);
+        var copies = (InterareaTransfer*)Module1._Allocate(2, 40, true);
         std._Vector_iterator_InterareaTransfer* ends = (std._Vector_iterator_InterareaTransfer*)Alloc(8); *(byte**)ends = transfers; *(byte**)(ends + 1) = transfers + 80;
-        Assert.True((byte*)copies + 80 == (byte*)Module1.esr(transferList, ends[0], ends[1], copies));
+        Assert.True((byte*)copies + 80 == (byte*)Module1._Ucopy(transferList, ends[0], ends[1], copies));
         *(InterareaTransfer**)transferList = copies;
-        Assert.Equal("AREA 1 TO AREA 2 TRANSFER", Text((byte*)Module1.dxj(transferList, 0) + 8));
-        Assert.Equal(2, *(int*)Module1.dxj(transferList, 1));
+        Assert.Equal("AREA 1 TO AREA 2 TRANSFER", Text((byte*)Module1.operator_subscript(transferList, 0) + 8));
+        Assert.Equal(2, *(int*)Module1.operator_subscript(transferList, 1));
 
         byte* table = Alloc(28);
         *(int*)table = 5;
-        double* factors = (double*)Module1.aoe(2, 8, true); factors[0] = 0.9; factors[1] = 1.1;
+        double* factors = (double*)Module1._Allocate(2, 8, true); factors[0] = 0.9; factors[1] = 1.1;
         *(double**)(table + 16) = factors; *(double**)(table + 20) = factors + 2; *(double**)(table + 24) = factors + 2;
         var tableList = (std.vector_ImpTable*)Alloc(12);
-        var tableCopy = (ImpTable*)Module1.aoe(1, 28, true);
+        var tableCopy = (ImpTable*)Module1._Allocate(1, 28, true);
         for (int i = 0; i < 28; i++) ((byte*)tableCopy)[i] = 0xCD; // raw storage: the copy must not read it
         std._Vector_iterator_ImpTable* range = (std._Vector_iterator_ImpTable*)Alloc(8); *(byte**)range = table; *(byte**)(range + 1) = table + 28;
-        Module1.esi(tableList, range[0], range[1], tableCopy);
+        Module1._Ucopy(tableList, range[0], range[1], tableCopy);
         factors[1] = 7;
         *(ImpTable**)tableList = tableCopy;
-        Assert.Equal(5, *(int*)Module1.dxp(tableList, 0));
-        Assert.Equal(1.1, *Module1.dyl((std.vector_double*)((byte*)Module1.dxp(tableList, 0) + 16), 1));
+        Assert.Equal(5, *(int*)Module1.operator_subscript(tableList, 0));
+        Assert.Equal(1.1, *Module1.operator_subscript((std.vector_double*)((byte*)Module1.operator_subscript(tableList, 0) + 16), 1));
 
-        Module1.csx(costCurves);
-        Module1.ctg(gens);
-        Assert.Equal(0u, Module1.efc(costCurves));
-        Assert.Equal(0u, Module1.efd(gens));
+        Module1._Tidy(costCurves);
+        Module1._Tidy(gens);
+        Assert.Equal(0u, Module1.capacity(costCurves));
+        Assert.Equal(0u, Module1.capacity(gens));
     }
 }

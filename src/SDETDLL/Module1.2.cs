@@ -4,239 +4,239 @@ internal partial class Module1 {
         System.Runtime.CompilerServices.MethodImplOptions.PreserveSig |
         System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0, uint p1);
+    internal static extern unsafe void delete(void* _Ptr, uint _Size);
 
     [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint = "free", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(
         System.Runtime.CompilerServices.MethodImplOptions.PreserveSig |
         System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
+    internal static extern unsafe void delete(void* _Ptr);
 
     [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint = "memmove", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
+    internal static extern unsafe void* memmove(void* _Dst, void* _Src, uint _Size);
 
     [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint = "malloc", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* @new(uint p0);
+    internal static extern unsafe void* operator_new(uint _Size);
 
     [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint = "free", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern void fon(uint p0);
+    internal static extern void operator_delete_array(uint _Ptr);
 
-    internal static unsafe void delete(void* p0, void* p1) {
+    internal static unsafe void delete(void* _Ptr, void* _Where) {
     }
 
-    internal static unsafe std._Vector_iterator_Generator* emk(std._Vector_iterator_Generator* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_iterator_Generator* operator_add_assign(std._Vector_iterator_Generator* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 176;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_iterator_FixedShunt* eml(std._Vector_iterator_FixedShunt* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_iterator_FixedShunt* operator_add_assign(std._Vector_iterator_FixedShunt* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 48;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_iterator_Load* emm(std._Vector_iterator_Load* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_iterator_Load* operator_add_assign(std._Vector_iterator_Load* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 104;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_iterator_Bus* emn(std._Vector_iterator_Bus* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_iterator_Bus* operator_add_assign(std._Vector_iterator_Bus* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 104;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std.allocator_SwitchedShunt* bny(std.allocator_SwitchedShunt* a) {
-        return a;
+    internal static unsafe std.allocator_SwitchedShunt* ctor(std.allocator_SwitchedShunt* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_Owner* bob(std.allocator_Owner* a) {
-        return a;
+    internal static unsafe std.allocator_Owner* ctor(std.allocator_Owner* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_InterareaTransfer* boe(std.allocator_InterareaTransfer* a) {
-        return a;
+    internal static unsafe std.allocator_InterareaTransfer* ctor(std.allocator_InterareaTransfer* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_Zone* boh(std.allocator_Zone* a) {
-        return a;
+    internal static unsafe std.allocator_Zone* ctor(std.allocator_Zone* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_Multisection* bok(std.allocator_Multisection* a) {
-        return a;
+    internal static unsafe std.allocator_Multisection* ctor(std.allocator_Multisection* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_ImpTable* bon(std.allocator_ImpTable* a) {
-        return a;
+    internal static unsafe std.allocator_ImpTable* ctor(std.allocator_ImpTable* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_Area* boq(std.allocator_Area* a) {
-        return a;
+    internal static unsafe std.allocator_Area* ctor(std.allocator_Area* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_XfmrPtr* bot(std.allocator_XfmrPtr* a) {
-        return a;
+    internal static unsafe std.allocator_XfmrPtr* ctor(std.allocator_XfmrPtr* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_Branch* bow(std.allocator_Branch* a) {
-        return a;
+    internal static unsafe std.allocator_Branch* ctor(std.allocator_Branch* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_Generator* boz(std.allocator_Generator* a) {
-        return a;
+    internal static unsafe std.allocator_Generator* ctor(std.allocator_Generator* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_FixedShunt* bpc(std.allocator_FixedShunt* a) {
-        return a;
+    internal static unsafe std.allocator_FixedShunt* ctor(std.allocator_FixedShunt* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_Load* bpf(std.allocator_Load* a) {
-        return a;
+    internal static unsafe std.allocator_Load* ctor(std.allocator_Load* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_Bus* bpi(std.allocator_Bus* a) {
-        return a;
+    internal static unsafe std.allocator_Bus* ctor(std.allocator_Bus* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_CaseIdentity* bpl(std.allocator_CaseIdentity* a) {
-        return a;
+    internal static unsafe std.allocator_CaseIdentity* ctor(std.allocator_CaseIdentity* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_int* dow(std.allocator_int* a) {
-        return a;
+    internal static unsafe std.allocator_int* ctor(std.allocator_int* self) {
+        return self;
     }
 
-    internal static unsafe std.allocator_double* doz(std.allocator_double* a) {
-        return a;
+    internal static unsafe std.allocator_double* ctor(std.allocator_double* self) {
+        return self;
     }
 
-    internal static unsafe sbyte* fvh(std._Wrap_alloc_char* a, sbyte* _Val) {
+    internal static unsafe sbyte* address(std._Wrap_alloc_char* self, sbyte* _Val) {
         return _Val;
     }
 
-    internal static unsafe sbyte* emo(sbyte* _Val) {
+    internal static unsafe sbyte* addressof_nonconst(sbyte* _Val) {
         return _Val;
     }
 
-    internal static unsafe std._Vector_const_iterator_SwitchedShunt* emp(std._Vector_const_iterator_SwitchedShunt* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_SwitchedShunt* operator_add_assign(std._Vector_const_iterator_SwitchedShunt* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 104;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_Owner* emq(std._Vector_const_iterator_Owner* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_Owner* operator_add_assign(std._Vector_const_iterator_Owner* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 28;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_InterareaTransfer* emr(std._Vector_const_iterator_InterareaTransfer* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_InterareaTransfer* operator_add_assign(std._Vector_const_iterator_InterareaTransfer* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 40;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_Zone* ems(std._Vector_const_iterator_Zone* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_Zone* operator_add_assign(std._Vector_const_iterator_Zone* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 28;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_Multisection* emt(std._Vector_const_iterator_Multisection* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_Multisection* operator_add_assign(std._Vector_const_iterator_Multisection* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 48;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_ImpTable* emu(std._Vector_const_iterator_ImpTable* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_ImpTable* operator_add_assign(std._Vector_const_iterator_ImpTable* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 28;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_Area* emv(std._Vector_const_iterator_Area* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_Area* operator_add_assign(std._Vector_const_iterator_Area* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 48;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_Branch* emw(std._Vector_const_iterator_Branch* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_Branch* operator_add_assign(std._Vector_const_iterator_Branch* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 144;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_Generator* emx(std._Vector_const_iterator_Generator* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_Generator* operator_add_assign(std._Vector_const_iterator_Generator* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 176;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_FixedShunt* emy(std._Vector_const_iterator_FixedShunt* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_FixedShunt* operator_add_assign(std._Vector_const_iterator_FixedShunt* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 48;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_Load* emz(std._Vector_const_iterator_Load* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_Load* operator_add_assign(std._Vector_const_iterator_Load* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 104;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std._Vector_const_iterator_Bus* ena(std._Vector_const_iterator_Bus* a, int _Off) {
-        int num = *(int*)a;
+    internal static unsafe std._Vector_const_iterator_Bus* operator_add_assign(std._Vector_const_iterator_Bus* self, int _Off) {
+        int num = *(int*)self;
         num += _Off * 104;
-        *(int*)a = num;
-        return a;
+        *(int*)self = num;
+        return self;
     }
 
-    internal static unsafe std.basic_ostream* enb(std.basic_ostream* _Arg) {
+    internal static unsafe std.basic_ostream* forward(std.basic_ostream* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.pair_int_int* ene(std.pair_int_int* a, int* _Val1, int* _Val2) {
-        *(int*)a = *(int*)_Val1;
-        *(int*)((int)a + 4 /*0x04*/) = *(int*)_Val2;
-        return a;
+    internal static unsafe std.pair_int_int* make_pair(std.pair_int_int* result, int* _Val1, int* _Val2) {
+        *(int*)result = *(int*)_Val1;
+        *(int*)((int)result + 4 /*0x04*/) = *(int*)_Val2;
+        return result;
     }
 
-    internal static unsafe std.pair_int_int* enf(std.pair_int_int* _Arg) {
+    internal static unsafe std.pair_int_int* forward(std.pair_int_int* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe PSLFOPFCostCurve* eoi(PSLFOPFCostCurve* _Arg) {
+    internal static unsafe PSLFOPFCostCurve* forward_const(PSLFOPFCostCurve* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void eoj(std.allocator_PSLFOPFCostCurve* _Al, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* a) {
+    internal static unsafe void traits_construct(std.allocator_PSLFOPFCostCurve* _Al, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* _Val) {
         PSLFOPFCostCurve* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dsp(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -248,16 +248,16 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe PSLFOPFGen* eok(PSLFOPFGen* _Arg) {
+    internal static unsafe PSLFOPFGen* forward_const(PSLFOPFGen* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void eol(std.allocator_PSLFOPFGen* _Al, PSLFOPFGen* _Ptr, PSLFOPFGen* a) {
+    internal static unsafe void traits_construct(std.allocator_PSLFOPFGen* _Al, PSLFOPFGen* _Ptr, PSLFOPFGen* _Val) {
         PSLFOPFGen* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dsq(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -269,24 +269,24 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe GenCostCurve* eom(GenCostCurve* _Arg) {
+    internal static unsafe GenCostCurve* forward_nonconst(GenCostCurve* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe GenCostCurve* eoo(GenCostCurve* _Arg) {
+    internal static unsafe GenCostCurve* forward_const(GenCostCurve* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe SwitchedShunt* eor(SwitchedShunt* _Arg) {
+    internal static unsafe SwitchedShunt* forward_const(SwitchedShunt* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void eos(std.allocator_SwitchedShunt* _Al, SwitchedShunt* _Ptr, SwitchedShunt* a) {
+    internal static unsafe void traits_construct(std.allocator_SwitchedShunt* _Al, SwitchedShunt* _Ptr, SwitchedShunt* _Val) {
         SwitchedShunt* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dlz(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -298,16 +298,16 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe Owner* eot(Owner* _Arg) {
+    internal static unsafe Owner* forward_const(Owner* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void eou(std.allocator_Owner* _Al, Owner* _Ptr, Owner* a) {
+    internal static unsafe void traits_construct(std.allocator_Owner* _Al, Owner* _Ptr, Owner* _Val) {
         Owner* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dma(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -319,16 +319,16 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe InterareaTransfer* eov(InterareaTransfer* _Arg) {
+    internal static unsafe InterareaTransfer* forward_const(InterareaTransfer* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void eow(std.allocator_InterareaTransfer* _Al, InterareaTransfer* _Ptr, InterareaTransfer* a) {
+    internal static unsafe void traits_construct(std.allocator_InterareaTransfer* _Al, InterareaTransfer* _Ptr, InterareaTransfer* _Val) {
         InterareaTransfer* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmb(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -341,16 +341,16 @@ internal partial class Module1 {
 
     }
 
-    internal static unsafe Zone* eox(Zone* _Arg) {
+    internal static unsafe Zone* forward_const(Zone* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void eoy(std.allocator_Zone* _Al, Zone* _Ptr, Zone* a) {
+    internal static unsafe void traits_construct(std.allocator_Zone* _Al, Zone* _Ptr, Zone* _Val) {
         Zone* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmc(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -363,16 +363,16 @@ internal partial class Module1 {
 
     }
 
-    internal static unsafe Multisection* eoz(Multisection* _Arg) {
+    internal static unsafe Multisection* forward_const(Multisection* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void epa(std.allocator_Multisection* _Al, Multisection* _Ptr, Multisection* a) {
+    internal static unsafe void traits_construct(std.allocator_Multisection* _Al, Multisection* _Ptr, Multisection* _Val) {
         Multisection* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmd(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -384,20 +384,20 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe ImpTable* epb(ImpTable* _Arg) {
+    internal static unsafe ImpTable* forward_const(ImpTable* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe Area* epd(Area* _Arg) {
+    internal static unsafe Area* forward_const(Area* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void epe(std.allocator_Area* _Al, Area* _Ptr, Area* a) {
+    internal static unsafe void traits_construct(std.allocator_Area* _Al, Area* _Ptr, Area* _Val) {
         Area* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmf(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -409,36 +409,36 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe Xfmr** epf(Xfmr** _Arg) {
+    internal static unsafe Xfmr** forward_nonconst(Xfmr** _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void epg(std.allocator_XfmrPtr* _Al, Xfmr** _Ptr, Xfmr** a) {
+    internal static unsafe void traits_construct_nonconst(std.allocator_XfmrPtr* _Al, Xfmr** _Ptr, Xfmr** _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)a;
+            *(int*)_Ptr = *(int*)_Val;
         }
     }
 
-    internal static unsafe Xfmr** eph(Xfmr** _Arg) {
+    internal static unsafe Xfmr** forward_const(Xfmr** _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void epi(std.allocator_XfmrPtr* _Al, Xfmr** _Ptr, Xfmr** a) {
+    internal static unsafe void traits_construct(std.allocator_XfmrPtr* _Al, Xfmr** _Ptr, Xfmr** _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)a;
+            *(int*)_Ptr = *(int*)_Val;
         }
     }
 
-    internal static unsafe Branch* epj(Branch* _Arg) {
+    internal static unsafe Branch* forward_const(Branch* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void epk(std.allocator_Branch* _Al, Branch* _Ptr, Branch* a) {
+    internal static unsafe void traits_construct(std.allocator_Branch* _Al, Branch* _Ptr, Branch* _Val) {
         Branch* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmg(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -451,16 +451,16 @@ internal partial class Module1 {
 
     }
 
-    internal static unsafe Generator* epl(Generator* _Arg) {
+    internal static unsafe Generator* forward_const(Generator* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void epm(std.allocator_Generator* _Al, Generator* _Ptr, Generator* a) {
+    internal static unsafe void traits_construct(std.allocator_Generator* _Al, Generator* _Ptr, Generator* _Val) {
         Generator* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmh(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -473,16 +473,16 @@ internal partial class Module1 {
 
     }
 
-    internal static unsafe FixedShunt* epn(FixedShunt* _Arg) {
+    internal static unsafe FixedShunt* forward_const(FixedShunt* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void epo(std.allocator_FixedShunt* _Al, FixedShunt* _Ptr, FixedShunt* a) {
+    internal static unsafe void traits_construct(std.allocator_FixedShunt* _Al, FixedShunt* _Ptr, FixedShunt* _Val) {
         FixedShunt* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmi(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -495,16 +495,16 @@ internal partial class Module1 {
 
     }
 
-    internal static unsafe Load* epp(Load* _Arg) {
+    internal static unsafe Load* forward_const(Load* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void epq(std.allocator_Load* _Al, Load* _Ptr, Load* a) {
+    internal static unsafe void traits_construct(std.allocator_Load* _Al, Load* _Ptr, Load* _Val) {
         Load* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmj(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -516,16 +516,16 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe Bus* epr(Bus* _Arg) {
+    internal static unsafe Bus* forward_const(Bus* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void eps(std.allocator_Bus* _Al, Bus* _Ptr, Bus* a) {
+    internal static unsafe void traits_construct(std.allocator_Bus* _Al, Bus* _Ptr, Bus* _Val) {
         Bus* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmk(_Ptr, a);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -537,164 +537,164 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe CaseIdentity* ept(CaseIdentity* _Arg) {
+    internal static unsafe CaseIdentity* forward_nonconst(CaseIdentity* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe CaseIdentity* epv(CaseIdentity* _Arg) {
+    internal static unsafe CaseIdentity* forward_const(CaseIdentity* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void epx(std.allocator_int* _Al, int* _Ptr, int* a) {
+    internal static unsafe void traits_construct_nonconst(std.allocator_int* _Al, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)a;
+            *(int*)_Ptr = *(int*)_Val;
         }
     }
 
-    internal static unsafe int* epy(int* _Arg) {
+    internal static unsafe int* forward_const(int* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void epz(std.allocator_int* _Al, int* _Ptr, int* a) {
+    internal static unsafe void traits_construct(std.allocator_int* _Al, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)a;
+            *(int*)_Ptr = *(int*)_Val;
         }
     }
 
-    internal static unsafe void eqa(std.allocator_int* _Al, int* _Ptr, int* a) {
+    internal static unsafe void traits_construct_move(std.allocator_int* _Al, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)a;
+            *(int*)_Ptr = *(int*)_Val;
         }
     }
 
-    internal static unsafe void eqb(std.allocator_double* _Al, double* _Ptr, double* a) {
+    internal static unsafe void traits_construct_move(std.allocator_double* _Al, double* _Ptr, double* _Val) {
         if ((nint)_Ptr != 0L) {
-            *_Ptr = *a;
+            *_Ptr = *_Val;
         }
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool eqc(std._Wrap_alloc_char* _Left, std._Wrap_alloc_char* _Right) {
+    internal static unsafe bool operator_eq(std._Wrap_alloc_char* _Left, std._Wrap_alloc_char* _Right) {
         return true;
     }
 
-    internal static unsafe void ejz(std._Wrap_alloc_char* _Left, std._Wrap_alloc_char* _Right, std.true_type __unnamed002) {
+    internal static unsafe void _Pocma(std._Wrap_alloc_char* _Left, std._Wrap_alloc_char* _Right, std.true_type tag) {
     }
 
-    internal static unsafe void eka(std._Wrap_alloc_char* A_0, std._Wrap_alloc_char* A_1, std.false_type A_2) {
+    internal static unsafe void _Pocs(std._Wrap_alloc_char* _Left, std._Wrap_alloc_char* _Right, std.false_type tag) {
     }
 
-    internal static unsafe GenCostCurve* eqg(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std._Wrap_alloc_GenCostCurve* _Al) {
+    internal static unsafe GenCostCurve* _Uninitialized_move(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std._Wrap_alloc_GenCostCurve* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (GenCostCurve*)(num + (int)_Dest);
     }
 
-    internal static unsafe Xfmr** eqo(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al) {
+    internal static unsafe Xfmr** _Uninitialized_move(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (Xfmr**)(num + (int)_Dest);
     }
 
-    internal static unsafe CaseIdentity* equ(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al) {
+    internal static unsafe CaseIdentity* _Uninitialized_move(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (CaseIdentity*)(num + (int)_Dest);
     }
 
-    internal static unsafe int* eqv(int* _First, int* _Last, int* _Dest, std._Wrap_alloc_int* _Al) {
+    internal static unsafe int* _Uninitialized_move(int* _First, int* _Last, int* _Dest, std._Wrap_alloc_int* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (int*)(num + (int)_Dest);
     }
 
-    internal static unsafe double* eqw(double* _First, double* _Last, double* _Dest, std._Wrap_alloc_double* _Al) {
+    internal static unsafe double* _Uninitialized_move(double* _First, double* _Last, double* _Dest, std._Wrap_alloc_double* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (double*)(num + (int)_Dest);
     }
 
-    internal static unsafe sbyte* eqy(sbyte* _Val) {
+    internal static unsafe sbyte* addressof_const(sbyte* _Val) {
         return _Val;
     }
 
-    internal static unsafe void eqz(std.basic_ostream.sentry* a) {
-        erd((std.basic_ostream._Sentry_base*)a);
+    internal static unsafe void dtor(std.basic_ostream.sentry* self) {
+        dtor((std.basic_ostream._Sentry_base*)self);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool erb(std.basic_ostream.sentry* a) {
-        return *(byte*)((int)a + 4 /*0x04*/) != 0;
+    internal static unsafe bool operator_bool(std.basic_ostream.sentry* self) {
+        return *(byte*)((int)self + 4 /*0x04*/) != 0;
     }
 
-    internal static unsafe std._Wrap_alloc_char* ere(std._Wrap_alloc_char* a, std._Wrap_alloc_char* _Right) {
-        return a;
+    internal static unsafe std._Wrap_alloc_char* operator_assign(std._Wrap_alloc_char* self, std._Wrap_alloc_char* _Right) {
+        return self;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool erg(std.allocator_char* A_0, std.allocator_char* A_1) {
+    internal static unsafe bool operator_eq(std.allocator_char* _Left, std.allocator_char* _Right) {
         return true;
     }
 
-    internal static unsafe Bus* ern(std.vector_Bus* a, std._Vector_iterator_Bus _First, std._Vector_iterator_Bus _Last, Bus* _Ptr) {
-        return evf(_First, _Last, _Ptr, (std._Wrap_alloc_Bus*)a);
+    internal static unsafe Bus* _Ucopy(std.vector_Bus* self, std._Vector_iterator_Bus _First, std._Vector_iterator_Bus _Last, Bus* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_Bus*)self);
     }
 
-    internal static unsafe Load* erq(std.vector_Load* a, std._Vector_iterator_Load _First, std._Vector_iterator_Load _Last, Load* _Ptr) {
-        return evi(_First, _Last, _Ptr, (std._Wrap_alloc_Load*)a);
+    internal static unsafe Load* _Ucopy(std.vector_Load* self, std._Vector_iterator_Load _First, std._Vector_iterator_Load _Last, Load* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_Load*)self);
     }
 
-    internal static unsafe FixedShunt* ert(std.vector_FixedShunt* a, std._Vector_iterator_FixedShunt _First, std._Vector_iterator_FixedShunt _Last, FixedShunt* _Ptr) {
-        return evl(_First, _Last, _Ptr, (std._Wrap_alloc_FixedShunt*)a);
+    internal static unsafe FixedShunt* _Ucopy(std.vector_FixedShunt* self, std._Vector_iterator_FixedShunt _First, std._Vector_iterator_FixedShunt _Last, FixedShunt* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_FixedShunt*)self);
     }
 
-    internal static unsafe Generator* erw(std.vector_Generator* a, std._Vector_iterator_Generator _First, std._Vector_iterator_Generator _Last, Generator* _Ptr) {
-        return evo(_First, _Last, _Ptr, (std._Wrap_alloc_Generator*)a);
+    internal static unsafe Generator* _Ucopy(std.vector_Generator* self, std._Vector_iterator_Generator _First, std._Vector_iterator_Generator _Last, Generator* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_Generator*)self);
     }
 
-    internal static unsafe Branch* erz(std.vector_Branch* a, std._Vector_iterator_Branch _First, std._Vector_iterator_Branch _Last, Branch* _Ptr) {
-        return evr(_First, _Last, _Ptr, (std._Wrap_alloc_Branch*)a);
+    internal static unsafe Branch* _Ucopy(std.vector_Branch* self, std._Vector_iterator_Branch _First, std._Vector_iterator_Branch _Last, Branch* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_Branch*)self);
     }
 
-    internal static unsafe Area* esf(std.vector_Area* a, std._Vector_iterator_Area _First, std._Vector_iterator_Area _Last, Area* _Ptr) {
-        return evx(_First, _Last, _Ptr, (std._Wrap_alloc_Area*)a);
+    internal static unsafe Area* _Ucopy(std.vector_Area* self, std._Vector_iterator_Area _First, std._Vector_iterator_Area _Last, Area* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_Area*)self);
     }
 
-    internal static unsafe ImpTable* esi(std.vector_ImpTable* a, std._Vector_iterator_ImpTable _First, std._Vector_iterator_ImpTable _Last, ImpTable* _Ptr) {
-        return ewa(_First, _Last, _Ptr, (std._Wrap_alloc_ImpTable*)a);
+    internal static unsafe ImpTable* _Ucopy(std.vector_ImpTable* self, std._Vector_iterator_ImpTable _First, std._Vector_iterator_ImpTable _Last, ImpTable* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_ImpTable*)self);
     }
 
-    internal static unsafe Multisection* esl(std.vector_Multisection* a, std._Vector_iterator_Multisection _First, std._Vector_iterator_Multisection _Last, Multisection* _Ptr) {
-        return ewd(_First, _Last, _Ptr, (std._Wrap_alloc_Multisection*)a);
+    internal static unsafe Multisection* _Ucopy(std.vector_Multisection* self, std._Vector_iterator_Multisection _First, std._Vector_iterator_Multisection _Last, Multisection* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_Multisection*)self);
     }
 
-    internal static unsafe Zone* eso(std.vector_Zone* a, std._Vector_iterator_Zone _First, std._Vector_iterator_Zone _Last, Zone* _Ptr) {
-        return ewg(_First, _Last, _Ptr, (std._Wrap_alloc_Zone*)a);
+    internal static unsafe Zone* _Ucopy(std.vector_Zone* self, std._Vector_iterator_Zone _First, std._Vector_iterator_Zone _Last, Zone* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_Zone*)self);
     }
 
-    internal static unsafe InterareaTransfer* esr(std.vector_InterareaTransfer* a, std._Vector_iterator_InterareaTransfer _First, std._Vector_iterator_InterareaTransfer _Last, InterareaTransfer* _Ptr) {
-        return ewj(_First, _Last, _Ptr, (std._Wrap_alloc_InterareaTransfer*)a);
+    internal static unsafe InterareaTransfer* _Ucopy(std.vector_InterareaTransfer* self, std._Vector_iterator_InterareaTransfer _First, std._Vector_iterator_InterareaTransfer _Last, InterareaTransfer* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_InterareaTransfer*)self);
     }
 
-    internal static unsafe Owner* esu(std.vector_Owner* a, std._Vector_iterator_Owner _First, std._Vector_iterator_Owner _Last, Owner* _Ptr) {
-        return ewm(_First, _Last, _Ptr, (std._Wrap_alloc_Owner*)a);
+    internal static unsafe Owner* _Ucopy(std.vector_Owner* self, std._Vector_iterator_Owner _First, std._Vector_iterator_Owner _Last, Owner* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_Owner*)self);
     }
 
-    internal static unsafe SwitchedShunt* esx(std.vector_SwitchedShunt* a, std._Vector_iterator_SwitchedShunt _First, std._Vector_iterator_SwitchedShunt _Last, SwitchedShunt* _Ptr) {
-        return ewp(_First, _Last, _Ptr, (std._Wrap_alloc_SwitchedShunt*)a);
+    internal static unsafe SwitchedShunt* _Ucopy(std.vector_SwitchedShunt* self, std._Vector_iterator_SwitchedShunt _First, std._Vector_iterator_SwitchedShunt _Last, SwitchedShunt* _Ptr) {
+        return _Uninitialized_copy(_First, _Last, _Ptr, (std._Wrap_alloc_SwitchedShunt*)self);
     }
 
-    internal static unsafe void esz(std.allocator_PSLFOPFCostCurve* a, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* b) {
+    internal static unsafe void construct(std.allocator_PSLFOPFCostCurve* self, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* _Val) {
         PSLFOPFCostCurve* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dsp(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -706,12 +706,12 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void eta(std.allocator_PSLFOPFGen* a, PSLFOPFGen* _Ptr, PSLFOPFGen* b) {
+    internal static unsafe void construct(std.allocator_PSLFOPFGen* self, PSLFOPFGen* _Ptr, PSLFOPFGen* _Val) {
         PSLFOPFGen* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dsq(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -723,21 +723,21 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe std.tuple_intRef* etd(std.tuple_intRef* a, int* b) {
-        *(int*)a = (int)b;
-        return a;
+    internal static unsafe std.tuple_intRef* forward_as_tuple(std.tuple_intRef* result, int* _Args) {
+        *(int*)result = (int)_Args;
+        return result;
     }
 
-    internal static unsafe std.tuple* ete(std.tuple* a) {
-        return a;
+    internal static unsafe std.tuple* forward_as_tuple(std.tuple* result) {
+        return result;
     }
 
-    internal static unsafe void eth(std.allocator_SwitchedShunt* a, SwitchedShunt* _Ptr, SwitchedShunt* b) {
+    internal static unsafe void construct(std.allocator_SwitchedShunt* self, SwitchedShunt* _Ptr, SwitchedShunt* _Val) {
         SwitchedShunt* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dlz(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -749,12 +749,12 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void eti(std.allocator_Owner* a, Owner* _Ptr, Owner* b) {
+    internal static unsafe void construct(std.allocator_Owner* self, Owner* _Ptr, Owner* _Val) {
         Owner* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dma(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -766,12 +766,12 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etj(std.allocator_InterareaTransfer* a, InterareaTransfer* _Ptr, InterareaTransfer* b) {
+    internal static unsafe void construct(std.allocator_InterareaTransfer* self, InterareaTransfer* _Ptr, InterareaTransfer* _Val) {
         InterareaTransfer* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmb(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -783,12 +783,12 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etk(std.allocator_Zone* a, Zone* _Ptr, Zone* b) {
+    internal static unsafe void construct(std.allocator_Zone* self, Zone* _Ptr, Zone* _Val) {
         Zone* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmc(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -800,12 +800,12 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etl(std.allocator_Multisection* a, Multisection* _Ptr, Multisection* b) {
+    internal static unsafe void construct(std.allocator_Multisection* self, Multisection* _Ptr, Multisection* _Val) {
         Multisection* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmd(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -817,12 +817,12 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etn(std.allocator_Area* a, Area* _Ptr, Area* b) {
+    internal static unsafe void construct(std.allocator_Area* self, Area* _Ptr, Area* _Val) {
         Area* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmf(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -834,24 +834,24 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void eto(std.allocator_XfmrPtr* a, Xfmr** _Ptr, Xfmr** b) {
+    internal static unsafe void construct_nonconst(std.allocator_XfmrPtr* self, Xfmr** _Ptr, Xfmr** _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)_Val;
         }
     }
 
-    internal static unsafe void etp(std.allocator_XfmrPtr* a, Xfmr** _Ptr, Xfmr** b) {
+    internal static unsafe void construct(std.allocator_XfmrPtr* self, Xfmr** _Ptr, Xfmr** _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)_Val;
         }
     }
 
-    internal static unsafe void etq(std.allocator_Branch* a, Branch* _Ptr, Branch* b) {
+    internal static unsafe void construct(std.allocator_Branch* self, Branch* _Ptr, Branch* _Val) {
         Branch* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmg(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -863,12 +863,12 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etr(std.allocator_Generator* a, Generator* _Ptr, Generator* b) {
+    internal static unsafe void construct(std.allocator_Generator* self, Generator* _Ptr, Generator* _Val) {
         Generator* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmh(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -880,12 +880,12 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void ets(std.allocator_FixedShunt* a, FixedShunt* _Ptr, FixedShunt* b) {
+    internal static unsafe void construct(std.allocator_FixedShunt* self, FixedShunt* _Ptr, FixedShunt* _Val) {
         FixedShunt* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmi(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -897,12 +897,12 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void ett(std.allocator_Load* a, Load* _Ptr, Load* b) {
+    internal static unsafe void construct(std.allocator_Load* self, Load* _Ptr, Load* _Val) {
         Load* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmj(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -914,12 +914,12 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etu(std.allocator_Bus* a, Bus* _Ptr, Bus* b) {
+    internal static unsafe void construct(std.allocator_Bus* self, Bus* _Ptr, Bus* _Val) {
         Bus* num = _Ptr;
         bool flag = false;
         try {
             if ((nint)_Ptr != 0L) {
-                dmk(_Ptr, b);
+                ctor(_Ptr, _Val);
                 flag = true;
             } else {
                 flag = true;
@@ -931,66 +931,66 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void etx(std.allocator_int* a, int* _Ptr, int* b) {
+    internal static unsafe void construct_nonconst(std.allocator_int* self, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)_Val;
         }
     }
 
-    internal static unsafe void ety(std.allocator_int* a, int* _Ptr, int* b) {
+    internal static unsafe void construct(std.allocator_int* self, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)_Val;
         }
     }
 
-    internal static unsafe void etz(std.allocator_int* a, int* _Ptr, int* b) {
+    internal static unsafe void construct_move(std.allocator_int* self, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)b;
+            *(int*)_Ptr = *(int*)_Val;
         }
     }
 
-    internal static unsafe void eua(std.allocator_double* a, double* _Ptr, double* b) {
+    internal static unsafe void construct_move(std.allocator_double* self, double* _Ptr, double* _Val) {
         if ((nint)_Ptr != 0L) {
-            *_Ptr = *b;
+            *_Ptr = *_Val;
         }
     }
 
-    internal static unsafe GenCostCurve* eue(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std._Wrap_alloc_GenCostCurve* _Al) {
+    internal static unsafe GenCostCurve* _Uninitialized_move_al_unchecked(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std._Wrap_alloc_GenCostCurve* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (GenCostCurve*)(num + (int)_Dest);
     }
 
-    internal static unsafe Xfmr** eum(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al) {
+    internal static unsafe Xfmr** _Uninitialized_move_al_unchecked(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (Xfmr**)(num + (int)_Dest);
     }
 
-    internal static unsafe CaseIdentity* eus(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al) {
+    internal static unsafe CaseIdentity* _Uninitialized_move_al_unchecked(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (CaseIdentity*)(num + (int)_Dest);
     }
 
-    internal static unsafe int* eut(int* _First, int* _Last, int* _Dest, std._Wrap_alloc_int* _Al) {
+    internal static unsafe int* _Uninitialized_move_al_unchecked(int* _First, int* _Last, int* _Dest, std._Wrap_alloc_int* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (int*)(num + (int)_Dest);
     }
 
-    internal static unsafe double* euu(double* _First, double* _Last, double* _Dest, std._Wrap_alloc_double* _Al) {
+    internal static unsafe double* _Uninitialized_move_al_unchecked(double* _First, double* _Last, double* _Dest, std._Wrap_alloc_double* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (double*)(num + (int)_Dest);
     }
 
-    internal static unsafe sbyte* euv(sbyte* _First, sbyte* _Last, boost.escaped_list_separator.char_eq* _Pred) {
+    internal static unsafe sbyte* _Find_if(sbyte* _First, sbyte* _Last, boost.escaped_list_separator.char_eq* _Pred) {
         if ((_First != _Last)) {
             sbyte bData = *(sbyte*)_Pred;
 
@@ -1007,176 +1007,176 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool eux(boost.escaped_list_separator.char_eq* a, sbyte c) {
-        return (*(sbyte*)a == c) != false;
+    internal static unsafe bool operator_call(boost.escaped_list_separator.char_eq* self, sbyte _Ch) {
+        return (*(sbyte*)self == _Ch) != false;
     }
 
-    internal static unsafe std.tuple_intRef* ewr(std.tuple_intRef* a, int* _This_arg) {
-        *(int*)a = (int)_This_arg;
-        return a;
+    internal static unsafe std.tuple_intRef* ctor(std.tuple_intRef* self, int* _This_arg) {
+        *(int*)self = (int)_This_arg;
+        return self;
     }
 
-    internal static unsafe std.piecewise_construct_t* ews(std.piecewise_construct_t* _Arg) {
+    internal static unsafe std.piecewise_construct_t* forward(std.piecewise_construct_t* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.tuple_intRef* ewt(std.tuple_intRef* _Arg) {
+    internal static unsafe std.tuple_intRef* forward(std.tuple_intRef* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.tuple* ewu(std.tuple* _Arg) {
+    internal static unsafe std.tuple* forward(std.tuple* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std._List_iterator_pair_int_int* eww(std._List_iterator_pair_int_int* _Arg) {
+    internal static unsafe std._List_iterator_pair_int_int* forward(std._List_iterator_pair_int_int* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe boost.exception_detail.error_info_injector* ewy(boost.exception_detail.error_info_injector* x, boost.error_info_throw_line* y) {
+    internal static unsafe boost.exception_detail.error_info_injector* set_info(boost.exception_detail.error_info_injector* x, boost.error_info_throw_line* y) {
         *(int*)((int)x + 28) = *(int*)y;
         return x;
     }
 
-    internal static unsafe boost.exception_detail.error_info_injector* ewy(boost.exception_detail.error_info_injector* x, boost.error_info_throw_file* y) {
+    internal static unsafe boost.exception_detail.error_info_injector* set_info(boost.exception_detail.error_info_injector* x, boost.error_info_throw_file* y) {
         *(int*)((int)x + 24) = *(int*)y;
         return x;
     }
 
-    internal static unsafe boost.exception_detail.error_info_injector* ewy(boost.exception_detail.error_info_injector* x, boost.error_info_throw_function* y) {
+    internal static unsafe boost.exception_detail.error_info_injector* set_info(boost.exception_detail.error_info_injector* x, boost.error_info_throw_function* y) {
         *(int*)((int)x + 20) = *(int*)y;
         return x;
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* exe(
-      std._Really_trivial_ptr_iterator_tag* a,
-      GenCostCurve** A_0,
-      GenCostCurve** A_1) {
-        return a;
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* _Ptr_move_cat(
+      std._Really_trivial_ptr_iterator_tag* result,
+      GenCostCurve** _First,
+      GenCostCurve** _Dest) {
+        return result;
     }
 
-    internal static unsafe GenCostCurve* exf(
+    internal static unsafe GenCostCurve* _Uninit_move(
       GenCostCurve* _First,
       GenCostCurve* _Last,
       GenCostCurve* _Dest,
-      std._Wrap_alloc_GenCostCurve* __unnamed003,
-      std._Really_trivial_ptr_iterator_tag __unnamed004,
-      std.true_type __unnamed005) {
+      std._Wrap_alloc_GenCostCurve* _Al,
+      std._Really_trivial_ptr_iterator_tag _Cat,
+      std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (GenCostCurve*)(num + (int)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* exu(
-      std._Really_trivial_ptr_iterator_tag* a,
-      Xfmr*** A_0,
-      Xfmr*** A_1) {
-        return a;
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* _Ptr_move_cat(
+      std._Really_trivial_ptr_iterator_tag* result,
+      Xfmr*** _First,
+      Xfmr*** _Dest) {
+        return result;
     }
 
-    internal static unsafe Xfmr** exv(
+    internal static unsafe Xfmr** _Uninit_move(
       Xfmr** _First,
       Xfmr** _Last,
       Xfmr** _Dest,
-      std._Wrap_alloc_XfmrPtr* __unnamed003,
-      std._Really_trivial_ptr_iterator_tag __unnamed004,
-      std.true_type __unnamed005) {
+      std._Wrap_alloc_XfmrPtr* _Al,
+      std._Really_trivial_ptr_iterator_tag _Cat,
+      std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (Xfmr**)(num + (int)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* eyg(
-      std._Really_trivial_ptr_iterator_tag* a,
-      CaseIdentity** A_0,
-      CaseIdentity** A_1) {
-        return a;
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* _Ptr_move_cat(
+      std._Really_trivial_ptr_iterator_tag* result,
+      CaseIdentity** _First,
+      CaseIdentity** _Dest) {
+        return result;
     }
 
-    internal static unsafe CaseIdentity* eyh(
+    internal static unsafe CaseIdentity* _Uninit_move(
       CaseIdentity* _First,
       CaseIdentity* _Last,
       CaseIdentity* _Dest,
-      std._Wrap_alloc_CaseIdentity* __unnamed003,
-      std._Really_trivial_ptr_iterator_tag __unnamed004,
-      std.true_type __unnamed005) {
+      std._Wrap_alloc_CaseIdentity* _Al,
+      std._Really_trivial_ptr_iterator_tag _Cat,
+      std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (CaseIdentity*)(num + (int)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* eyi(
-        std._Really_trivial_ptr_iterator_tag* a,
-        int** A_0,
-        int** A_1) {
-        return a;
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* _Ptr_move_cat(
+        std._Really_trivial_ptr_iterator_tag* result,
+        int** _First,
+        int** _Dest) {
+        return result;
     }
 
-    internal static unsafe int* eyj(
+    internal static unsafe int* _Uninit_move(
       int* _First,
       int* _Last,
       int* _Dest,
-      std._Wrap_alloc_int* __unnamed003,
-      std._Really_trivial_ptr_iterator_tag __unnamed004,
-      std.true_type __unnamed005) {
+      std._Wrap_alloc_int* _Al,
+      std._Really_trivial_ptr_iterator_tag _Cat,
+      std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (int*)(num + (int)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* eyk(
-        std._Really_trivial_ptr_iterator_tag* a,
-        double** A_0,
-        double** A_1) {
-        return a;
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* _Ptr_move_cat(
+        std._Really_trivial_ptr_iterator_tag* result,
+        double** _First,
+        double** _Dest) {
+        return result;
     }
 
-    internal static unsafe double* eyl(
+    internal static unsafe double* _Uninit_move(
       double* _First,
       double* _Last,
       double* _Dest,
-      std._Wrap_alloc_double* __unnamed003,
-      std._Really_trivial_ptr_iterator_tag __unnamed004,
-      std.true_type __unnamed005) {
+      std._Wrap_alloc_double* _Al,
+      std._Really_trivial_ptr_iterator_tag _Cat,
+      std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
         memmove((void*)_Dest, (void*)_First, (uint)p2);
         return (double*)(num + (int)_Dest);
     }
 
-    internal static unsafe boost.token_iterator_escaped_list_separator* eyt(boost.iterators.detail.iterator_facade_base_token_iterator* a) {
-        fdc((boost.token_iterator_escaped_list_separator*)a);
-        return (boost.token_iterator_escaped_list_separator*)a;
+    internal static unsafe boost.token_iterator_escaped_list_separator* operator_inc(boost.iterators.detail.iterator_facade_base_token_iterator* self) {
+        increment((boost.token_iterator_escaped_list_separator*)self);
+        return (boost.token_iterator_escaped_list_separator*)self;
     }
 
-    internal static unsafe int eyu(std._Vector_iterator_SwitchedShunt* a, std._Vector_const_iterator_SwitchedShunt* _Right) {
-        return (*(int*)a - *(int*)_Right) / 104;
+    internal static unsafe int operator_sub(std._Vector_iterator_SwitchedShunt* self, std._Vector_const_iterator_SwitchedShunt* _Right) {
+        return (*(int*)self - *(int*)_Right) / 104;
     }
 
-    internal static unsafe int eyv(std._Vector_iterator_Owner* a, std._Vector_const_iterator_Owner* _Right) {
-        return (*(int*)a - *(int*)_Right) / 28;
+    internal static unsafe int operator_sub(std._Vector_iterator_Owner* self, std._Vector_const_iterator_Owner* _Right) {
+        return (*(int*)self - *(int*)_Right) / 28;
     }
 
-    internal static unsafe int eyw(std._Vector_iterator_InterareaTransfer* a, std._Vector_const_iterator_InterareaTransfer* _Right) {
-        return (*(int*)a - *(int*)_Right) / 40 /*0x28*/;
+    internal static unsafe int operator_sub(std._Vector_iterator_InterareaTransfer* self, std._Vector_const_iterator_InterareaTransfer* _Right) {
+        return (*(int*)self - *(int*)_Right) / 40 /*0x28*/;
     }
 
-    internal static unsafe int eyx(std._Vector_iterator_Zone* a, std._Vector_const_iterator_Zone* _Right) {
-        return (*(int*)a - *(int*)_Right) / 28;
+    internal static unsafe int operator_sub(std._Vector_iterator_Zone* self, std._Vector_const_iterator_Zone* _Right) {
+        return (*(int*)self - *(int*)_Right) / 28;
     }
 
-    internal static unsafe int eyy(std._Vector_iterator_Multisection* a, std._Vector_const_iterator_Multisection* _Right) {
-        return (*(int*)a - *(int*)_Right) / 48;
+    internal static unsafe int operator_sub(std._Vector_iterator_Multisection* self, std._Vector_const_iterator_Multisection* _Right) {
+        return (*(int*)self - *(int*)_Right) / 48;
     }
 
-    internal static unsafe int eyz(std._Vector_iterator_ImpTable* a, std._Vector_const_iterator_ImpTable* _Right) {
-        return (*(int*)a - *(int*)_Right) / 28;
+    internal static unsafe int operator_sub(std._Vector_iterator_ImpTable* self, std._Vector_const_iterator_ImpTable* _Right) {
+        return (*(int*)self - *(int*)_Right) / 28;
     }
 
-    internal static unsafe int eza(std._Vector_iterator_Area* a, std._Vector_const_iterator_Area* _Right) {
-        return (*(int*)a - *(int*)_Right) / 48;
+    internal static unsafe int operator_sub(std._Vector_iterator_Area* self, std._Vector_const_iterator_Area* _Right) {
+        return (*(int*)self - *(int*)_Right) / 48;
     }
 }

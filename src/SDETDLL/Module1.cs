@@ -5,59 +5,59 @@ using size_t = System.UInt32;
 partial class Module1
 {
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool dud(sbyte* _Left, sbyte* _Right)
+	internal unsafe static bool eq(sbyte* _Left, sbyte* _Right)
 	{
 		return *_Left == *_Right;
 	}
 
-	internal unsafe static std.tuple* apd(std.tuple* self)
+	internal unsafe static std.tuple* ctor(std.tuple* self)
 	{
 		return self;
 	}
 
-	internal unsafe static boost.error_info_throw_function* due(boost.error_info_throw_function* self, sbyte* value)
-	{
-		*(int*)self = (int)value;
-		return self;
-	}
-
-	internal unsafe static boost.error_info_throw_file* duf(boost.error_info_throw_file* self, sbyte* value)
+	internal unsafe static boost.error_info_throw_function* ctor(boost.error_info_throw_function* self, sbyte* value)
 	{
 		*(int*)self = (int)value;
 		return self;
 	}
 
-	internal unsafe static boost.error_info_throw_line* dug(boost.error_info_throw_line* self, int value)
+	internal unsafe static boost.error_info_throw_file* ctor(boost.error_info_throw_file* self, sbyte* value)
+	{
+		*(int*)self = (int)value;
+		return self;
+	}
+
+	internal unsafe static boost.error_info_throw_line* ctor(boost.error_info_throw_line* self, int value)
 	{
 		*(int*)self = value;
 		return self;
 	}
 
-	internal unsafe static void dul(SDET* self, int index)
+	internal unsafe static void set_index(SDET* self, int index)
 	{
 		*(int*)((byte*)self + 220) = index;
 	}
 
-	internal unsafe static int dum(SDET* self)
+	internal unsafe static int get_index(SDET* self)
 	{
 		return *(int*)((byte*)self + 220);
 	}
 
-	internal unsafe static void duq(std.basic_fstream* self)
+	internal unsafe static void vbase_dtor(std.basic_fstream* self)
 	{
 		std.basic_fstream* member = (std.basic_fstream*)((byte*)self + 112);
-		dyu(member);
-		fna((std.ios_base*)member);
+		dtor(member);
+		dtor((std.ios_base*)member);
 		return;
 	}
 
-	internal unsafe static void dux(boost.tokenizer_escaped_list_separator* self)
+	internal unsafe static void dtor(boost.tokenizer_escaped_list_separator* self)
 	{
-		duw((boost.escaped_list_separator*)((byte*)self + 8));
+		dtor((boost.escaped_list_separator*)((byte*)self + 8));
 		return;
 	}
 
-	internal unsafe static void dww(std.vector_PSLFOPFCostCurve* self, PSLFOPFCostCurve* _Val)
+	internal unsafe static void push_back(std.vector_PSLFOPFCostCurve* self, PSLFOPFCostCurve* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -66,7 +66,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 160);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				dyz(self, 1u);
+				_Reserve(self, 1u);
 			}
 			PSLFOPFCostCurve* slot = (PSLFOPFCostCurve*)*(int*)((byte*)self + 4);
 			PSLFOPFCostCurve* source = (PSLFOPFCostCurve*)(index * 160 + *(int*)self);
@@ -75,7 +75,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dsp(slot, source);
+					ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -92,7 +92,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				dyz(self, 1u);
+				_Reserve(self, 1u);
 			}
 			PSLFOPFCostCurve* slot = (PSLFOPFCostCurve*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -100,7 +100,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dsp(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -116,12 +116,12 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static PSLFOPFCostCurve* dwx(std.vector_PSLFOPFCostCurve* self, size_t _Pos)
+	internal unsafe static PSLFOPFCostCurve* operator_subscript(std.vector_PSLFOPFCostCurve* self, size_t _Pos)
 	{
 		return (PSLFOPFCostCurve*)((int)(_Pos * 160u) + *(int*)self);
 	}
 
-	internal unsafe static std.vector_PSLFOPFCostCurve* crd(std.vector_PSLFOPFCostCurve* self)
+	internal unsafe static std.vector_PSLFOPFCostCurve* ctor(std.vector_PSLFOPFCostCurve* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -129,7 +129,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dwy(std.vector_PSLFOPFGen* self, PSLFOPFGen* _Val)
+	internal unsafe static void push_back(std.vector_PSLFOPFGen* self, PSLFOPFGen* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -138,7 +138,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 216);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				dzd(self, 1u);
+				_Reserve(self, 1u);
 			}
 			PSLFOPFGen* slot = (PSLFOPFGen*)*(int*)((byte*)self + 4);
 			PSLFOPFGen* source = (PSLFOPFGen*)(index * 216 + *(int*)self);
@@ -147,7 +147,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dsq(slot, source);
+					ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -164,7 +164,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				dzd(self, 1u);
+				_Reserve(self, 1u);
 			}
 			PSLFOPFGen* slot = (PSLFOPFGen*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -172,7 +172,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dsq(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -188,12 +188,12 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static PSLFOPFGen* dwz(std.vector_PSLFOPFGen* self, size_t _Pos)
+	internal unsafe static PSLFOPFGen* operator_subscript(std.vector_PSLFOPFGen* self, size_t _Pos)
 	{
 		return (PSLFOPFGen*)((int)(_Pos * 216u) + *(int*)self);
 	}
 
-	internal unsafe static std.vector_PSLFOPFGen* crf(std.vector_PSLFOPFGen* self)
+	internal unsafe static std.vector_PSLFOPFGen* ctor(std.vector_PSLFOPFGen* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -201,12 +201,12 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static GenCostCurve* dxb(std.vector_GenCostCurve* self, size_t _Pos)
+	internal unsafe static GenCostCurve* operator_subscript(std.vector_GenCostCurve* self, size_t _Pos)
 	{
 		return (GenCostCurve*)((int)(_Pos * 144u) + *(int*)self);
 	}
 
-	internal unsafe static std.vector_GenCostCurve* crh(std.vector_GenCostCurve* self)
+	internal unsafe static std.vector_GenCostCurve* ctor(std.vector_GenCostCurve* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -214,13 +214,13 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static std._List_iterator_pair_int_int* dxc(std._Hash_int_int* self, std._List_iterator_pair_int_int* b, int* _Keyval)
+	internal unsafe static std._List_iterator_pair_int_int* find(std._Hash_int_int* self, std._List_iterator_pair_int_int* result, int* _Keyval)
 	{
-		dzk(self, b, _Keyval);
-		return b;
+		lower_bound(self, result, _Keyval);
+		return result;
 	}
 
-	internal unsafe static void dxe(std.vector_SwitchedShunt* self, SwitchedShunt* _Val)
+	internal unsafe static void push_back(std.vector_SwitchedShunt* self, SwitchedShunt* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -229,7 +229,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 104);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				eaq(self, 1u);
+				_Reserve(self, 1u);
 			}
 			SwitchedShunt* slot = (SwitchedShunt*)*(int*)((byte*)self + 4);
 			SwitchedShunt* source = (SwitchedShunt*)(index * 104 + *(int*)self);
@@ -238,7 +238,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dlz(slot, source);
+					ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -255,7 +255,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				eaq(self, 1u);
+				_Reserve(self, 1u);
 			}
 			SwitchedShunt* slot = (SwitchedShunt*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -263,7 +263,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dlz(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -279,24 +279,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static SwitchedShunt* dxf(std.vector_SwitchedShunt* self, uint _Pos)
+	internal unsafe static SwitchedShunt* operator_subscript(std.vector_SwitchedShunt* self, uint _Pos)
 	{
 		return (SwitchedShunt*)((int)(_Pos * 104u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_SwitchedShunt* axr(std.vector_SwitchedShunt* self, std._Vector_iterator_SwitchedShunt* _Result)
+	internal unsafe static std._Vector_iterator_SwitchedShunt* end(std.vector_SwitchedShunt* self, std._Vector_iterator_SwitchedShunt* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_SwitchedShunt* axs(std.vector_SwitchedShunt* self, std._Vector_iterator_SwitchedShunt* _Result)
+	internal unsafe static std._Vector_iterator_SwitchedShunt* begin(std.vector_SwitchedShunt* self, std._Vector_iterator_SwitchedShunt* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_SwitchedShunt* aqz(std.vector_SwitchedShunt* self)
+	internal unsafe static std.vector_SwitchedShunt* ctor(std.vector_SwitchedShunt* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -304,7 +304,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxg(std.vector_Owner* self, Owner* _Val)
+	internal unsafe static void push_back(std.vector_Owner* self, Owner* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -313,7 +313,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 28);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				eat(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Owner* slot = (Owner*)*(int*)((byte*)self + 4);
 			Owner* source = (Owner*)(index * 28 + *(int*)self);
@@ -323,7 +323,7 @@ partial class Module1
 				if (slot != null)
 				{
 					*(int*)slot = *(int*)source;
-					asx((std.basic_string*)((byte*)slot + 4), (std.basic_string*)((byte*)source + 4));
+					ctor((std.basic_string*)((byte*)slot + 4), (std.basic_string*)((byte*)source + 4));
 				}
 				constructed = true;
 			}
@@ -340,7 +340,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				eat(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Owner* slot = (Owner*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -348,7 +348,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dma(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -364,24 +364,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Owner* dxh(std.vector_Owner* self, size_t _Pos)
+	internal unsafe static Owner* operator_subscript(std.vector_Owner* self, size_t _Pos)
 	{
 		return (Owner*)((int)(_Pos * 28u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_Owner* axw(std.vector_Owner* self, std._Vector_iterator_Owner* _Result)
+	internal unsafe static std._Vector_iterator_Owner* end(std.vector_Owner* self, std._Vector_iterator_Owner* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_Owner* axx(std.vector_Owner* self, std._Vector_iterator_Owner* _Result)
+	internal unsafe static std._Vector_iterator_Owner* begin(std.vector_Owner* self, std._Vector_iterator_Owner* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_Owner* arb(std.vector_Owner* self)
+	internal unsafe static std.vector_Owner* ctor(std.vector_Owner* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -389,24 +389,24 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static InterareaTransfer* dxj(std.vector_InterareaTransfer* self, size_t _Pos)
+	internal unsafe static InterareaTransfer* operator_subscript(std.vector_InterareaTransfer* self, size_t _Pos)
 	{
 		return (InterareaTransfer*)((int)(_Pos * 40u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_InterareaTransfer* ayb(std.vector_InterareaTransfer* self, std._Vector_iterator_InterareaTransfer* _Result)
+	internal unsafe static std._Vector_iterator_InterareaTransfer* end(std.vector_InterareaTransfer* self, std._Vector_iterator_InterareaTransfer* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_InterareaTransfer* ayc(std.vector_InterareaTransfer* self, std._Vector_iterator_InterareaTransfer* _Result)
+	internal unsafe static std._Vector_iterator_InterareaTransfer* begin(std.vector_InterareaTransfer* self, std._Vector_iterator_InterareaTransfer* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_InterareaTransfer* ard(std.vector_InterareaTransfer* self)
+	internal unsafe static std.vector_InterareaTransfer* ctor(std.vector_InterareaTransfer* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -414,7 +414,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxk(std.vector_Zone* self, Zone* _Val)
+	internal unsafe static void push_back(std.vector_Zone* self, Zone* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -423,7 +423,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 28);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				eaz(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Zone* slot = (Zone*)*(int*)((byte*)self + 4);
 			Zone* source = (Zone*)(index * 28 + *(int*)self);
@@ -433,7 +433,7 @@ partial class Module1
 				if (slot != null)
 				{
 					*(int*)slot = *(int*)source;
-					asx((std.basic_string*)((byte*)slot + 4), (std.basic_string*)((byte*)source + 4));
+					ctor((std.basic_string*)((byte*)slot + 4), (std.basic_string*)((byte*)source + 4));
 				}
 				constructed = true;
 			}
@@ -450,7 +450,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				eaz(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Zone* slot = (Zone*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -458,7 +458,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmc(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -474,24 +474,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Zone* dxl(std.vector_Zone* self, size_t _Pos)
+	internal unsafe static Zone* operator_subscript(std.vector_Zone* self, size_t _Pos)
 	{
 		return (Zone*)((int)(_Pos * 28u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_Zone* ayg(std.vector_Zone* self, std._Vector_iterator_Zone* _Result)
+	internal unsafe static std._Vector_iterator_Zone* end(std.vector_Zone* self, std._Vector_iterator_Zone* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_Zone* ayh(std.vector_Zone* self, std._Vector_iterator_Zone* _Result)
+	internal unsafe static std._Vector_iterator_Zone* begin(std.vector_Zone* self, std._Vector_iterator_Zone* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_Zone* arf(std.vector_Zone* self)
+	internal unsafe static std.vector_Zone* ctor(std.vector_Zone* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -499,7 +499,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxm(std.vector_Multisection* self, Multisection* _Val)
+	internal unsafe static void push_back(std.vector_Multisection* self, Multisection* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -508,7 +508,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 48);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebc(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Multisection* slot = (Multisection*)*(int*)((byte*)self + 4);
 			Multisection* source = (Multisection*)(index * 48 + *(int*)self);
@@ -517,7 +517,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmd(slot, source);
+					ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -534,7 +534,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebc(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Multisection* slot = (Multisection*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -542,7 +542,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmd(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -558,24 +558,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Multisection* dxn(std.vector_Multisection* self, uint _Pos)
+	internal unsafe static Multisection* operator_subscript(std.vector_Multisection* self, uint _Pos)
 	{
 		return (Multisection*)((int)(_Pos * 48u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_Multisection* ayl(std.vector_Multisection* self, std._Vector_iterator_Multisection* _Result)
+	internal unsafe static std._Vector_iterator_Multisection* end(std.vector_Multisection* self, std._Vector_iterator_Multisection* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_Multisection* aym(std.vector_Multisection* self, std._Vector_iterator_Multisection* _Result)
+	internal unsafe static std._Vector_iterator_Multisection* begin(std.vector_Multisection* self, std._Vector_iterator_Multisection* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_Multisection* arh(std.vector_Multisection* self)
+	internal unsafe static std.vector_Multisection* ctor(std.vector_Multisection* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -583,24 +583,24 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static ImpTable* dxp(std.vector_ImpTable* self, uint _Pos)
+	internal unsafe static ImpTable* operator_subscript(std.vector_ImpTable* self, uint _Pos)
 	{
 		return (ImpTable*)((int)(_Pos * 28u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_ImpTable* ayq(std.vector_ImpTable* self, std._Vector_iterator_ImpTable* _Result)
+	internal unsafe static std._Vector_iterator_ImpTable* end(std.vector_ImpTable* self, std._Vector_iterator_ImpTable* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_ImpTable* ayr(std.vector_ImpTable* self, std._Vector_iterator_ImpTable* _Result)
+	internal unsafe static std._Vector_iterator_ImpTable* begin(std.vector_ImpTable* self, std._Vector_iterator_ImpTable* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_ImpTable* arj(std.vector_ImpTable* self)
+	internal unsafe static std.vector_ImpTable* ctor(std.vector_ImpTable* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -608,7 +608,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxq(std.vector_Area* self, Area* _Val)
+	internal unsafe static void push_back(std.vector_Area* self, Area* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -617,7 +617,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 48);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebi(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Area* slot = (Area*)*(int*)((byte*)self + 4);
 			Area* source = (Area*)(index * 48 + *(int*)self);
@@ -626,7 +626,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmf(slot, source);
+					ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -643,7 +643,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebi(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Area* slot = (Area*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -651,7 +651,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmf(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -667,24 +667,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Area* dxr(std.vector_Area* self, uint _Pos)
+	internal unsafe static Area* operator_subscript(std.vector_Area* self, uint _Pos)
 	{
 		return (Area*)((int)(_Pos * 48u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_Area* ayv(std.vector_Area* self, std._Vector_iterator_Area* _Result)
+	internal unsafe static std._Vector_iterator_Area* end(std.vector_Area* self, std._Vector_iterator_Area* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_Area* ayw(std.vector_Area* self, std._Vector_iterator_Area* _Result)
+	internal unsafe static std._Vector_iterator_Area* begin(std.vector_Area* self, std._Vector_iterator_Area* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_Area* arl(std.vector_Area* self)
+	internal unsafe static std.vector_Area* ctor(std.vector_Area* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -692,24 +692,24 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static Xfmr** dxu(std.vector_XfmrPtr* self, uint _Pos)
+	internal unsafe static Xfmr** operator_subscript(std.vector_XfmrPtr* self, uint _Pos)
 	{
 		return (Xfmr**)((int)(_Pos * 4u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_XfmrPtr* aza(std.vector_XfmrPtr* self, std._Vector_iterator_XfmrPtr* _Result)
+	internal unsafe static std._Vector_iterator_XfmrPtr* end(std.vector_XfmrPtr* self, std._Vector_iterator_XfmrPtr* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_XfmrPtr* azb(std.vector_XfmrPtr* self, std._Vector_iterator_XfmrPtr* _Result)
+	internal unsafe static std._Vector_iterator_XfmrPtr* begin(std.vector_XfmrPtr* self, std._Vector_iterator_XfmrPtr* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_XfmrPtr* arn(std.vector_XfmrPtr* self)
+	internal unsafe static std.vector_XfmrPtr* ctor(std.vector_XfmrPtr* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -717,7 +717,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxv(std.vector_Branch* self, Branch* _Val)
+	internal unsafe static void push_back(std.vector_Branch* self, Branch* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -726,7 +726,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 144);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebo(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Branch* slot = (Branch*)*(int*)((byte*)self + 4);
 			Branch* source = (Branch*)(index * 144 + *(int*)self);
@@ -735,7 +735,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmg(slot, source);
+					ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -752,7 +752,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebo(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Branch* slot = (Branch*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -760,7 +760,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmg(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -776,24 +776,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Branch* dxw(std.vector_Branch* self, uint _Pos)
+	internal unsafe static Branch* operator_subscript(std.vector_Branch* self, uint _Pos)
 	{
 		return (Branch*)((int)(_Pos * 144u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_Branch* azf(std.vector_Branch* self, std._Vector_iterator_Branch* _Result)
+	internal unsafe static std._Vector_iterator_Branch* end(std.vector_Branch* self, std._Vector_iterator_Branch* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_Branch* azg(std.vector_Branch* self, std._Vector_iterator_Branch* _Result)
+	internal unsafe static std._Vector_iterator_Branch* begin(std.vector_Branch* self, std._Vector_iterator_Branch* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_Branch* arp(std.vector_Branch* self)
+	internal unsafe static std.vector_Branch* ctor(std.vector_Branch* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -801,7 +801,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxx(std.vector_Generator* self, Generator* _Val)
+	internal unsafe static void push_back(std.vector_Generator* self, Generator* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -810,7 +810,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 176);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebr(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Generator* slot = (Generator*)*(int*)((byte*)self + 4);
 			Generator* source = (Generator*)(index * 176 + *(int*)self);
@@ -819,7 +819,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmh(slot, source);
+					ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -836,7 +836,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebr(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Generator* slot = (Generator*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -844,7 +844,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmh(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -860,24 +860,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Generator* dxy(std.vector_Generator* self, size_t _Pos)
+	internal unsafe static Generator* operator_subscript(std.vector_Generator* self, size_t _Pos)
 	{
 		return (Generator*)((int)(_Pos * 176u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_Generator* azk(std.vector_Generator* self, std._Vector_iterator_Generator* _Result)
+	internal unsafe static std._Vector_iterator_Generator* end(std.vector_Generator* self, std._Vector_iterator_Generator* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_Generator* azl(std.vector_Generator* self, std._Vector_iterator_Generator* _Result)
+	internal unsafe static std._Vector_iterator_Generator* begin(std.vector_Generator* self, std._Vector_iterator_Generator* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_Generator* ars(std.vector_Generator* self)
+	internal unsafe static std.vector_Generator* ctor(std.vector_Generator* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -885,7 +885,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dxz(std.vector_FixedShunt* self, FixedShunt* _Val)
+	internal unsafe static void push_back(std.vector_FixedShunt* self, FixedShunt* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -894,7 +894,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 48);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebu(self, 1u);
+				_Reserve(self, 1u);
 			}
 			FixedShunt* slot = (FixedShunt*)*(int*)((byte*)self + 4);
 			FixedShunt* source = (FixedShunt*)(index * 48 + *(int*)self);
@@ -903,7 +903,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmi(slot, source);
+					ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -920,7 +920,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebu(self, 1u);
+				_Reserve(self, 1u);
 			}
 			FixedShunt* slot = (FixedShunt*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -928,7 +928,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmi(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -944,24 +944,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static FixedShunt* dya(std.vector_FixedShunt* self, uint _Pos)
+	internal unsafe static FixedShunt* operator_subscript(std.vector_FixedShunt* self, uint _Pos)
 	{
 		return (FixedShunt*)((int)(_Pos * 48u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_FixedShunt* azp(std.vector_FixedShunt* self, std._Vector_iterator_FixedShunt* _Result)
+	internal unsafe static std._Vector_iterator_FixedShunt* end(std.vector_FixedShunt* self, std._Vector_iterator_FixedShunt* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_FixedShunt* azq(std.vector_FixedShunt* self, std._Vector_iterator_FixedShunt* _Result)
+	internal unsafe static std._Vector_iterator_FixedShunt* begin(std.vector_FixedShunt* self, std._Vector_iterator_FixedShunt* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_FixedShunt* aru(std.vector_FixedShunt* self)
+	internal unsafe static std.vector_FixedShunt* ctor(std.vector_FixedShunt* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -969,7 +969,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dyb(std.vector_Load* self, Load* _Val)
+	internal unsafe static void push_back(std.vector_Load* self, Load* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -978,7 +978,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 104);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebx(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Load* slot = (Load*)*(int*)((byte*)self + 4);
 			Load* source = (Load*)(index * 104 + *(int*)self);
@@ -987,7 +987,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmj(slot, source);
+					ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -1004,7 +1004,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				ebx(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Load* slot = (Load*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -1012,7 +1012,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmj(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -1028,24 +1028,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Load* dyc(std.vector_Load* self, uint _Pos)
+	internal unsafe static Load* operator_subscript(std.vector_Load* self, uint _Pos)
 	{
 		return (Load*)((int)(_Pos * 104u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_Load* azu(std.vector_Load* self, std._Vector_iterator_Load* _Result)
+	internal unsafe static std._Vector_iterator_Load* end(std.vector_Load* self, std._Vector_iterator_Load* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_Load* azv(std.vector_Load* self, std._Vector_iterator_Load* _Result)
+	internal unsafe static std._Vector_iterator_Load* begin(std.vector_Load* self, std._Vector_iterator_Load* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_Load* arw(std.vector_Load* self)
+	internal unsafe static std.vector_Load* ctor(std.vector_Load* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -1053,7 +1053,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dyd(std.vector_Bus* self, Bus* _Val)
+	internal unsafe static void push_back(std.vector_Bus* self, Bus* _Val)
 	{
 		int last = *(int*)((byte*)self + 4);
 		if ((uint)_Val < (uint)last && (uint)*(int*)self <= (uint)_Val)
@@ -1062,7 +1062,7 @@ partial class Module1
 			int index = (int)(((byte*)_Val - (byte*)first) / 104);
 			if (last == *(int*)((byte*)self + 8))
 			{
-				eca(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Bus* slot = (Bus*)*(int*)((byte*)self + 4);
 			Bus* source = (Bus*)(index * 104 + *(int*)self);
@@ -1071,7 +1071,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmk(slot, source);
+					ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -1088,7 +1088,7 @@ partial class Module1
 		{
 			if (last == *(int*)((byte*)self + 8))
 			{
-				eca(self, 1u);
+				_Reserve(self, 1u);
 			}
 			Bus* slot = (Bus*)*(int*)((byte*)self + 4);
 			bool constructed = false;
@@ -1096,7 +1096,7 @@ partial class Module1
 			{
 				if (slot != null)
 				{
-					dmk(slot, _Val);
+					ctor(slot, _Val);
 				}
 				constructed = true;
 			}
@@ -1112,24 +1112,24 @@ partial class Module1
 		return;
 	}
 
-	internal unsafe static Bus* dye(std.vector_Bus* self, uint _Pos)
+	internal unsafe static Bus* operator_subscript(std.vector_Bus* self, uint _Pos)
 	{
 		return (Bus*)((int)(_Pos * 104u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_Bus* azz(std.vector_Bus* self, std._Vector_iterator_Bus* _Result)
+	internal unsafe static std._Vector_iterator_Bus* end(std.vector_Bus* self, std._Vector_iterator_Bus* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_Bus* baa(std.vector_Bus* self, std._Vector_iterator_Bus* _Result)
+	internal unsafe static std._Vector_iterator_Bus* begin(std.vector_Bus* self, std._Vector_iterator_Bus* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_Bus* ary(std.vector_Bus* self)
+	internal unsafe static std.vector_Bus* ctor(std.vector_Bus* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -1137,24 +1137,24 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static CaseIdentity* dyg(std.vector_CaseIdentity* self, size_t _Pos)
+	internal unsafe static CaseIdentity* operator_subscript(std.vector_CaseIdentity* self, size_t _Pos)
 	{
 		return (CaseIdentity*)((int)(_Pos * 40u) + *(int*)self);
 	}
 
-	internal unsafe static std._Vector_iterator_CaseIdentity* bae(std.vector_CaseIdentity* self, std._Vector_iterator_CaseIdentity* _Result)
+	internal unsafe static std._Vector_iterator_CaseIdentity* end(std.vector_CaseIdentity* self, std._Vector_iterator_CaseIdentity* _Result)
 	{
 		*(int*)_Result = *(int*)((byte*)self + 4);
 		return _Result;
 	}
 
-	internal unsafe static std._Vector_iterator_CaseIdentity* baf(std.vector_CaseIdentity* self, std._Vector_iterator_CaseIdentity* _Result)
+	internal unsafe static std._Vector_iterator_CaseIdentity* begin(std.vector_CaseIdentity* self, std._Vector_iterator_CaseIdentity* _Result)
 	{
 		*(int*)_Result = *(int*)self;
 		return _Result;
 	}
 
-	internal unsafe static std.vector_CaseIdentity* asa(std.vector_CaseIdentity* self)
+	internal unsafe static std.vector_CaseIdentity* ctor(std.vector_CaseIdentity* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -1162,18 +1162,18 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dyh(std.vector_int* self)
+	internal unsafe static void clear(std.vector_int* self)
 	{
 		*(int*)((byte*)self + 4) = *(int*)self;
 		return;
 	}
 
-	internal unsafe static int* dyj(std.vector_int* self, uint _Pos)
+	internal unsafe static int* operator_subscript(std.vector_int* self, uint _Pos)
 	{
 		return (int*)((int)(_Pos * 4u) + *(int*)self);
 	}
 
-	internal unsafe static std.vector_int* dna(std.vector_int* self)
+	internal unsafe static std.vector_int* ctor(std.vector_int* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -1181,18 +1181,18 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static void dyk(std.vector_double* self)
+	internal unsafe static void clear(std.vector_double* self)
 	{
 		*(int*)((byte*)self + 4) = *(int*)self;
 		return;
 	}
 
-	internal unsafe static double* dyl(std.vector_double* self, uint _Pos)
+	internal unsafe static double* operator_subscript(std.vector_double* self, uint _Pos)
 	{
 		return (double*)((int)(_Pos * 8u) + *(int*)self);
 	}
 
-	internal unsafe static std.vector_double* dnb(std.vector_double* self)
+	internal unsafe static std.vector_double* ctor(std.vector_double* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -1200,7 +1200,7 @@ partial class Module1
 		return self;
 	}
 
-	internal unsafe static size_t dyo(std.basic_string* self, sbyte* _Ptr, size_t _Off)
+	internal unsafe static size_t find(std.basic_string* self, sbyte* _Ptr, size_t _Off)
 	{
 		size_t length = 0u;
 		if (*_Ptr != 0)
@@ -1213,7 +1213,7 @@ partial class Module1
 			while (*end != 0);
 			length = (size_t)(end - _Ptr);
 		}
-		return dyo(self, _Ptr, _Off, length);
+		return find(self, _Ptr, _Off, length);
 	}
 
 }

@@ -5,300 +5,300 @@ using System.Security;
 internal partial class Module1
 {
 
-    internal unsafe static int dzz(std._Vector_iterator_XfmrPtr* _Left, std._Vector_const_iterator_XfmrPtr* _Right)
+    internal unsafe static int operator_sub(std._Vector_iterator_XfmrPtr* _Left, std._Vector_const_iterator_XfmrPtr* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) >> 2;
     }
 
 
-    internal unsafe static int ezb(std._Vector_iterator_Branch* _Left, std._Vector_const_iterator_Branch* _Right)
+    internal unsafe static int operator_sub(std._Vector_iterator_Branch* _Left, std._Vector_const_iterator_Branch* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 144;
     }
 
 
-    internal unsafe static int ezc(std._Vector_iterator_Generator* _Left, std._Vector_const_iterator_Generator* _Right)
+    internal unsafe static int operator_sub(std._Vector_iterator_Generator* _Left, std._Vector_const_iterator_Generator* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 176;
     }
 
 
-    internal unsafe static int ezd(std._Vector_iterator_FixedShunt* _Left, std._Vector_const_iterator_FixedShunt* _Right)
+    internal unsafe static int operator_sub(std._Vector_iterator_FixedShunt* _Left, std._Vector_const_iterator_FixedShunt* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
     }
 
 
-    internal unsafe static int eze(std._Vector_iterator_Load* _Left, std._Vector_const_iterator_Load* _Right)
+    internal unsafe static int operator_sub(std._Vector_iterator_Load* _Left, std._Vector_const_iterator_Load* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
     }
 
 
-    internal unsafe static int ezf(std._Vector_iterator_Bus* _Left, std._Vector_const_iterator_Bus* _Right)
+    internal unsafe static int operator_sub(std._Vector_iterator_Bus* _Left, std._Vector_const_iterator_Bus* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
     }
 
 
-    internal unsafe static int ezg(std._Vector_iterator_CaseIdentity* _Left, std._Vector_const_iterator_CaseIdentity* _Right)
+    internal unsafe static int operator_sub(std._Vector_iterator_CaseIdentity* _Left, std._Vector_const_iterator_CaseIdentity* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 40;
     }
 
 
-    internal unsafe static boost.token_iterator_escaped_list_separator* ezh(boost.iterators.detail.iterator_facade_base_token_iterator* _Iter)
+    internal unsafe static boost.token_iterator_escaped_list_separator* derived(boost.iterators.detail.iterator_facade_base_token_iterator* _Iter)
     {
         return (boost.token_iterator_escaped_list_separator*)(_Iter);
     }
 
 
-    internal unsafe static int ezi(std._Vector_const_iterator_SwitchedShunt* _Left, std._Vector_const_iterator_SwitchedShunt* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_SwitchedShunt* _Left, std._Vector_const_iterator_SwitchedShunt* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
     }
 
 
-    internal unsafe static int ezj(std._Vector_const_iterator_Owner* _Left, std._Vector_const_iterator_Owner* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_Owner* _Left, std._Vector_const_iterator_Owner* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 28;
     }
 
 
-    internal unsafe static int ezk(std._Vector_const_iterator_InterareaTransfer* _Left, std._Vector_const_iterator_InterareaTransfer* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_InterareaTransfer* _Left, std._Vector_const_iterator_InterareaTransfer* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 40;
     }
 
 
-    internal unsafe static int ezl(std._Vector_const_iterator_Zone* _Left, std._Vector_const_iterator_Zone* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_Zone* _Left, std._Vector_const_iterator_Zone* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 28;
     }
 
 
-    internal unsafe static int ezm(std._Vector_const_iterator_Multisection* _Left, std._Vector_const_iterator_Multisection* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_Multisection* _Left, std._Vector_const_iterator_Multisection* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
     }
 
 
-    internal unsafe static int ezn(std._Vector_const_iterator_ImpTable* _Left, std._Vector_const_iterator_ImpTable* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_ImpTable* _Left, std._Vector_const_iterator_ImpTable* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 28;
     }
 
 
-    internal unsafe static int ezo(std._Vector_const_iterator_Area* _Left, std._Vector_const_iterator_Area* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_Area* _Left, std._Vector_const_iterator_Area* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
     }
 
 
-    internal unsafe static int ezp(std._Vector_const_iterator_XfmrPtr* _Left, std._Vector_const_iterator_XfmrPtr* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_XfmrPtr* _Left, std._Vector_const_iterator_XfmrPtr* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) >> 2;
     }
 
 
-    internal unsafe static int ezq(std._Vector_const_iterator_Branch* _Left, std._Vector_const_iterator_Branch* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_Branch* _Left, std._Vector_const_iterator_Branch* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 144;
     }
 
 
-    internal unsafe static int ezr(std._Vector_const_iterator_Generator* _Left, std._Vector_const_iterator_Generator* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_Generator* _Left, std._Vector_const_iterator_Generator* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 176;
     }
 
 
-    internal unsafe static int ezs(std._Vector_const_iterator_FixedShunt* _Left, std._Vector_const_iterator_FixedShunt* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_FixedShunt* _Left, std._Vector_const_iterator_FixedShunt* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 48;
     }
 
 
-    internal unsafe static int ezt(std._Vector_const_iterator_Load* _Left, std._Vector_const_iterator_Load* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_Load* _Left, std._Vector_const_iterator_Load* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
     }
 
 
-    internal unsafe static int ezu(std._Vector_const_iterator_Bus* _Left, std._Vector_const_iterator_Bus* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_Bus* _Left, std._Vector_const_iterator_Bus* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 104;
     }
 
 
-    internal unsafe static int ezv(std._Vector_const_iterator_CaseIdentity* _Left, std._Vector_const_iterator_CaseIdentity* _Right)
+    internal unsafe static int operator_sub(std._Vector_const_iterator_CaseIdentity* _Left, std._Vector_const_iterator_CaseIdentity* _Right)
     {
         return ((*(int*)(_Left) - *(int*)(_Right))) / 40;
     }
 
 
-    internal unsafe static void ezw(std._Vector_const_iterator_SwitchedShunt* _Handle, std._Vector_const_iterator_SwitchedShunt* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_SwitchedShunt* _Handle, std._Vector_const_iterator_SwitchedShunt* _Right)
     {
     }
 
 
-    internal unsafe static void ezx(std._Vector_const_iterator_Owner* _Handle, std._Vector_const_iterator_Owner* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Owner* _Handle, std._Vector_const_iterator_Owner* _Right)
     {
     }
 
 
-    internal unsafe static void ezy(std._Vector_const_iterator_InterareaTransfer* _Handle, std._Vector_const_iterator_InterareaTransfer* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_InterareaTransfer* _Handle, std._Vector_const_iterator_InterareaTransfer* _Right)
     {
     }
 
 
-    internal unsafe static void ezz(std._Vector_const_iterator_Zone* _Handle, std._Vector_const_iterator_Zone* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Zone* _Handle, std._Vector_const_iterator_Zone* _Right)
     {
     }
 
 
-    internal unsafe static void faa(std._Vector_const_iterator_Multisection* _Handle, std._Vector_const_iterator_Multisection* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Multisection* _Handle, std._Vector_const_iterator_Multisection* _Right)
     {
     }
 
 
-    internal unsafe static void fab(std._Vector_const_iterator_ImpTable* _Handle, std._Vector_const_iterator_ImpTable* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_ImpTable* _Handle, std._Vector_const_iterator_ImpTable* _Right)
     {
     }
 
 
-    internal unsafe static void fac(std._Vector_const_iterator_Area* _Handle, std._Vector_const_iterator_Area* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Area* _Handle, std._Vector_const_iterator_Area* _Right)
     {
     }
 
 
-    internal unsafe static void fad(std._Vector_const_iterator_XfmrPtr* _Handle, std._Vector_const_iterator_XfmrPtr* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_XfmrPtr* _Handle, std._Vector_const_iterator_XfmrPtr* _Right)
     {
     }
 
 
-    internal unsafe static void fae(std._Vector_const_iterator_Branch* _Handle, std._Vector_const_iterator_Branch* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Branch* _Handle, std._Vector_const_iterator_Branch* _Right)
     {
     }
 
 
-    internal unsafe static void faf(std._Vector_const_iterator_Generator* _Handle, std._Vector_const_iterator_Generator* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Generator* _Handle, std._Vector_const_iterator_Generator* _Right)
     {
     }
 
 
-    internal unsafe static void fag(std._Vector_const_iterator_FixedShunt* _Handle, std._Vector_const_iterator_FixedShunt* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_FixedShunt* _Handle, std._Vector_const_iterator_FixedShunt* _Right)
     {
     }
 
 
-    internal unsafe static void fah(std._Vector_const_iterator_Load* _Handle, std._Vector_const_iterator_Load* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Load* _Handle, std._Vector_const_iterator_Load* _Right)
     {
     }
 
 
-    internal unsafe static void fai(std._Vector_const_iterator_Bus* _Handle, std._Vector_const_iterator_Bus* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Bus* _Handle, std._Vector_const_iterator_Bus* _Right)
     {
     }
 
 
-    internal unsafe static void faj(std._Vector_const_iterator_CaseIdentity* _Handle, std._Vector_const_iterator_CaseIdentity* A_0)
+    internal unsafe static void _Compat(std._Vector_const_iterator_CaseIdentity* _Handle, std._Vector_const_iterator_CaseIdentity* _Right)
     {
     }
 
 
-    internal unsafe static PSLFOPFCostCurve* fak( PSLFOPFCostCurve* _Arg)
-    {
-        return _Arg;
-    }
-
-
-    internal unsafe static PSLFOPFGen* fal( PSLFOPFGen* _Arg)
+    internal unsafe static PSLFOPFCostCurve* move( PSLFOPFCostCurve* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static SwitchedShunt* fam( SwitchedShunt* _Arg)
+    internal unsafe static PSLFOPFGen* move( PSLFOPFGen* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static Owner* fan( Owner* _Arg)
+    internal unsafe static SwitchedShunt* move( SwitchedShunt* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static InterareaTransfer* fao( InterareaTransfer* _Arg)
+    internal unsafe static Owner* move( Owner* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static Zone* fap( Zone* _Arg)
+    internal unsafe static InterareaTransfer* move( InterareaTransfer* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static Multisection* faq( Multisection* _Arg)
+    internal unsafe static Zone* move( Zone* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static ImpTable* far( ImpTable* _Arg)
+    internal unsafe static Multisection* move( Multisection* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static Area* fas( Area* _Arg)
+    internal unsafe static ImpTable* move( ImpTable* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static Branch* fat( Branch* _Arg)
+    internal unsafe static Area* move( Area* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static Generator* fau( Generator* _Arg)
+    internal unsafe static Branch* move( Branch* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static FixedShunt* fav( FixedShunt* _Arg)
+    internal unsafe static Generator* move( Generator* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static Load* faw( Load* _Arg)
+    internal unsafe static FixedShunt* move( FixedShunt* _Arg)
     {
         return _Arg;
     }
 
 
-    internal unsafe static Bus* fax( Bus* _Arg)
+    internal unsafe static Load* move( Load* _Arg)
+    {
+        return _Arg;
+    }
+
+
+    internal unsafe static Bus* move( Bus* _Arg)
     {
         return _Arg;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool fay(boost.iterators.iterator_facade_token_iterator* lhs, boost.iterators.iterator_facade_token_iterator* rhs)
+    internal unsafe static bool operator_ne(boost.iterators.iterator_facade_token_iterator* lhs, boost.iterators.iterator_facade_token_iterator* rhs)
     {
-        return !(fgo((boost.token_iterator_escaped_list_separator*)(lhs), (boost.token_iterator_escaped_list_separator*)(rhs)));
+        return !(equal((boost.token_iterator_escaped_list_separator*)(lhs), (boost.token_iterator_escaped_list_separator*)(rhs)));
     }
 
 
-    internal unsafe static CaseIdentity* fbc(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al)
+    internal unsafe static CaseIdentity* _Uninitialized_copy(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al)
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
@@ -307,7 +307,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static Bus* fbe(Bus* _First,  Bus* _Mid,  Bus* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static Bus* _Rotate(Bus* _First,  Bus* _Mid,  Bus* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (Bus* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -316,7 +316,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fic(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Bus*)((byte*)(_Next) + 104);
         }
         for (Bus* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -325,7 +325,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fic(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Bus*)((byte*)(_Next) + 104);
         }
         for (Bus* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -334,7 +334,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fic(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Bus*)((byte*)(_Next) + 104);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 104 * 104;
@@ -342,7 +342,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static Load* fbg(Load* _First,  Load* _Mid,  Load* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static Load* _Rotate(Load* _First,  Load* _Mid,  Load* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (Load* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -351,7 +351,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fid(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Load*)((byte*)(_Next) + 104);
         }
         for (Load* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -360,7 +360,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fid(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Load*)((byte*)(_Next) + 104);
         }
         for (Load* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -369,7 +369,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fid(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Load*)((byte*)(_Next) + 104);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 104 * 104;
@@ -377,7 +377,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static FixedShunt* fbi(FixedShunt* _First,  FixedShunt* _Mid,  FixedShunt* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static FixedShunt* _Rotate(FixedShunt* _First,  FixedShunt* _Mid,  FixedShunt* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (FixedShunt* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -386,7 +386,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fie(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (FixedShunt*)((byte*)(_Next) + 48);
         }
         for (FixedShunt* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -395,7 +395,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fie(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (FixedShunt*)((byte*)(_Next) + 48);
         }
         for (FixedShunt* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -404,7 +404,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fie(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (FixedShunt*)((byte*)(_Next) + 48);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 48 * 48;
@@ -412,7 +412,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static Generator* fbk(Generator* _First,  Generator* _Mid,  Generator* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static Generator* _Rotate(Generator* _First,  Generator* _Mid,  Generator* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (Generator* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -421,7 +421,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fif(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Generator*)((byte*)(_Next) + 176);
         }
         for (Generator* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -430,7 +430,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fif(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Generator*)((byte*)(_Next) + 176);
         }
         for (Generator* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -439,7 +439,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fif(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Generator*)((byte*)(_Next) + 176);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 176 * 176;
@@ -447,7 +447,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static Branch* fbm(Branch* _First,  Branch* _Mid,  Branch* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static Branch* _Rotate(Branch* _First,  Branch* _Mid,  Branch* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (Branch* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -456,7 +456,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fig(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Branch*)((byte*)(_Next) + 144);
         }
         for (Branch* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -465,7 +465,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fig(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Branch*)((byte*)(_Next) + 144);
         }
         for (Branch* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -474,7 +474,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fig(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Branch*)((byte*)(_Next) + 144);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 144 * 144;
@@ -482,7 +482,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static Xfmr** fbn(Xfmr** _First,  Xfmr** _Last,  Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al)
+    internal unsafe static Xfmr** _Uninitialized_copy(Xfmr** _First,  Xfmr** _Last,  Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al)
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
@@ -491,7 +491,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static Xfmr** fbo(Xfmr** _First,  Xfmr** _Mid,  Xfmr** _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static Xfmr** _Rotate(Xfmr** _First,  Xfmr** _Mid,  Xfmr** _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (Xfmr** _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -532,7 +532,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static Area* fbq(Area* _First,  Area* _Mid,  Area* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static Area* _Rotate(Area* _First,  Area* _Mid,  Area* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (Area* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -541,7 +541,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fii(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Area*)((byte*)(_Next) + 48);
         }
         for (Area* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -550,7 +550,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fii(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Area*)((byte*)(_Next) + 48);
         }
         for (Area* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -559,7 +559,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fii(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Area*)((byte*)(_Next) + 48);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 48 * 48;
@@ -567,7 +567,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static ImpTable* fbs(ImpTable* _First,  ImpTable* _Mid,  ImpTable* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static ImpTable* _Rotate(ImpTable* _First,  ImpTable* _Mid,  ImpTable* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (ImpTable* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -576,7 +576,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fij(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (ImpTable*)((byte*)(_Next) + 28);
         }
         for (ImpTable* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -585,7 +585,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fij(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (ImpTable*)((byte*)(_Next) + 28);
         }
         for (ImpTable* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -594,7 +594,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fij(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (ImpTable*)((byte*)(_Next) + 28);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 28 * 28;
@@ -602,7 +602,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static Multisection* fbu(Multisection* _First,  Multisection* _Mid,  Multisection* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static Multisection* _Rotate(Multisection* _First,  Multisection* _Mid,  Multisection* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (Multisection* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -611,7 +611,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fik(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Multisection*)((byte*)(_Next) + 48);
         }
         for (Multisection* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -620,7 +620,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fik(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Multisection*)((byte*)(_Next) + 48);
         }
         for (Multisection* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -629,7 +629,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fik(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Multisection*)((byte*)(_Next) + 48);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 48 * 48;
@@ -637,7 +637,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static Zone* fbw(Zone* _First,  Zone* _Mid,  Zone* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static Zone* _Rotate(Zone* _First,  Zone* _Mid,  Zone* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (Zone* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -646,7 +646,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fil(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Zone*)((byte*)(_Next) + 28);
         }
         for (Zone* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -655,7 +655,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fil(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Zone*)((byte*)(_Next) + 28);
         }
         for (Zone* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -664,7 +664,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fil(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Zone*)((byte*)(_Next) + 28);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 28 * 28;
@@ -672,7 +672,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static InterareaTransfer* fby(InterareaTransfer* _First,  InterareaTransfer* _Mid,  InterareaTransfer* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static InterareaTransfer* _Rotate(InterareaTransfer* _First,  InterareaTransfer* _Mid,  InterareaTransfer* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (InterareaTransfer* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -681,7 +681,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fim(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (InterareaTransfer*)((byte*)(_Next) + 40);
         }
         for (InterareaTransfer* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -690,7 +690,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fim(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (InterareaTransfer*)((byte*)(_Next) + 40);
         }
         for (InterareaTransfer* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -699,7 +699,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fim(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (InterareaTransfer*)((byte*)(_Next) + 40);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 40 * 40;
@@ -707,7 +707,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static Owner* fca(Owner* _First,  Owner* _Mid,  Owner* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static Owner* _Rotate(Owner* _First,  Owner* _Mid,  Owner* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (Owner* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -716,7 +716,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fin(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Owner*)((byte*)(_Next) + 28);
         }
         for (Owner* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -725,7 +725,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fin(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Owner*)((byte*)(_Next) + 28);
         }
         for (Owner* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -734,7 +734,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fin(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (Owner*)((byte*)(_Next) + 28);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 28 * 28;
@@ -742,7 +742,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static SwitchedShunt* fcc(SwitchedShunt* _First,  SwitchedShunt* _Mid,  SwitchedShunt* _Last, std.random_access_iterator_tag __unnamed003)
+    internal unsafe static SwitchedShunt* _Rotate(SwitchedShunt* _First,  SwitchedShunt* _Mid,  SwitchedShunt* _Last, std.random_access_iterator_tag _Cat)
     {
         // rotate [_First, _Last), random-access iterators
         for (SwitchedShunt* _Next = _First, _Back = _Mid; _Next != _Back; )
@@ -751,7 +751,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fio(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (SwitchedShunt*)((byte*)(_Next) + 104);
         }
         for (SwitchedShunt* _Next = _Mid, _Back = _Last; _Next != _Back; )
@@ -760,7 +760,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fio(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (SwitchedShunt*)((byte*)(_Next) + 104);
         }
         for (SwitchedShunt* _Next = _First, _Back = _Last; _Next != _Back; )
@@ -769,7 +769,7 @@ internal partial class Module1
             if (_Next == _Back) {
                 break;
             }
-            fio(_Next, _Back);
+            swap(_Next, _Back);
             _Next = (SwitchedShunt*)((byte*)(_Next) + 104);
         }
         long _Delta = ((byte*)(_Last) - (byte*)(_Mid)) / 104 * 104;
@@ -777,38 +777,38 @@ internal partial class Module1
     }
 
 
-    internal unsafe static std.tuple* fcd(std.tuple* _This,  std._Exact_args_t A_0)
+    internal unsafe static std.tuple* ctor(std.tuple* _This,  std._Exact_args_t tag)
     {
         return _This;
     }
 
 
-    internal unsafe static std._Tuple_val_intRef* fce(std._Tuple_val_intRef* _This,  int* _Arg)
+    internal unsafe static std._Tuple_val_intRef* ctor(std._Tuple_val_intRef* _This,  int* _Arg)
     {
         *(int**)(_This) = _Arg;
         return _This;
     }
 
 
-    internal unsafe static void fci(std._Wrap_alloc_PSLFOPFCostCurve* _Alloc, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_PSLFOPFCostCurve* _Alloc, PSLFOPFCostCurve* _Ptr, PSLFOPFCostCurve* _Src)
     {
         if (_Ptr != null) 
         {
-            fzh(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static void fcj(std._Wrap_alloc_PSLFOPFGen* _Alloc, PSLFOPFGen* _Ptr, PSLFOPFGen* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_PSLFOPFGen* _Alloc, PSLFOPFGen* _Ptr, PSLFOPFGen* _Src)
     {
         if (_Ptr != null) 
         {
-            fzi(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static GenCostCurve* fck(GenCostCurve* _First,  GenCostCurve* _Last,  GenCostCurve* _Dest)
+    internal unsafe static GenCostCurve* _Copy_memmove(GenCostCurve* _First,  GenCostCurve* _Last,  GenCostCurve* _Dest)
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
@@ -817,61 +817,61 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fcl(std._Wrap_alloc_SwitchedShunt* _Alloc, SwitchedShunt* _Ptr, SwitchedShunt* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_SwitchedShunt* _Alloc, SwitchedShunt* _Ptr, SwitchedShunt* _Src)
     {
         if (_Ptr != null) 
         {
-            fyt(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static void fcm(std._Wrap_alloc_Owner* _Alloc, Owner* _Ptr, Owner* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_Owner* _Alloc, Owner* _Ptr, Owner* _Src)
     {
         if (_Ptr != null) 
         {
-            fyu(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static void fcn(std._Wrap_alloc_InterareaTransfer* _Alloc, InterareaTransfer* _Ptr, InterareaTransfer* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_InterareaTransfer* _Alloc, InterareaTransfer* _Ptr, InterareaTransfer* _Src)
     {
         if (_Ptr != null) 
         {
-            fyv(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static void fco(std._Wrap_alloc_Zone* _Alloc, Zone* _Ptr, Zone* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_Zone* _Alloc, Zone* _Ptr, Zone* _Src)
     {
         if (_Ptr != null) 
         {
-            fyw(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static void fcp(std._Wrap_alloc_Multisection* _Alloc, Multisection* _Ptr, Multisection* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_Multisection* _Alloc, Multisection* _Ptr, Multisection* _Src)
     {
         if (_Ptr != null) 
         {
-            fyx(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static void fcr(std._Wrap_alloc_Area* _Alloc, Area* _Ptr, Area* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_Area* _Alloc, Area* _Ptr, Area* _Src)
     {
         if (_Ptr != null) 
         {
-            fyz(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static Xfmr** fcs(Xfmr** _First,  Xfmr** _Last,  Xfmr** _Dest)
+    internal unsafe static Xfmr** _Copy_memmove(Xfmr** _First,  Xfmr** _Last,  Xfmr** _Dest)
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
@@ -880,52 +880,52 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fct(std._Wrap_alloc_Branch* _Alloc, Branch* _Ptr, Branch* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_Branch* _Alloc, Branch* _Ptr, Branch* _Src)
     {
         if (_Ptr != null) 
         {
-            fza(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static void fcu(std._Wrap_alloc_Generator* _Alloc, Generator* _Ptr, Generator* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_Generator* _Alloc, Generator* _Ptr, Generator* _Src)
     {
         if (_Ptr != null) 
         {
-            fzb(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static void fcv(std._Wrap_alloc_FixedShunt* _Alloc, FixedShunt* _Ptr, FixedShunt* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_FixedShunt* _Alloc, FixedShunt* _Ptr, FixedShunt* _Src)
     {
         if (_Ptr != null) 
         {
-            fzc(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static void fcw(std._Wrap_alloc_Load* _Alloc, Load* _Ptr, Load* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_Load* _Alloc, Load* _Ptr, Load* _Src)
     {
         if (_Ptr != null) 
         {
-            fzd(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static void fcx(std._Wrap_alloc_Bus* _Alloc, Bus* _Ptr, Bus* _Src)
+    internal unsafe static void construct_move(std._Wrap_alloc_Bus* _Alloc, Bus* _Ptr, Bus* _Src)
     {
         if (_Ptr != null) 
         {
-            fze(_Ptr, _Src);
+            move_ctor(_Ptr, _Src);
         }
     }
 
 
-    internal unsafe static CaseIdentity* fcy(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest)
+    internal unsafe static CaseIdentity* _Copy_memmove(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest)
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
@@ -934,7 +934,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static int* fcz(int* _First,  int* _Last,  int* _Dest)
+    internal unsafe static int* _Copy_memmove(int* _First,  int* _Last,  int* _Dest)
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
@@ -943,7 +943,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static double* fda(double* _First,  double* _Last,  double* _Dest)
+    internal unsafe static double* _Copy_memmove(double* _First,  double* _Last,  double* _Dest)
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
@@ -952,110 +952,110 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fdb(boost.token_iterator_escaped_list_separator* _Target)
+    internal unsafe static void core_access_increment(boost.token_iterator_escaped_list_separator* _Target)
     {
-        fdc(_Target);
+        increment(_Target);
     }
 
 
-    internal unsafe static void fdc(boost.token_iterator_escaped_list_separator* _This)
+    internal unsafe static void increment(boost.token_iterator_escaped_list_separator* _This)
     {
-        *(bool*)((byte*)(_This) + 84) = ekb((boost.escaped_list_separator*)(_This), (std._String_const_iterator_char*)((byte*)(_This) + 76), *(std._String_const_iterator_char*)((byte*)(_This) + 80), (std.basic_string*)((byte*)(_This) + 88));
+        *(bool*)((byte*)(_This) + 84) = operator_call((boost.escaped_list_separator*)(_This), (std._String_const_iterator_char*)((byte*)(_This) + 76), *(std._String_const_iterator_char*)((byte*)(_This) + 80), (std.basic_string*)((byte*)(_This) + 88));
     }
 
 
-    internal unsafe static SwitchedShunt* fdd(std._Vector_iterator_SwitchedShunt* _This)
+    internal unsafe static SwitchedShunt* operator_deref(std._Vector_iterator_SwitchedShunt* _This)
     {
         return *(SwitchedShunt**)(_This);
     }
 
 
-    internal unsafe static Owner* fde(std._Vector_iterator_Owner* _This)
+    internal unsafe static Owner* operator_deref(std._Vector_iterator_Owner* _This)
     {
         return *(Owner**)(_This);
     }
 
 
-    internal unsafe static InterareaTransfer* fdf(std._Vector_iterator_InterareaTransfer* _This)
+    internal unsafe static InterareaTransfer* operator_deref(std._Vector_iterator_InterareaTransfer* _This)
     {
         return *(InterareaTransfer**)(_This);
     }
 
 
-    internal unsafe static Zone* fdg(std._Vector_iterator_Zone* _This)
+    internal unsafe static Zone* operator_deref(std._Vector_iterator_Zone* _This)
     {
         return *(Zone**)(_This);
     }
 
 
-    internal unsafe static Multisection* fdh(std._Vector_iterator_Multisection* _This)
+    internal unsafe static Multisection* operator_deref(std._Vector_iterator_Multisection* _This)
     {
         return *(Multisection**)(_This);
     }
 
 
-    internal unsafe static ImpTable* fdi(std._Vector_iterator_ImpTable* _This)
+    internal unsafe static ImpTable* operator_deref(std._Vector_iterator_ImpTable* _This)
     {
         return *(ImpTable**)(_This);
     }
 
 
-    internal unsafe static Area* fdj(std._Vector_iterator_Area* _This)
+    internal unsafe static Area* operator_deref(std._Vector_iterator_Area* _This)
     {
         return *(Area**)(_This);
     }
 
 
-    internal unsafe static Xfmr** fdk(std._Vector_iterator_XfmrPtr* _This)
+    internal unsafe static Xfmr** operator_deref(std._Vector_iterator_XfmrPtr* _This)
     {
         return *(Xfmr***)(_This);
     }
 
 
-    internal unsafe static Branch* fdl(std._Vector_iterator_Branch* _This)
+    internal unsafe static Branch* operator_deref(std._Vector_iterator_Branch* _This)
     {
         return *(Branch**)(_This);
     }
 
 
-    internal unsafe static Generator* fdm(std._Vector_iterator_Generator* _This)
+    internal unsafe static Generator* operator_deref(std._Vector_iterator_Generator* _This)
     {
         return *(Generator**)(_This);
     }
 
 
-    internal unsafe static FixedShunt* fdn(std._Vector_iterator_FixedShunt* _This)
+    internal unsafe static FixedShunt* operator_deref(std._Vector_iterator_FixedShunt* _This)
     {
         return *(FixedShunt**)(_This);
     }
 
 
-    internal unsafe static Load* fdo(std._Vector_iterator_Load* _This)
+    internal unsafe static Load* operator_deref(std._Vector_iterator_Load* _This)
     {
         return *(Load**)(_This);
     }
 
 
-    internal unsafe static Bus* fdp(std._Vector_iterator_Bus* _This)
+    internal unsafe static Bus* operator_deref(std._Vector_iterator_Bus* _This)
     {
         return *(Bus**)(_This);
     }
 
 
-    internal unsafe static CaseIdentity* fdq(std._Vector_iterator_CaseIdentity* _This)
+    internal unsafe static CaseIdentity* operator_deref(std._Vector_iterator_CaseIdentity* _This)
     {
         return *(CaseIdentity**)(_This);
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool fdr(boost.token_iterator_escaped_list_separator* f1,  boost.token_iterator_escaped_list_separator* f2, boost.mpl.true_ __unnamed002)
+    internal unsafe static bool equal(boost.token_iterator_escaped_list_separator* f1,  boost.token_iterator_escaped_list_separator* f2, boost.mpl.true_ tag)
     {
-        return fgo(f1, f2);
+        return equal(f1, f2);
     }
 
 
-    internal unsafe static void fdu(std._Wrap_alloc_List_node_pair_int_int* _This, std.pair_const_int_int* _Ptr, std.pair_int_int* _Src)
+    internal unsafe static void construct(std._Wrap_alloc_List_node_pair_int_int* _This, std.pair_const_int_int* _Ptr, std.pair_int_int* _Src)
     {
         if (_Ptr != null) 
         {
@@ -1065,13 +1065,13 @@ internal partial class Module1
     }
 
 
-    internal unsafe static std._Really_trivial_ptr_iterator_tag* fdv(std._Really_trivial_ptr_iterator_tag* _This,  CaseIdentity** A_0,  CaseIdentity** A_1)
+    internal unsafe static std._Really_trivial_ptr_iterator_tag* _Ptr_copy_cat(std._Really_trivial_ptr_iterator_tag* _This,  CaseIdentity** _First,  CaseIdentity** _Dest)
     {
         return _This;
     }
 
 
-    internal unsafe static CaseIdentity* fdw(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.true_type __unnamed005)
+    internal unsafe static CaseIdentity* _Uninit_copy(CaseIdentity* _First,  CaseIdentity* _Last,  CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al, std._Really_trivial_ptr_iterator_tag _Cat, std.true_type tag)
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
@@ -1080,7 +1080,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void fdz(Bus* _First, Bus* _Last)
+    internal unsafe static void reverse(Bus* _First, Bus* _Last)
     {
         while (_First != _Last)
         {
@@ -1088,13 +1088,13 @@ internal partial class Module1
             if (_First == _Last) {
                 break;
             }
-            fic(_First, _Last);
+            swap(_First, _Last);
             _First = (Bus*)((byte*)(_First) + 104);
         }
     }
 
 
-    internal unsafe static void fec(Load* _First, Load* _Last)
+    internal unsafe static void reverse(Load* _First, Load* _Last)
     {
         while (_First != _Last)
         {
@@ -1102,13 +1102,13 @@ internal partial class Module1
             if (_First == _Last) {
                 break;
             }
-            fid(_First, _Last);
+            swap(_First, _Last);
             _First = (Load*)((byte*)(_First) + 104);
         }
     }
 
 
-    internal unsafe static void fef(FixedShunt* _First, FixedShunt* _Last)
+    internal unsafe static void reverse(FixedShunt* _First, FixedShunt* _Last)
     {
         while (_First != _Last)
         {
@@ -1116,7 +1116,7 @@ internal partial class Module1
             if (_First == _Last) {
                 break;
             }
-            fie(_First, _Last);
+            swap(_First, _Last);
             _First = (FixedShunt*)((byte*)(_First) + 48);
         }
     }
