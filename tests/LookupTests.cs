@@ -24,7 +24,7 @@ public unsafe class LookupTests
         return *((byte*)&result + 4) != 0;
     }
 
-    // walks the bucket that cqu gives from its last node back to its first
+    // walks the key's bucket (_Hashval) from its last node back to its first
     static std._List_node_pair_string_int* Find(std._Hash_string_int* table, string name)
     {
         std.basic_string* key = Str(name);

@@ -11,7 +11,7 @@ internal static unsafe class Native
         return p;
     }
 
-    // constructs an empty std::string at s, then assigns text through the library's bbk
+    // constructs an empty std::string at s, then assigns text through the library's assign
     internal static std.basic_string* Str(void* s, string text)
     {
         *(int*)((byte*)s + 16) = 0;
