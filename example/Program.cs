@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-// Makes up a small case and goes through SDETDLL's jobs with the library's own functions.
+// Makes up a small case and uses each part of SDETDLL on it, through the library's own functions.
 internal static unsafe class Program
 {
     static byte* Alloc(int size)

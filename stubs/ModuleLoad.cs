@@ -1,6 +1,6 @@
 // Stand-in for the C++/CLI runtime's module-load support (msvcm's ModuleLoadException,
 // ModuleLoadExceptionHandlerException and ModuleUninitializer), which a C++/CLI assembly carries
-// and this decompiled code calls. Written from those callers only.
+// and this library's code calls. Written from those callers only.
 using System;
 using System.Collections.Generic;
 
