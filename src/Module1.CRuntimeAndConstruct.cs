@@ -587,35 +587,35 @@ internal partial class Module1 {
     internal static unsafe GenCostCurve* _Uninitialized_move(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std._Wrap_alloc_GenCostCurve* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (GenCostCurve*)(num + (int)_Dest);
     }
 
     internal static unsafe Xfmr** _Uninitialized_move(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (Xfmr**)(num + (int)_Dest);
     }
 
     internal static unsafe CaseIdentity* _Uninitialized_move(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (CaseIdentity*)(num + (int)_Dest);
     }
 
     internal static unsafe int* _Uninitialized_move(int* _First, int* _Last, int* _Dest, std._Wrap_alloc_int* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (int*)(num + (int)_Dest);
     }
 
     internal static unsafe double* _Uninitialized_move(double* _First, double* _Last, double* _Dest, std._Wrap_alloc_double* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (double*)(num + (int)_Dest);
     }
 
@@ -958,35 +958,35 @@ internal partial class Module1 {
     internal static unsafe GenCostCurve* _Uninitialized_move_al_unchecked(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std._Wrap_alloc_GenCostCurve* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (GenCostCurve*)(num + (int)_Dest);
     }
 
     internal static unsafe Xfmr** _Uninitialized_move_al_unchecked(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (Xfmr**)(num + (int)_Dest);
     }
 
     internal static unsafe CaseIdentity* _Uninitialized_move_al_unchecked(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (CaseIdentity*)(num + (int)_Dest);
     }
 
     internal static unsafe int* _Uninitialized_move_al_unchecked(int* _First, int* _Last, int* _Dest, std._Wrap_alloc_int* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (int*)(num + (int)_Dest);
     }
 
     internal static unsafe double* _Uninitialized_move_al_unchecked(double* _First, double* _Last, double* _Dest, std._Wrap_alloc_double* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (double*)(num + (int)_Dest);
     }
 
@@ -1063,7 +1063,7 @@ internal partial class Module1 {
       std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (GenCostCurve*)(num + (int)_Dest);
     }
 
@@ -1083,7 +1083,7 @@ internal partial class Module1 {
       std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (Xfmr**)(num + (int)_Dest);
     }
 
@@ -1103,7 +1103,7 @@ internal partial class Module1 {
       std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (CaseIdentity*)(num + (int)_Dest);
     }
 
@@ -1123,7 +1123,7 @@ internal partial class Module1 {
       std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (int*)(num + (int)_Dest);
     }
 
@@ -1143,7 +1143,7 @@ internal partial class Module1 {
       std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
         int p2 = (int)num;
-        memmove((void*)_Dest, (void*)_First, (uint)p2);
+        memmove(_Dest, _First, (uint)p2);
         return (double*)(num + (int)_Dest);
     }
 

@@ -21,14 +21,14 @@ internal partial class Module1
     internal unsafe static std._List_unchecked_iterator_pair_string_int* _Uninit_move(std._List_unchecked_iterator_pair_string_int* _First, std._List_unchecked_iterator_pair_string_int* _Last, std._List_unchecked_iterator_pair_string_int* _Dest, std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_string_int* _Al, std._General_ptr_iterator_tag _Cat, std._Any_tag tag)
     {
         uint count = (uint)((byte*)_Last - (byte*)_First);
-        memmove((void*)_Dest, (void*)_First, count);
+        memmove(_Dest, _First, count);
         return (std._List_unchecked_iterator_pair_string_int*)((byte*)_Dest + count);
     }
 
     internal unsafe static std._List_unchecked_iterator_pair_int_int* _Uninit_move(std._List_unchecked_iterator_pair_int_int* _First, std._List_unchecked_iterator_pair_int_int* _Last, std._List_unchecked_iterator_pair_int_int* _Dest, std._Wrap_alloc_Wrap_alloc_Unchecked_iterator_int_int* _Al, std._General_ptr_iterator_tag _Cat, std._Any_tag tag)
     {
         uint count = (uint)((byte*)_Last - (byte*)_First);
-        memmove((void*)_Dest, (void*)_First, count);
+        memmove(_Dest, _First, count);
         return (std._List_unchecked_iterator_pair_int_int*)((byte*)_Dest + count);
     }
 

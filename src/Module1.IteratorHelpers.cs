@@ -260,7 +260,7 @@ partial class Module1
         {
             if (!constructed)
             {
-                delete(((void*)original), ((void*)_Ptr));
+                delete(original, _Ptr);
             }
         }
         return;
@@ -286,7 +286,7 @@ partial class Module1
         {
             if (!constructed)
             {
-                delete(((void*)original), ((void*)_Ptr));
+                delete(original, _Ptr);
             }
         }
         return;
@@ -312,7 +312,7 @@ partial class Module1
         {
             if (!constructed)
             {
-                delete(((void*)original), ((void*)_Ptr));
+                delete(original, _Ptr);
             }
         }
         return;
@@ -403,7 +403,7 @@ partial class Module1
     internal static unsafe Xfmr** _Uninitialized_copy_al_unchecked(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al)
     {
         uint byteCount = (uint)((long)((byte*)_Last - (byte*)_First));
-        memmove(((void*)_Dest), ((void*)_First), byteCount);
+        memmove(_Dest, _First, byteCount);
         return (((Xfmr**)((byte*)_Dest + byteCount)));
     }
 
@@ -476,7 +476,7 @@ partial class Module1
     internal static unsafe CaseIdentity* _Uninitialized_copy_al_unchecked(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al)
     {
         uint byteCount = (uint)((long)((byte*)_Last - (byte*)_First));
-        memmove(((void*)_Dest), ((void*)_First), byteCount);
+        memmove(_Dest, _First, byteCount);
         return (((CaseIdentity*)((byte*)_Dest + byteCount)));
     }
 
@@ -709,13 +709,13 @@ partial class Module1
     internal static unsafe std._List_unchecked_iterator_pair_string_int* _Copy_backward_memmove(std._List_unchecked_iterator_pair_string_int* _First, std._List_unchecked_iterator_pair_string_int* _Last, std._List_unchecked_iterator_pair_string_int* _Dest)
     {
         uint byteCount = (uint)((long)((byte*)_Last - (byte*)_First));
-        return (((std._List_unchecked_iterator_pair_string_int*)(memmove(((void*)((byte*)_Dest - byteCount)), ((void*)_First), byteCount))));
+        return (((std._List_unchecked_iterator_pair_string_int*)(memmove((byte*)_Dest - byteCount, _First, byteCount))));
     }
 
     internal static unsafe std._List_unchecked_iterator_pair_int_int* _Copy_backward_memmove(std._List_unchecked_iterator_pair_int_int* _First, std._List_unchecked_iterator_pair_int_int* _Last, std._List_unchecked_iterator_pair_int_int* _Dest)
     {
         uint byteCount = (uint)((long)((byte*)_Last - (byte*)_First));
-        return (((std._List_unchecked_iterator_pair_int_int*)(memmove(((void*)((byte*)_Dest - byteCount)), ((void*)_First), byteCount))));
+        return (((std._List_unchecked_iterator_pair_int_int*)(memmove((byte*)_Dest - byteCount, _First, byteCount))));
     }
 
     internal static unsafe std._Wrap_alloc_SwitchedShunt* move(std._Wrap_alloc_SwitchedShunt* _Arg)
@@ -1118,7 +1118,7 @@ partial class Module1
                 while (current != last);
             }
             first = *((byte**)((byte*)self + 0x0));
-            _Deallocate((void*)first, (uint)((int)(*((byte**)((byte*)self + 0x8)) - first) / 160), 160u);
+            _Deallocate(first, (uint)((int)(*((byte**)((byte*)self + 0x8)) - first) / 160), 160u);
             *((int *)((byte*)self + 0x0)) = 0;
             *((int *)((byte*)self + 0x4)) = 0;
             *((int *)((byte*)self + 0x8)) = 0;
@@ -1181,7 +1181,7 @@ partial class Module1
                 while (current != last);
             }
             first = *((byte**)((byte*)self + 0x0));
-            _Deallocate((void*)first, (uint)((int)(*((byte**)((byte*)self + 0x8)) - first) / 216), 216u);
+            _Deallocate(first, (uint)((int)(*((byte**)((byte*)self + 0x8)) - first) / 216), 216u);
             *((int *)((byte*)self + 0x0)) = 0;
             *((int *)((byte*)self + 0x4)) = 0;
             *((int *)((byte*)self + 0x8)) = 0;
@@ -1231,7 +1231,7 @@ partial class Module1
         byte* first = *((byte**)((byte*)self + 0x0));
         if (first != null)
         {
-            _Deallocate((void*)first, (uint)((int)(*((byte**)((byte*)self + 0x8)) - first) / 144), 144u);
+            _Deallocate(first, (uint)((int)(*((byte**)((byte*)self + 0x8)) - first) / 144), 144u);
             *((int *)((byte*)self + 0x0)) = 0;
             *((int *)((byte*)self + 0x4)) = 0;
             *((int *)((byte*)self + 0x8)) = 0;
@@ -1358,7 +1358,7 @@ partial class Module1
 
     internal static unsafe void deallocate(std._Wrap_alloc_PSLFOPFCostCurve* self, PSLFOPFCostCurve* _Ptr, uint _Count)
     {
-        _Deallocate(((void*)_Ptr), _Count, 160u);
+        _Deallocate(_Ptr, _Count, 160u);
         return;
     }
 

@@ -3,13 +3,13 @@ internal partial class Module1
     // PSLFOPFCostCurve, PSLFOPFGen and SDET show no member but SDET's index: plain data, copied as bytes, nothing to free.
     internal unsafe static PSLFOPFCostCurve* ctor(PSLFOPFCostCurve* self, PSLFOPFCostCurve* _Right)
     {
-        memmove((void*)self, (void*)_Right, 160u);
+        memmove(self, _Right, 160u);
         return self;
     }
 
     internal unsafe static PSLFOPFGen* ctor(PSLFOPFGen* self, PSLFOPFGen* _Right)
     {
-        memmove((void*)self, (void*)_Right, 216u);
+        memmove(self, _Right, 216u);
         return self;
     }
 
@@ -33,7 +33,7 @@ internal partial class Module1
 
     internal unsafe static SDET* ctor(SDET* self, SDET* _Right)
     {
-        memmove((void*)self, (void*)_Right, 292u);
+        memmove(self, _Right, 292u);
         return self;
     }
 

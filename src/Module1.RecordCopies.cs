@@ -2,7 +2,7 @@ internal partial class Module1
 {
     internal unsafe static SwitchedShunt* ctor(SwitchedShunt* self, SwitchedShunt* _Right)
     {
-        memmove((void*)self, (void*)_Right, 104u);
+        memmove(self, _Right, 104u);
         ctor((std.vector_int*)((byte*)self + 20), (std.vector_int*)((byte*)_Right + 20));
         ctor((std.vector_double*)((byte*)self + 32), (std.vector_double*)((byte*)_Right + 32));
         ctor((std.basic_string*)((byte*)self + 80), (std.basic_string*)((byte*)_Right + 80));
@@ -11,28 +11,28 @@ internal partial class Module1
 
     internal unsafe static Owner* ctor(Owner* self, Owner* _Right)
     {
-        memmove((void*)self, (void*)_Right, 28u);
+        memmove(self, _Right, 28u);
         ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static InterareaTransfer* ctor(InterareaTransfer* self, InterareaTransfer* _Right)
     {
-        memmove((void*)self, (void*)_Right, 40u);
+        memmove(self, _Right, 40u);
         ctor((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Zone* ctor(Zone* self, Zone* _Right)
     {
-        memmove((void*)self, (void*)_Right, 28u);
+        memmove(self, _Right, 28u);
         ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Multisection* ctor(Multisection* self, Multisection* _Right)
     {
-        memmove((void*)self, (void*)_Right, 48u);
+        memmove(self, _Right, 48u);
         ctor((std.vector_int*)((byte*)self + 36), (std.vector_int*)((byte*)_Right + 36));
         ctor((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
@@ -40,49 +40,49 @@ internal partial class Module1
 
     internal unsafe static Area* ctor(Area* self, Area* _Right)
     {
-        memmove((void*)self, (void*)_Right, 48u);
+        memmove(self, _Right, 48u);
         ctor((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Branch* ctor(Branch* self, Branch* _Right)
     {
-        memmove((void*)self, (void*)_Right, 144u);
+        memmove(self, _Right, 144u);
         ctor((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Generator* ctor(Generator* self, Generator* _Right)
     {
-        memmove((void*)self, (void*)_Right, 176u);
+        memmove(self, _Right, 176u);
         ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static FixedShunt* ctor(FixedShunt* self, FixedShunt* _Right)
     {
-        memmove((void*)self, (void*)_Right, 48u);
+        memmove(self, _Right, 48u);
         ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Load* ctor(Load* self, Load* _Right)
     {
-        memmove((void*)self, (void*)_Right, 104u);
+        memmove(self, _Right, 104u);
         ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Bus* ctor(Bus* self, Bus* _Right)
     {
-        memmove((void*)self, (void*)_Right, 104u);
+        memmove(self, _Right, 104u);
         ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static SwitchedShunt* move_ctor(SwitchedShunt* self, SwitchedShunt* _Right)
     {
-        memmove((void*)self, (void*)_Right, 104u);
+        memmove(self, _Right, 104u);
         move_ctor((std.vector_int*)((byte*)self + 20), (std.vector_int*)((byte*)_Right + 20));
         move_ctor((std.vector_double*)((byte*)self + 32), (std.vector_double*)((byte*)_Right + 32));
         move_ctor((std.basic_string*)((byte*)self + 80), (std.basic_string*)((byte*)_Right + 80));
@@ -91,28 +91,28 @@ internal partial class Module1
 
     internal unsafe static Owner* move_ctor(Owner* self, Owner* _Right)
     {
-        memmove((void*)self, (void*)_Right, 28u);
+        memmove(self, _Right, 28u);
         move_ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static InterareaTransfer* move_ctor(InterareaTransfer* self, InterareaTransfer* _Right)
     {
-        memmove((void*)self, (void*)_Right, 40u);
+        memmove(self, _Right, 40u);
         move_ctor((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Zone* move_ctor(Zone* self, Zone* _Right)
     {
-        memmove((void*)self, (void*)_Right, 28u);
+        memmove(self, _Right, 28u);
         move_ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Multisection* move_ctor(Multisection* self, Multisection* _Right)
     {
-        memmove((void*)self, (void*)_Right, 48u);
+        memmove(self, _Right, 48u);
         move_ctor((std.vector_int*)((byte*)self + 36), (std.vector_int*)((byte*)_Right + 36));
         move_ctor((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
@@ -120,42 +120,42 @@ internal partial class Module1
 
     internal unsafe static Area* move_ctor(Area* self, Area* _Right)
     {
-        memmove((void*)self, (void*)_Right, 48u);
+        memmove(self, _Right, 48u);
         move_ctor((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Branch* move_ctor(Branch* self, Branch* _Right)
     {
-        memmove((void*)self, (void*)_Right, 144u);
+        memmove(self, _Right, 144u);
         move_ctor((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)_Right + 8));
         return self;
     }
 
     internal unsafe static Generator* move_ctor(Generator* self, Generator* _Right)
     {
-        memmove((void*)self, (void*)_Right, 176u);
+        memmove(self, _Right, 176u);
         move_ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static FixedShunt* move_ctor(FixedShunt* self, FixedShunt* _Right)
     {
-        memmove((void*)self, (void*)_Right, 48u);
+        memmove(self, _Right, 48u);
         move_ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Load* move_ctor(Load* self, Load* _Right)
     {
-        memmove((void*)self, (void*)_Right, 104u);
+        memmove(self, _Right, 104u);
         move_ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
 
     internal unsafe static Bus* move_ctor(Bus* self, Bus* _Right)
     {
-        memmove((void*)self, (void*)_Right, 104u);
+        memmove(self, _Right, 104u);
         move_ctor((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)_Right + 4));
         return self;
     }
@@ -173,7 +173,7 @@ internal partial class Module1
         _Tidy((std.basic_string*)((byte*)self + 8));
         if ((flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
         return self;
     }

@@ -46,7 +46,7 @@ internal partial class Module1
 	internal static unsafe Xfmr** _Uninit_copy(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* unusedAllocator, std._Really_trivial_ptr_iterator_tag unusedCategory, std.true_type unusedTag)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (Xfmr**)((byte*)_Dest + byteCount);
 	}
 

@@ -302,7 +302,7 @@ internal partial class Module1
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
-        memmove((void*)(_Dest), (void*)(_First), _Count);
+        memmove(_Dest, _First, _Count);
         return (CaseIdentity*)((byte*)(_Dest) + _Count);
     }
 
@@ -486,7 +486,7 @@ internal partial class Module1
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
-        memmove((void*)(_Dest), (void*)(_First), _Count);
+        memmove(_Dest, _First, _Count);
         return (Xfmr**)((byte*)(_Dest) + _Count);
     }
 
@@ -812,7 +812,7 @@ internal partial class Module1
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
-        memmove((void*)(_Dest), (void*)(_First), _Count);
+        memmove(_Dest, _First, _Count);
         return (GenCostCurve*)((byte*)(_Dest) + _Count);
     }
 
@@ -875,7 +875,7 @@ internal partial class Module1
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
-        memmove((void*)(_Dest), (void*)(_First), _Count);
+        memmove(_Dest, _First, _Count);
         return (Xfmr**)((byte*)(_Dest) + _Count);
     }
 
@@ -929,7 +929,7 @@ internal partial class Module1
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
-        memmove((void*)(_Dest), (void*)(_First), _Count);
+        memmove(_Dest, _First, _Count);
         return (CaseIdentity*)((byte*)(_Dest) + _Count);
     }
 
@@ -938,7 +938,7 @@ internal partial class Module1
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
-        memmove((void*)(_Dest), (void*)(_First), _Count);
+        memmove(_Dest, _First, _Count);
         return (int*)((byte*)(_Dest) + _Count);
     }
 
@@ -947,7 +947,7 @@ internal partial class Module1
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
-        memmove((void*)(_Dest), (void*)(_First), _Count);
+        memmove(_Dest, _First, _Count);
         return (double*)((byte*)(_Dest) + _Count);
     }
 
@@ -1075,7 +1075,7 @@ internal partial class Module1
     {
         // copy [_First, _Last) to [_Dest, ...), memmove allowed
         uint _Count = (uint)((byte*)(_Last) - (byte*)(_First));
-        memmove((void*)(_Dest), (void*)(_First), _Count);
+        memmove(_Dest, _First, _Count);
         return (CaseIdentity*)((byte*)(_Dest) + _Count);
     }
 

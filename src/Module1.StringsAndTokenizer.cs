@@ -38,7 +38,7 @@ internal partial class Module1
 
     internal unsafe static std.basic_string* move_ctor(std.basic_string* self, std.basic_string* _Right)
     {
-        memmove((void*)self, (void*)_Right, 24u);
+        memmove(self, _Right, 24u);
         *(int*)((byte*)_Right + 20) = 15;
         *(int*)((byte*)_Right + 16) = 0;
         *(sbyte*)_Right = 0;
@@ -58,7 +58,7 @@ internal partial class Module1
             newCapacity = capacity + capacity / 2u;
         }
         sbyte* ptr = allocate((std.allocator_char*)self, newCapacity + 1u);
-        memmove((void*)ptr, (void*)_Myptr(self), _Oldlen);
+        memmove(ptr, _Myptr(self), _Oldlen);
         _Tidy(self);
         *(int*)self = (int)ptr;
         *(uint*)((byte*)self + 20) = newCapacity;
@@ -105,7 +105,7 @@ internal partial class Module1
             _Copy(self, _Count, 0u);
         }
         sbyte* ptr = _Myptr(self);
-        memmove((void*)ptr, (void*)_Ptr, _Count);
+        memmove(ptr, _Ptr, _Count);
         *(uint*)((byte*)self + 16) = _Count;
         ptr[_Count] = 0;
         return self;
@@ -152,8 +152,8 @@ internal partial class Module1
                 _Copy(self, size + _Count, size);
             }
             ptr = _Myptr(self);
-            memmove((void*)(ptr + _Off + _Count), (void*)(ptr + _Off), size - _Off);
-            memmove((void*)(ptr + _Off), (void*)_Ptr, _Count);
+            memmove(ptr + _Off + _Count, ptr + _Off, size - _Off);
+            memmove(ptr + _Off, _Ptr, _Count);
             *(uint*)((byte*)self + 16) = size + _Count;
             ptr[size + _Count] = 0;
         }
@@ -175,14 +175,14 @@ internal partial class Module1
                 _Copy(self, size + _Count, size);
             }
             sbyte* ptr = _Myptr(self);
-            memmove((void*)(ptr + _Off + _Count), (void*)(ptr + _Off), size - _Off);
+            memmove(ptr + _Off + _Count, ptr + _Off, size - _Off);
             if (self == _Right)
             {
-                memmove((void*)(ptr + _Off), (void*)(ptr + (_Off < _Roff ? _Roff + _Count : _Roff)), _Count);
+                memmove(ptr + _Off, ptr + (_Off < _Roff ? _Roff + _Count : _Roff), _Count);
             }
             else
             {
-                memmove((void*)(ptr + _Off), (void*)(_Myptr(_Right) + _Roff), _Count);
+                memmove(ptr + _Off, _Myptr(_Right) + _Roff, _Count);
             }
             *(uint*)((byte*)self + 16) = size + _Count;
             ptr[size + _Count] = 0;
@@ -214,7 +214,7 @@ internal partial class Module1
     internal unsafe static sbyte* _Copy_memmove(sbyte* _First, sbyte* _Last, sbyte* _Dest)
     {
         uint count = (uint)(_Last - _First);
-        memmove((void*)_Dest, (void*)_First, count);
+        memmove(_Dest, _First, count);
         return _Dest + count;
     }
 

@@ -83,7 +83,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 160;
@@ -108,7 +108,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 160;
@@ -155,7 +155,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 216;
@@ -180,7 +180,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 216;
@@ -246,7 +246,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 104;
@@ -271,7 +271,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 104;
@@ -331,7 +331,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 28;
@@ -356,7 +356,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 28;
@@ -441,7 +441,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 28;
@@ -466,7 +466,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 28;
@@ -525,7 +525,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 48;
@@ -550,7 +550,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 48;
@@ -634,7 +634,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 48;
@@ -659,7 +659,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 48;
@@ -743,7 +743,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 144;
@@ -768,7 +768,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 144;
@@ -827,7 +827,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 176;
@@ -852,7 +852,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 176;
@@ -911,7 +911,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 48;
@@ -936,7 +936,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 48;
@@ -995,7 +995,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 104;
@@ -1020,7 +1020,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 104;
@@ -1079,7 +1079,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 104;
@@ -1104,7 +1104,7 @@ partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)slot, (void*)slot);
+					delete(slot, slot);
 				}
 			}
 			*(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 104;

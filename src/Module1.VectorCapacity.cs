@@ -341,7 +341,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -369,7 +369,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -413,7 +413,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -441,7 +441,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -469,7 +469,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -497,7 +497,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -525,7 +525,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -558,7 +558,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -612,7 +612,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -640,7 +640,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -668,7 +668,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -696,7 +696,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -724,7 +724,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete(ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -979,7 +979,7 @@ internal partial class Module1
     internal unsafe static GenCostCurve* _Umove(std.vector_GenCostCurve* self, GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Ptr)
     {
         uint num = (uint)((int)((byte*)_Last - (byte*)_First));
-        memmove((void*)_Ptr, (void*)_First, num);
+        memmove(_Ptr, _First, num);
         return (GenCostCurve*)((byte*)_Ptr + num);
     }
 
@@ -1021,7 +1021,7 @@ internal partial class Module1
     internal unsafe static Xfmr** _Umove(std.vector_XfmrPtr* self, Xfmr** _First, Xfmr** _Last, Xfmr** _Ptr)
     {
         uint num = (uint)((int)((byte*)_Last - (byte*)_First));
-        memmove((void*)_Ptr, (void*)_First, num);
+        memmove(_Ptr, _First, num);
         return (Xfmr**)((byte*)_Ptr + num);
     }
 
@@ -1053,21 +1053,21 @@ internal partial class Module1
     internal unsafe static CaseIdentity* _Umove(std.vector_CaseIdentity* self, CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Ptr)
     {
         uint num = (uint)((int)((byte*)_Last - (byte*)_First));
-        memmove((void*)_Ptr, (void*)_First, num);
+        memmove(_Ptr, _First, num);
         return (CaseIdentity*)((byte*)_Ptr + num);
     }
 
     internal unsafe static int* _Umove(std.vector_int* self, int* _First, int* _Last, int* _Ptr)
     {
         uint num = (uint)((int)((byte*)_Last - (byte*)_First));
-        memmove((void*)_Ptr, (void*)_First, num);
+        memmove(_Ptr, _First, num);
         return (int*)((byte*)_Ptr + num);
     }
 
     internal unsafe static double* _Umove(std.vector_double* self, double* _First, double* _Last, double* _Ptr)
     {
         uint num = (uint)((int)((byte*)_Last - (byte*)_First));
-        memmove((void*)_Ptr, (void*)_First, num);
+        memmove(_Ptr, _First, num);
         return (double*)((byte*)_Ptr + num);
     }
 
