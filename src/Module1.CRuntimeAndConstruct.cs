@@ -218,8 +218,8 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.pair_int_int* make_pair(std.pair_int_int* result, int* _Val1, int* _Val2) {
-        *(int*)result = *(int*)_Val1;
-        *(int*)((int)result + 4 /*0x04*/) = *(int*)_Val2;
+        *(int*)result = *_Val1;
+        *(int*)((int)result + 4 /*0x04*/) = *_Val2;
         return result;
     }
 
@@ -547,7 +547,7 @@ internal partial class Module1 {
 
     internal static unsafe void traits_construct_nonconst(std.allocator_int* _Al, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)_Val;
+            *_Ptr = *_Val;
         }
     }
 
@@ -557,13 +557,13 @@ internal partial class Module1 {
 
     internal static unsafe void traits_construct(std.allocator_int* _Al, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)_Val;
+            *_Ptr = *_Val;
         }
     }
 
     internal static unsafe void traits_construct_move(std.allocator_int* _Al, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)_Val;
+            *_Ptr = *_Val;
         }
     }
 
@@ -933,19 +933,19 @@ internal partial class Module1 {
 
     internal static unsafe void construct_nonconst(std.allocator_int* self, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)_Val;
+            *_Ptr = *_Val;
         }
     }
 
     internal static unsafe void construct(std.allocator_int* self, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)_Val;
+            *_Ptr = *_Val;
         }
     }
 
     internal static unsafe void construct_move(std.allocator_int* self, int* _Ptr, int* _Val) {
         if ((nint)_Ptr != 0L) {
-            *(int*)_Ptr = *(int*)_Val;
+            *_Ptr = *_Val;
         }
     }
 

@@ -384,7 +384,7 @@ internal partial class Module1
 	internal static unsafe bool equal(boost.token_iterator_escaped_list_separator* right, boost.token_iterator_escaped_list_separator* left)
 	{
 		bool result = false;
-		if (*(byte*)((byte*)left + 84L) != 0 && *(byte*)((byte*)right + 84L) != 0)
+		if (*((byte*)left + 84L) != 0 && *((byte*)right + 84L) != 0)
 		{
 			if (*(int*)((byte*)left + 76L) == *(int*)((byte*)right + 76L) && *(int*)((byte*)left + 80L) == *(int*)((byte*)right + 80L))
 			{
@@ -393,7 +393,7 @@ internal partial class Module1
 		}
 		else
 		{
-			result = (*(byte*)((byte*)left + 84L) == *(byte*)((byte*)right + 84L));
+			result = (*((byte*)left + 84L) == *((byte*)right + 84L));
 		}
 		return result;
 	}

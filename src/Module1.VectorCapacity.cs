@@ -307,8 +307,8 @@ internal partial class Module1
 
     internal unsafe static std.pair_int_int* ctor(std.pair_int_int* self, int* _Val1, int* _Val2)
     {
-        *(int*)self = *(int*)_Val1;
-        *(int*)((byte*)self + 4) = *(int*)_Val2;
+        *(int*)self = *_Val1;
+        *(int*)((byte*)self + 4) = *_Val2;
         return self;
     }
 
@@ -753,7 +753,7 @@ internal partial class Module1
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)value;
+            *_Ptr = *value;
         }
     }
 
@@ -761,7 +761,7 @@ internal partial class Module1
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)value;
+            *_Ptr = *value;
         }
     }
 
@@ -774,7 +774,7 @@ internal partial class Module1
     {
         if (_Ptr != null)
         {
-            *(int*)_Ptr = *(int*)value;
+            *_Ptr = *value;
         }
     }
 
@@ -797,7 +797,7 @@ internal partial class Module1
     {
         if (_Ptr != null)
         {
-            *(double*)_Ptr = *(double*)value;
+            *_Ptr = *value;
         }
     }
 
