@@ -586,36 +586,31 @@ internal partial class Module1 {
 
     internal static unsafe GenCostCurve* _Uninitialized_move(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std._Wrap_alloc_GenCostCurve* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (GenCostCurve*)(num + (int)_Dest);
     }
 
     internal static unsafe Xfmr** _Uninitialized_move(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (Xfmr**)(num + (int)_Dest);
     }
 
     internal static unsafe CaseIdentity* _Uninitialized_move(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (CaseIdentity*)(num + (int)_Dest);
     }
 
     internal static unsafe int* _Uninitialized_move(int* _First, int* _Last, int* _Dest, std._Wrap_alloc_int* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (int*)(num + (int)_Dest);
     }
 
     internal static unsafe double* _Uninitialized_move(double* _First, double* _Last, double* _Dest, std._Wrap_alloc_double* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (double*)(num + (int)_Dest);
     }
 
@@ -957,36 +952,31 @@ internal partial class Module1 {
 
     internal static unsafe GenCostCurve* _Uninitialized_move_al_unchecked(GenCostCurve* _First, GenCostCurve* _Last, GenCostCurve* _Dest, std._Wrap_alloc_GenCostCurve* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (GenCostCurve*)(num + (int)_Dest);
     }
 
     internal static unsafe Xfmr** _Uninitialized_move_al_unchecked(Xfmr** _First, Xfmr** _Last, Xfmr** _Dest, std._Wrap_alloc_XfmrPtr* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (Xfmr**)(num + (int)_Dest);
     }
 
     internal static unsafe CaseIdentity* _Uninitialized_move_al_unchecked(CaseIdentity* _First, CaseIdentity* _Last, CaseIdentity* _Dest, std._Wrap_alloc_CaseIdentity* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (CaseIdentity*)(num + (int)_Dest);
     }
 
     internal static unsafe int* _Uninitialized_move_al_unchecked(int* _First, int* _Last, int* _Dest, std._Wrap_alloc_int* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (int*)(num + (int)_Dest);
     }
 
     internal static unsafe double* _Uninitialized_move_al_unchecked(double* _First, double* _Last, double* _Dest, std._Wrap_alloc_double* _Al) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (double*)(num + (int)_Dest);
     }
 
@@ -1062,8 +1052,7 @@ internal partial class Module1 {
       std._Really_trivial_ptr_iterator_tag _Cat,
       std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (GenCostCurve*)(num + (int)_Dest);
     }
 
@@ -1082,8 +1071,7 @@ internal partial class Module1 {
       std._Really_trivial_ptr_iterator_tag _Cat,
       std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (Xfmr**)(num + (int)_Dest);
     }
 
@@ -1102,8 +1090,7 @@ internal partial class Module1 {
       std._Really_trivial_ptr_iterator_tag _Cat,
       std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (CaseIdentity*)(num + (int)_Dest);
     }
 
@@ -1122,8 +1109,7 @@ internal partial class Module1 {
       std._Really_trivial_ptr_iterator_tag _Cat,
       std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (int*)(num + (int)_Dest);
     }
 
@@ -1142,8 +1128,7 @@ internal partial class Module1 {
       std._Really_trivial_ptr_iterator_tag _Cat,
       std.true_type tag) {
         uint num = (uint)((int)_Last - (int)_First);
-        int p2 = (int)num;
-        memmove(_Dest, _First, (uint)p2);
+        memmove(_Dest, _First, num);
         return (double*)(num + (int)_Dest);
     }
 

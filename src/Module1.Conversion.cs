@@ -7,15 +7,15 @@ internal partial class Module1
 
     internal static void cancelConversion()
     {
-        bool a;
+        bool cancelled;
         if (isConversionCancelled)
         {
-            a = isConversionCancelled;
+            cancelled = isConversionCancelled;
         }
         else
         {
-            a = true;
+            cancelled = true;
         }
-        isConversionCancelled = a;
+        isConversionCancelled = cancelled;
     }
 }
