@@ -290,7 +290,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.pair_List_iterator_pair_int_int_bool* _Try_emplace(std.unordered_map_int_int* self, std.pair_List_iterator_pair_int_int_bool* result, int* _Keyval)
+    internal unsafe static std.pair_List_iterator_pair_int_int_bool* _Find(std.unordered_map_int_int* self, std.pair_List_iterator_pair_int_int_bool* result, int* _Keyval)
     {
         std._List_iterator_pair_int_int found;
         lower_bound((std._Hash_int_int*)self, &found, _Keyval);

@@ -384,9 +384,9 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static std.pair_List_iterator_pair_int_int_bool* try_emplace(std.unordered_map_int_int* self, std.pair_List_iterator_pair_int_int_bool* result, int* _Keyval)
+    internal unsafe static std.pair_List_iterator_pair_int_int_bool* find(std.unordered_map_int_int* self, std.pair_List_iterator_pair_int_int_bool* result, int* _Keyval)
     {
-        _Try_emplace(self, result, _Keyval);
+        _Find(self, result, _Keyval);
         return result;
     }
 

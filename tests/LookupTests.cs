@@ -117,14 +117,14 @@ public unsafe class LookupTests
             std._List_iterator_pair_int_int found;
             Module1.find((std._Hash_int_int*)table, &found, &key);
             Assert.Equal(key * 100, *(int*)(*(byte**)&found + 12));
-            Module1.try_emplace(table, &result, &key);
+            Module1.find(table, &result, &key);
             Assert.True(*(int*)&result == *(int*)&found && *((byte*)&result + 4) != 0);
         }
         int absent = 31;
         std._List_iterator_pair_int_int missing;
         Module1.find((std._Hash_int_int*)table, &missing, &absent);
         Assert.Equal(*(int*)((byte*)table + 4), *(int*)&missing);
-        Module1.try_emplace(table, &result, &absent);
+        Module1.find(table, &result, &absent);
         Assert.True(*((byte*)&result + 4) == 0);
     }
 }
